@@ -1,0 +1,10 @@
+namespace BELRALIN.ValneRa
+{
+    public partial class ucKanCha : ucPublic
+    {
+        public ucKanCha()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,492 @@
+namespace CertificateManage.CertificateService {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="NewManageServiceSoap", Namespace="http://www.certhub.example/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
+    public partial class NewManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        public void SLBUpdateCorpCertDetails2Async(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertID, int nDeptGrade, System.Data.DataSet ds, string strOldCorpName, string strOldCorpCode, object userState) {
+            if ((this.SLBUpdateCorpCertDetails2OperationCompleted == null)) {
+                this.SLBUpdateCorpCertDetails2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnSLBUpdateCorpCertDetails2OperationCompleted);
+            }
+            this.InvokeAsync("SLBUpdateCorpCertDetails2", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strCertTypeNum,
+                        strCertID,
+                        nDeptGrade,
+                        ds,
+                        strOldCorpName,
+                        strOldCorpCode}, this.SLBUpdateCorpCertDetails2OperationCompleted, userState);
+        }
+        
+        private void OnSLBUpdateCorpCertDetails2OperationCompleted(object arg) {
+            if ((this.ft != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ft(this, new SLBUpdateCorpCertDetails2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/ReadYthCertInfo", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] ReadYthCertInfo(string strUserID, string strLoginInfo, out string strErrMsg) {
+            object[] results = this.Invoke("ReadYthCertInfo", new object[] {
+                        strUserID,
+                        strLoginInfo});
+            strErrMsg = ((string)(results[1]));
+            return ((byte[])(results[0]));
+        }
+        
+        public void ReadYthCertInfoAsync(string strUserID, string strLoginInfo) {
+            this.ReadYthCertInfoAsync(strUserID, strLoginInfo, null);
+        }
+        
+        public void ReadYthCertInfoAsync(string strUserID, string strLoginInfo, object userState) {
+            if ((this.ReadYthCertInfoOperationCompleted == null)) {
+                this.ReadYthCertInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnReadYthCertInfoOperationCompleted);
+            }
+            this.InvokeAsync("ReadYthCertInfo", new object[] {
+                        strUserID,
+                        strLoginInfo}, this.ReadYthCertInfoOperationCompleted, userState);
+        }
+        
+        private void OnReadYthCertInfoOperationCompleted(object arg) {
+            if ((this.fu != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.fu(this, new ReadYthCertInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/CreateShejiCertInfoByYTH", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] CreateShejiCertInfoByYTH(string strUserID, string strLoginInfo, string strCorpName, string strCorpCode, string strCertNum, out string strErrMsg) {
+            object[] results = this.Invoke("CreateShejiCertInfoByYTH", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strCorpName,
+                        strCorpCode,
+                        strCertNum});
+            strErrMsg = ((string)(results[1]));
+            return ((byte[])(results[0]));
+        }
+        
+        public void CreateShejiCertInfoByYTHAsync(string strUserID, string strLoginInfo, string strCorpName, string strCorpCode, string strCertNum) {
+            this.CreateShejiCertInfoByYTHAsync(strUserID, strLoginInfo, strCorpName, strCorpCode, strCertNum, null);
+        }
+        
+        public void CreateShejiCertInfoByYTHAsync(string strUserID, string strLoginInfo, string strCorpName, string strCorpCode, string strCertNum, object userState) {
+            if ((this.CreateShejiCertInfoByYTHOperationCompleted == null)) {
+                this.CreateShejiCertInfoByYTHOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateShejiCertInfoByYTHOperationCompleted);
+            }
+            this.InvokeAsync("CreateShejiCertInfoByYTH", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strCorpName,
+                        strCorpCode,
+                        strCertNum}, this.CreateShejiCertInfoByYTHOperationCompleted, userState);
+        }
+        
+        private void OnCreateShejiCertInfoByYTHOperationCompleted(object arg) {
+            if ((this.fv != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.fv(this, new CreateShejiCertInfoByYTHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/ValidityUser", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool ValidityUser(string strName, string strPwd, string strSerail, out string strUserID, out string strUserShowName, out string strRowID, out string strManageDepartID, out string strManageDepartName, out string strLoginTime, out string strManageDepartType, out string strStateNum, out string strStateIdentifier, out string strCityNum, out bool IsAdmin, out System.Data.DataSet PowerValue, out string strErrMsg) {
+            object[] results = this.Invoke("ValidityUser", new object[] {
+                        strName,
+                        strPwd,
+                        strSerail});
+            strUserID = ((string)(results[1]));
+            strUserShowName = ((string)(results[2]));
+            strRowID = ((string)(results[3]));
+            strManageDepartID = ((string)(results[4]));
+            strManageDepartName = ((string)(results[5]));
+            strLoginTime = ((string)(results[6]));
+            strManageDepartType = ((string)(results[7]));
+            strStateNum = ((string)(results[8]));
+            strStateIdentifier = ((string)(results[9]));
+            strCityNum = ((string)(results[10]));
+            IsAdmin = ((bool)(results[11]));
+            PowerValue = ((System.Data.DataSet)(results[12]));
+            strErrMsg = ((string)(results[13]));
+            return ((bool)(results[0]));
+        }
+        
+        public void ValidityUserAsync(string strName, string strPwd, string strSerail) {
+            this.ValidityUserAsync(strName, strPwd, strSerail, null);
+        }
+        
+        public void ValidityUserAsync(string strName, string strPwd, string strSerail, object userState) {
+            if ((this.ValidityUserOperationCompleted == null)) {
+                this.ValidityUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnValidityUserOperationCompleted);
+            }
+            this.InvokeAsync("ValidityUser", new object[] {
+                        strName,
+                        strPwd,
+                        strSerail}, this.ValidityUserOperationCompleted, userState);
+        }
+        
+        private void OnValidityUserOperationCompleted(object arg) {
+            if ((this.fw != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.fw(this, new ValidityUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/ValidityUser_New", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool ValidityUser_New(string strName, string strPwd, string strSerail, out string strUserID, out string strUserShowName, out string strRowID, out string strManageDepartID, out string strManageDepartName, out string strLoginTime, out string strManageDepartType, out string strStateNum, out string strStateIdentifier, out string strCityNum, out string strAdminAreaNum, out bool IsAdmin, out System.Data.DataSet PowerValue, out string strErrMsg) {
+            object[] results = this.Invoke("ValidityUser_New", new object[] {
+                        strName,
+                        strPwd,
+                        strSerail});
+            strUserID = ((string)(results[1]));
+            strUserShowName = ((string)(results[2]));
+            strRowID = ((string)(results[3]));
+            strManageDepartID = ((string)(results[4]));
+            strManageDepartName = ((string)(results[5]));
+            strLoginTime = ((string)(results[6]));
+            strManageDepartType = ((string)(results[7]));
+            strStateNum = ((string)(results[8]));
+            strStateIdentifier = ((string)(results[9]));
+            strCityNum = ((string)(results[10]));
+            strAdminAreaNum = ((string)(results[11]));
+            IsAdmin = ((bool)(results[12]));
+            PowerValue = ((System.Data.DataSet)(results[13]));
+            strErrMsg = ((string)(results[14]));
+            return ((bool)(results[0]));
+        }
+        
+        public void ValidityUser_NewAsync(string strName, string strPwd, string strSerail) {
+            this.ValidityUser_NewAsync(strName, strPwd, strSerail, null);
+        }
+        
+        public void ValidityUser_NewAsync(string strName, string strPwd, string strSerail, object userState) {
+            if ((this.ValidityUser_NewOperationCompleted == null)) {
+                this.ValidityUser_NewOperationCompleted = new System.Threading.SendOrPostCallback(this.OnValidityUser_NewOperationCompleted);
+            }
+            this.InvokeAsync("ValidityUser_New", new object[] {
+                        strName,
+                        strPwd,
+                        strSerail}, this.ValidityUser_NewOperationCompleted, userState);
+        }
+        
+        private void OnValidityUser_NewOperationCompleted(object arg) {
+            if ((this.fx != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.fx(this, new ValidityUser_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/ModifyUserPassword", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool ModifyUserPassword(string strUserID, string strLoginInfo, string strOldPwd, string strNewPwd, out string strErrMsg) {
+            object[] results = this.Invoke("ModifyUserPassword", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strOldPwd,
+                        strNewPwd});
+            strErrMsg = ((string)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        public void ModifyUserPasswordAsync(string strUserID, string strLoginInfo, string strOldPwd, string strNewPwd) {
+            this.ModifyUserPasswordAsync(strUserID, strLoginInfo, strOldPwd, strNewPwd, null);
+        }
+        
+        public void ModifyUserPasswordAsync(string strUserID, string strLoginInfo, string strOldPwd, string strNewPwd, object userState) {
+            if ((this.ModifyUserPasswordOperationCompleted == null)) {
+                this.ModifyUserPasswordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnModifyUserPasswordOperationCompleted);
+            }
+            this.InvokeAsync("ModifyUserPassword", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strOldPwd,
+                        strNewPwd}, this.ModifyUserPasswordOperationCompleted, userState);
+        }
+        
+        private void OnModifyUserPasswordOperationCompleted(object arg) {
+            if ((this.fy != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.fy(this, new ModifyUserPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/GetUserPrintlevel", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int GetUserPrintlevel(string strUserID, string strLoginInfo, out string strErrMsg) {
+            object[] results = this.Invoke("GetUserPrintlevel", new object[] {
+                        strUserID,
+                        strLoginInfo});
+            strErrMsg = ((string)(results[1]));
+            return ((int)(results[0]));
+        }
+        
+        public void GetUserPrintlevelAsync(string strUserID, string strLoginInfo) {
+            this.GetUserPrintlevelAsync(strUserID, strLoginInfo, null);
+        }
+        
+        public void GetUserPrintlevelAsync(string strUserID, string strLoginInfo, object userState) {
+            if ((this.GetUserPrintlevelOperationCompleted == null)) {
+                this.GetUserPrintlevelOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserPrintlevelOperationCompleted);
+            }
+            this.InvokeAsync("GetUserPrintlevel", new object[] {
+                        strUserID,
+                        strLoginInfo}, this.GetUserPrintlevelOperationCompleted, userState);
+        }
+        
+        private void OnGetUserPrintlevelOperationCompleted(object arg) {
+            if ((this.fz != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.fz(this, new GetUserPrintlevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/GetManageDeptTypeDataSet", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] GetManageDeptTypeDataSet(string strUserID, string strLoginInfo, out string strErrMsg) {
+            object[] results = this.Invoke("GetManageDeptTypeDataSet", new object[] {
+                        strUserID,
+                        strLoginInfo});
+            strErrMsg = ((string)(results[1]));
+            return ((byte[])(results[0]));
+        }
+        
+        public void GetManageDeptTypeDataSetAsync(string strUserID, string strLoginInfo) {
+            this.GetManageDeptTypeDataSetAsync(strUserID, strLoginInfo, null);
+        }
+        
+        public void GetManageDeptTypeDataSetAsync(string strUserID, string strLoginInfo, object userState) {
+            if ((this.GetManageDeptTypeDataSetOperationCompleted == null)) {
+                this.GetManageDeptTypeDataSetOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetManageDeptTypeDataSetOperationCompleted);
+            }
+            this.InvokeAsync("GetManageDeptTypeDataSet", new object[] {
+                        strUserID,
+                        strLoginInfo}, this.GetManageDeptTypeDataSetOperationCompleted, userState);
+        }
+        
+        private void OnGetManageDeptTypeDataSetOperationCompleted(object arg) {
+            if ((this.ga != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ga(this, new GetManageDeptTypeDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/UpdateManageDeptType", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool UpdateManageDeptType(string strUserID, string strLoginInfo, string strOldID, string strID, string strName, bool IsUpdate, out string strErrMsg) {
+            object[] results = this.Invoke("UpdateManageDeptType", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strOldID,
+                        strID,
+                        strName,
+                        IsUpdate});
+            strErrMsg = ((string)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        public void UpdateManageDeptTypeAsync(string strUserID, string strLoginInfo, string strOldID, string strID, string strName, bool IsUpdate) {
+            this.UpdateManageDeptTypeAsync(strUserID, strLoginInfo, strOldID, strID, strName, IsUpdate, null);
+        }
+        
+        public void UpdateManageDeptTypeAsync(string strUserID, string strLoginInfo, string strOldID, string strID, string strName, bool IsUpdate, object userState) {
+            if ((this.UpdateManageDeptTypeOperationCompleted == null)) {
+                this.UpdateManageDeptTypeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateManageDeptTypeOperationCompleted);
+            }
+            this.InvokeAsync("UpdateManageDeptType", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strOldID,
+                        strID,
+                        strName,
+                        IsUpdate}, this.UpdateManageDeptTypeOperationCompleted, userState);
+        }
+        
+        private void OnUpdateManageDeptTypeOperationCompleted(object arg) {
+            if ((this.gb != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.gb(this, new UpdateManageDeptTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/DeleteManageDeptType", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool DeleteManageDeptType(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
+            object[] results = this.Invoke("DeleteManageDeptType", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strID});
+            strErrMsg = ((string)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        public void DeleteManageDeptTypeAsync(string strUserID, string strLoginInfo, string strID) {
+            this.DeleteManageDeptTypeAsync(strUserID, strLoginInfo, strID, null);
+        }
+        
+        public void DeleteManageDeptTypeAsync(string strUserID, string strLoginInfo, string strID, object userState) {
+            if ((this.DeleteManageDeptTypeOperationCompleted == null)) {
+                this.DeleteManageDeptTypeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteManageDeptTypeOperationCompleted);
+            }
+            this.InvokeAsync("DeleteManageDeptType", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strID}, this.DeleteManageDeptTypeOperationCompleted, userState);
+        }
+        
+        private void OnDeleteManageDeptTypeOperationCompleted(object arg) {
+            if ((this.gd != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.gd(this, new DeleteManageDeptTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/GetManageDepartDataSet", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] GetManageDepartDataSet(string strUserID, string strLoginInfo, out string strErrMsg) {
+            object[] results = this.Invoke("GetManageDepartDataSet", new object[] {
+                        strUserID,
+                        strLoginInfo});
+            strErrMsg = ((string)(results[1]));
+            return ((byte[])(results[0]));
+        }
+        
+        public void GetManageDepartDataSetAsync(string strUserID, string strLoginInfo) {
+            this.GetManageDepartDataSetAsync(strUserID, strLoginInfo, null);
+        }
+        
+        public void GetManageDepartDataSetAsync(string strUserID, string strLoginInfo, object userState) {
+            if ((this.GetManageDepartDataSetOperationCompleted == null)) {
+                this.GetManageDepartDataSetOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetManageDepartDataSetOperationCompleted);
+            }
+            this.InvokeAsync("GetManageDepartDataSet", new object[] {
+                        strUserID,
+                        strLoginInfo}, this.GetManageDepartDataSetOperationCompleted, userState);
+        }
+        
+        private void OnGetManageDepartDataSetOperationCompleted(object arg) {
+            if ((this.ge != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ge(this, new GetManageDepartDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/GetManageDepartList", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] GetManageDepartList(string strUserID, string strLoginInfo, string strRoleID, string strStateNum, string strAdminAreaNum, int IsCity, out string strErrMsg) {
+            object[] results = this.Invoke("GetManageDepartList", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strRoleID,
+                        strStateNum,
+                        strAdminAreaNum,
+                        IsCity});
+            strErrMsg = ((string)(results[1]));
+            return ((byte[])(results[0]));
+        }
+        
+        public void GetManageDepartListAsync(string strUserID, string strLoginInfo, string strRoleID, string strStateNum, string strAdminAreaNum, int IsCity) {
+            this.GetManageDepartListAsync(strUserID, strLoginInfo, strRoleID, strStateNum, strAdminAreaNum, IsCity, null);
+        }
+        
+        public void GetManageDepartListAsync(string strUserID, string strLoginInfo, string strRoleID, string strStateNum, string strAdminAreaNum, int IsCity, object userState) {
+            if ((this.GetManageDepartListOperationCompleted == null)) {
+                this.GetManageDepartListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetManageDepartListOperationCompleted);
+            }
+            this.InvokeAsync("GetManageDepartList", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strRoleID,
+                        strStateNum,
+                        strAdminAreaNum,
+                        IsCity}, this.GetManageDepartListOperationCompleted, userState);
+        }
+        
+        private void OnGetManageDepartListOperationCompleted(object arg) {
+            if ((this.gf != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.gf(this, new GetManageDepartListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/GetManageDepartInfo", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] GetManageDepartInfo(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
+            object[] results = this.Invoke("GetManageDepartInfo", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strID});
+            strErrMsg = ((string)(results[1]));
+            return ((byte[])(results[0]));
+        }
+        
+        public void GetManageDepartInfoAsync(string strUserID, string strLoginInfo, string strID) {
+            this.GetManageDepartInfoAsync(strUserID, strLoginInfo, strID, null);
+        }
+        
+        public void GetManageDepartInfoAsync(string strUserID, string strLoginInfo, string strID, object userState) {
+            if ((this.GetManageDepartInfoOperationCompleted == null)) {
+                this.GetManageDepartInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetManageDepartInfoOperationCompleted);
+            }
+            this.InvokeAsync("GetManageDepartInfo", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strID}, this.GetManageDepartInfoOperationCompleted, userState);
+        }
+        
+        private void OnGetManageDepartInfoOperationCompleted(object arg) {
+            if ((this.gg != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.gg(this, new GetManageDepartInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/UpdateManageDepart", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool UpdateManageDepart(string strUserID, string strLoginInfo, System.Data.DataSet table, bool IsUpdate, out string strID, out string strErrMsg) {
+            object[] results = this.Invoke("UpdateManageDepart", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        table,
+                        IsUpdate});
+            strID = ((string)(results[1]));
+            strErrMsg = ((string)(results[2]));
+            return ((bool)(results[0]));
+        }
+        
+        public void UpdateManageDepartAsync(string strUserID, string strLoginInfo, System.Data.DataSet table, bool IsUpdate) {
+            this.UpdateManageDepartAsync(strUserID, strLoginInfo, table, IsUpdate, null);
+        }
+        
+        public void UpdateManageDepartAsync(string strUserID, string strLoginInfo, System.Data.DataSet table, bool IsUpdate, object userState) {
+            if ((this.UpdateManageDepartOperationCompleted == null)) {
+                this.UpdateManageDepartOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateManageDepartOperationCompleted);
+            }
+            this.InvokeAsync("UpdateManageDepart", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        table,
+                        IsUpdate}, this.UpdateManageDepartOperationCompleted, userState);
+        }
+        
+        private void OnUpdateManageDepartOperationCompleted(object arg) {
+            if ((this.gh != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.gh(this, new UpdateManageDepartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/DeleteManageDepart", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool DeleteManageDepart(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
+            object[] results = this.Invoke("DeleteManageDepart", new object[] {
+                        strUserID,
+                        strLoginInfo,
+                        strID});
+            strErrMsg = ((string)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        public void DeleteManageDepartAsync(string strUserID, string strLoginInfo, string strID) {
+            this.DeleteManageDepartAsync(strUserID, strLoginInfo, strID, null);
+        }
+    }
+}
