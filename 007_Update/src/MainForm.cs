@@ -241,7 +241,7 @@ namespace Update
         {
             try
             {
-                string strFullBase = Path.GetFullPath(strBaseDir).TrimEnd('\\') + @"\";
+                string strFullBase = Path.GetFullPath(strBaseDir).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 string strFullPath = Path.GetFullPath(strPath);
                 return strFullPath.Length > strFullBase.Length
                     && strFullPath.StartsWith(strFullBase, StringComparison.OrdinalIgnoreCase);
@@ -301,7 +301,7 @@ namespace Update
 
         private void panel1_SizeChanged(object sender, EventArgs e)
         {
-            this.button1.Left = this.panel1.Width - (this.button1.Width + 90) / 2;
+            this.button1.Left = (this.panel1.Width - (this.button1.Width + 90)) / 2;
             this.button2.Left = this.button1.Left + this.button1.Width + 15;
         }
 
