@@ -99,7 +99,7 @@ namespace ServiceHost
             XmlElement call = Child(Child(request.DocumentElement, "Body"), null);
             List<MethodInfo> methods = type.GetMethods().Where(m => m.IsDefined(typeof(WebMethodAttribute), true)).ToList();
             MethodInfo method = methods.FirstOrDefault(m => Action(m) == action)
-                ?? methods.FirstOrDefault(m => call != null && RequestName(m) == call.LocalName);
+                ?? methods.FirstOrDefault(m => call != null && m.Name == call.LocalName);
             if (method == null) throw new InvalidOperationException("Server did not recognize the value of HTTP Header SOAPAction: " + action + ".");
             XmlSerializer[] pair = Serializers(method);
             object[] inValues = (object[])pair[0].Deserialize(new XmlNodeReader(call));
@@ -137,7 +137,6 @@ namespace ServiceHost
             {
                 XmlSerializer[] pair;
                 if (serializers.TryGetValue(method, out pair)) return pair;
-                SoapDocumentMethodAttribute sd = DocumentMethod(method);
                 List<XmlReflectionMember> ins = new List<XmlReflectionMember>(), outs = new List<XmlReflectionMember>();
                 if (method.ReturnType != typeof(void))
                     outs.Add(Member(method.Name + "Result", method.ReturnType, new XmlAttributes(method.ReturnTypeCustomAttributes)));
@@ -148,11 +147,9 @@ namespace ServiceHost
                     if (p.ParameterType.IsByRef) outs.Add(Member(p.Name, t, new XmlAttributes(p)));
                 }
                 XmlReflectionImporter importer = new XmlReflectionImporter();
-                string responseNs = sd != null && !string.IsNullOrEmpty(sd.ResponseNamespace) ? sd.ResponseNamespace : Namespace(method);
-                string responseName = sd != null && !string.IsNullOrEmpty(sd.ResponseElementName) ? sd.ResponseElementName : method.Name + "Response";
                 pair = XmlSerializer.FromMappings(new XmlMapping[] {
-                    importer.ImportMembersMapping(RequestName(method), Namespace(method), ins.ToArray(), true),
-                    importer.ImportMembersMapping(responseName, responseNs, outs.ToArray(), true) });
+                    importer.ImportMembersMapping(method.Name, Namespace(method), ins.ToArray(), true),
+                    importer.ImportMembersMapping(method.Name + "Response", Namespace(method), outs.ToArray(), true) });
                 serializers[method] = pair;
                 return pair;
             }
@@ -168,19 +165,13 @@ namespace ServiceHost
             return (SoapDocumentMethodAttribute)Attribute.GetCustomAttribute(method, typeof(SoapDocumentMethodAttribute));
         }
 
-        /// <summary>The request namespace: [SoapDocumentMethod], else [WebService], else ASP.NET's default.</summary>
+        /// <summary>The message namespace: [SoapDocumentMethod], else [WebService], else ASP.NET's default.</summary>
         private static string Namespace(MethodInfo method)
         {
             SoapDocumentMethodAttribute sd = DocumentMethod(method);
             if (sd != null && !string.IsNullOrEmpty(sd.RequestNamespace)) return sd.RequestNamespace;
             WebServiceAttribute ws = (WebServiceAttribute)Attribute.GetCustomAttribute(method.DeclaringType, typeof(WebServiceAttribute));
             return ws != null && !string.IsNullOrEmpty(ws.Namespace) ? ws.Namespace : "http://tempuri.org/";
-        }
-
-        private static string RequestName(MethodInfo method)
-        {
-            SoapDocumentMethodAttribute sd = DocumentMethod(method);
-            return sd != null && !string.IsNullOrEmpty(sd.RequestElementName) ? sd.RequestElementName : method.Name;
         }
 
         private static string Action(MethodInfo method)
