@@ -44,7 +44,7 @@ namespace ICaptureImageLib {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         public void Dispose() {
-            this.Finalize();
+            if (this.m_ConnectionPoint != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
             System.GC.SuppressFinalize(this);
         }
     }
