@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using RALVAZA.FormDesigner.Controls.SelectionService;
 using RALVAZA.Windows.UI;
 
 namespace RALVAZA.FormDesigner
