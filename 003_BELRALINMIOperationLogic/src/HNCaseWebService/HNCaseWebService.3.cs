@@ -7,10 +7,6 @@ namespace BELRALIN.MI.OperationLogic.HNCaseWebService {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="HNCaseWebServiceSoap", Namespace="http://tempuri.org/")]
     public partial class HNCaseWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event CensorOutHNCorpBasicInfoDataCompletedEventHandler CensorOutHNCorpBasicInfoDataCompleted;
         

@@ -11,7 +11,7 @@ namespace BELRALIN.MI.OperationLogic.KCSJCCService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="KCSJCCServiceSoap", Namespace="http://tempuri.org/")]
-    public class KCSJCCService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class KCSJCCService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback CheckCaseUserOperationCompleted;
         

@@ -72,37 +72,13 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void AppendCertPrintInfoCompletedEventHandler(object sender, AppendCertPrintInfoCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void AppendCorpAndCertBasicInfoCompletedEventHandler(object sender, AppendCorpAndCertBasicInfoCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void AppendPrintNumberApplyCompletedEventHandler(object sender, AppendPrintNumberApplyCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void AppendZHPrintNumberCompletedEventHandler(object sender, AppendZHPrintNumberCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void BackupDatabaseCompletedEventHandler(object sender, BackupDatabaseCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void BlankOutCertPrintInfoCompletedEventHandler(object sender, BlankOutCertPrintInfoCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void BlankOutCertPrintNumberCompletedEventHandler(object sender, BlankOutCertPrintNumberCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void CanceIssueCertificateInfoCompletedEventHandler(object sender, CanceIssueCertificateInfoCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void CancelLogoutCertificateInfoCompletedEventHandler(object sender, CancelLogoutCertificateInfoCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void CertCountTotalCompletedEventHandler(object sender, CertCountTotalCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void CertCountTotalDetailsCompletedEventHandler(object sender, CertCountTotalDetailsCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void CertPrintNumberProvinceTotalCompletedEventHandler(object sender, CertPrintNumberProvinceTotalCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void CertPrintProvinceTotalCompletedEventHandler(object sender, CertPrintProvinceTotalCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void CertProvideTotalCompletedEventHandler(object sender, CertProvideTotalCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void CertProvinceAptitudeTotalCompletedEventHandler(object sender, CertProvinceAptitudeTotalCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void CreateShiGongOldCertNumberCompletedEventHandler(object sender, CreateShiGongOldCertNumberCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void DeleteCertInfoCompletedEventHandler(object sender, DeleteCertInfoCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void DeleteCertTypeCompletedEventHandler(object sender, DeleteCertTypeCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
@@ -110,45 +86,23 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void DeleteCorpBasicInfoFieldCompletedEventHandler(object sender, DeleteCorpBasicInfoFieldCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void DeleteExtendCertUsefulLifeCompletedEventHandler(object sender, DeleteExtendCertUsefulLifeCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void DeleteManageDepartCompletedEventHandler(object sender, DeleteManageDepartCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void DeleteManageDeptTypeCompletedEventHandler(object sender, DeleteManageDeptTypeCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void DeleteMessageInfoCompletedEventHandler(object sender, DeleteMessageInfoCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void DeleteModifyCorpBasicInfoCompletedEventHandler(object sender, DeleteModifyCorpBasicInfoCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void DeletePrintNumberApplyCompletedEventHandler(object sender, DeletePrintNumberApplyCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void DeleteSystemLexicalDicCompletedEventHandler(object sender, DeleteSystemLexicalDicCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void DeleteTempCertInfoCompletedEventHandler(object sender, DeleteTempCertInfoCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void DeleteUserInfoCompletedEventHandler(object sender, DeleteUserInfoCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void DeleteZHPrintNumberCompletedEventHandler(object sender, DeleteZHPrintNumberCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void DeleteZongHouCorpBasicInfoCompletedEventHandler(object sender, DeleteZongHouCorpBasicInfoCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void DispensePrintNumberCompletedEventHandler(object sender, DispensePrintNumberCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void ExchangeCertBasicInfoCompletedEventHandler(object sender, ExchangeCertBasicInfoCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void ExchangeCertBasicInfo_QmsdCompletedEventHandler(object sender, ExchangeCertBasicInfo_QmsdCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void ExecSQLCompletedEventHandler(object sender, ExecSQLCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void ExportCertPrintNumberApplyDataSetCompletedEventHandler(object sender, ExportCertPrintNumberApplyDataSetCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void ExportZongHouCorpDataSetCompletedEventHandler(object sender, ExportZongHouCorpDataSetCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void ExtendCertUsefulLifeCompletedEventHandler(object sender, ExtendCertUsefulLifeCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetAddCertBasicInfoDataSet2CompletedEventHandler(object sender, GetAddCertBasicInfoDataSet2CompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetAddCertBasicInfoDataSetCompletedEventHandler(object sender, GetAddCertBasicInfoDataSetCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetAddCertDictionaryDataSetCompletedEventHandler(object sender, GetAddCertDictionaryDataSetCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
@@ -158,21 +112,11 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetCertAndCorpPrintDetailsDataSetCompletedEventHandler(object sender, GetCertAndCorpPrintDetailsDataSetCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetCertBasicInfoCountCompletedEventHandler(object sender, GetCertBasicInfoCountCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetCertBasicInfoDataSetCompletedEventHandler(object sender, GetCertBasicInfoDataSetCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetCertCopyPrintDataSetCompletedEventHandler(object sender, GetCertCopyPrintDataSetCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetCertInfoCompletedEventHandler(object sender, GetCertInfoCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetCertLogInfoDataSetCompletedEventHandler(object sender, GetCertLogInfoDataSetCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetCertModifyDataSetCompletedEventHandler(object sender, GetCertModifyDataSetCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetCertModifyPrintDataSetCompletedEventHandler(object sender, GetCertModifyPrintDataSetCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetCertPrimaryKeyValueCompletedEventHandler(object sender, GetCertPrimaryKeyValueCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetCertPrintDataSetCompletedEventHandler(object sender, GetCertPrintDataSetCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
@@ -188,8 +132,6 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetCertPrintNumberMinValueListCompletedEventHandler(object sender, GetCertPrintNumberMinValueListCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetCertTradeTypeBoundDetailsDataSetCompletedEventHandler(object sender, GetCertTradeTypeBoundDetailsDataSetCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetCertTypeDataSetCompletedEventHandler(object sender, GetCertTypeDataSetCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetCertificateInfoFieldDataSetCompletedEventHandler(object sender, GetCertificateInfoFieldDataSetCompletedEventArgs e);
@@ -199,10 +141,6 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
     public delegate void GetCorpBasicAndCertificateFieldDataSetCompletedEventHandler(object sender, GetCorpBasicAndCertificateFieldDataSetCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetCorpBasicInfoFieldDataSetCompletedEventHandler(object sender, GetCorpBasicInfoFieldDataSetCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetCorpCertInfoDataSetNewCompletedEventHandler(object sender, GetCorpCertInfoDataSetNewCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetDaySetupManageDataSetCompletedEventHandler(object sender, GetDaySetupManageDataSetCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetDispensePrintNumberDataSetCompletedEventHandler(object sender, GetDispensePrintNumberDataSetCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
@@ -232,13 +170,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetPrintNumberListCompletedEventHandler(object sender, GetPrintNumberListCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetPronvinceApCompletedEventHandler(object sender, GetPronvinceApCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetReportAndFormManageDetailsCompletedEventHandler(object sender, GetReportAndFormManageDetailsCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetSelectUserInfoDataSetCompletedEventHandler(object sender, GetSelectUserInfoDataSetCompletedEventArgs e);
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    public delegate void GetSingleCorpBasicInfoCompletedEventHandler(object sender, GetSingleCorpBasicInfoCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
     public delegate void GetSingleMessageAffixDetailsCompletedEventHandler(object sender, GetSingleMessageAffixDetailsCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]

@@ -56,12 +56,12 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// without notice.
         /// </summary>
         private void OnModifyCorpBasicInfo_NewOperationCompleted(object arg) {
-            if ((this.ga != null)) {
+            if ((this.ModifyCorpBasicInfo_NewCompleted != null)) {
                 // The arguments are unpacked into the typed event args without being checked, so a
                 // failed or cancelled call still raises the handler; it must read Error and
                 // Cancelled before touching the result.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ga(this, new ModifyCorpBasicInfo_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ModifyCorpBasicInfo_NewCompleted(this, new ModifyCorpBasicInfo_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         private void OnModifyCertBasicInfo_NewOperationCompleted(object arg) {
             // Same pattern as the company update: with no handler on gb, the outcome of the
             // certificate update is discarded.
-            if ((this.gb != null)) {
+            if ((this.ModifyCertBasicInfo_NewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new ModifyCertBasicInfo_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ModifyCertBasicInfo_NewCompleted(this, new ModifyCertBasicInfo_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -139,9 +139,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnReadCorpBasicInfoOperationCompleted(object arg) {
             // With no handler on gc, the bytes read for the company are discarded.
-            if ((this.gc != null)) {
+            if ((this.ReadCorpBasicInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gc(this, new ReadCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadCorpBasicInfoCompleted(this, new ReadCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +178,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnGetCertBasicInfoDataSetOperationCompleted(object arg) {
             // With no handler on gd, the certificate data set bytes are discarded.
-            if ((this.gd != null)) {
+            if ((this.GetCertBasicInfoDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gd(this, new GetCertBasicInfoDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertBasicInfoDataSetCompleted(this, new GetCertBasicInfoDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -9,7 +9,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
     public partial class NewManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetManageCertTypePowerInfoByUserID", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageCertTypePowerInfoByUserID", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageCertTypePowerInfoByUserID(string strUserID, string strLoginInfo, string strStaffID, out string strErrMsg) {
             // Invoke blocks until the reply arrives. It finds this method's SOAP metadata through
@@ -58,7 +58,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         private void OnGetManageCertTypePowerInfoByUserIDOperationCompleted(object arg) {
             // When bd is null, the completed call's results are discarded, and so is any error it
             // carries.
-            if ((this.bd != null)) {
+            if ((this.GetManageCertTypePowerInfoByUserIDCompleted != null)) {
                 // The argument is the InvokeCompletedEventArgs built by the base class. Its
                 // Results array has the same layout as the blocking call: the return value first,
                 // then strErrMsg.
@@ -66,12 +66,12 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
                 // The userState given to InvokeAsync comes back as invokeArgs.UserState, which
                 // lets a handler tell overlapping calls apart. Cancelled is true when the call was
                 // stopped through CancelAsync with that same userState.
-                this.bd(this, new GetManageCertTypePowerInfoByUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetManageCertTypePowerInfoByUserIDCompleted(this, new GetManageCertTypePowerInfoByUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/SaveManageCertTypePowerInfo", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/SaveManageCertTypePowerInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool SaveManageCertTypePowerInfo(string strUserID, string strLoginInfo, string strManageID, string strPowerList, out string strErrMsg) {
             // strManageID and strPowerList travel as plain strings in this fixed order. The bool
             // at index 0 and the text at index 1 are read separately.
@@ -105,14 +105,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnSaveManageCertTypePowerInfoOperationCompleted(object arg) {
             // When be is null, the save result and any error are discarded.
-            if ((this.be != null)) {
+            if ((this.SaveManageCertTypePowerInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new SaveManageCertTypePowerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveManageCertTypePowerInfoCompleted(this, new SaveManageCertTypePowerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetManageUserInfo", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageUserInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageUserInfo(string strUserID, string strLoginInfo, string strManageID, out string strErrMsg) {
             // This follows the same positional rule as the other blocking calls: three strings in,
@@ -145,14 +145,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnGetManageUserInfoOperationCompleted(object arg) {
             // When bf is null, the returned bytes and any error are discarded.
-            if ((this.bf != null)) {
+            if ((this.GetManageUserInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new GetManageUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetManageUserInfoCompleted(this, new GetManageUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetUserPowerInfo", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetUserPowerInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetUserPowerInfo(string strUserID, string strLoginInfo, string strStaffID, out string strErrMsg) {
             // The argument list matches GetManageCertTypePowerInfoByUserID in shape but goes to a
@@ -184,14 +184,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnGetUserPowerInfoOperationCompleted(object arg) {
             // When bg is null, the returned bytes and any error are discarded.
-            if ((this.bg != null)) {
+            if ((this.GetUserPowerInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new GetUserPowerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserPowerInfoCompleted(this, new GetUserPowerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/SaveUserPowerInfo", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/SaveUserPowerInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool SaveUserPowerInfo(string strUserID, string strLoginInfo, string strStaffID, string strPowerList, string strCertTypeList, out string strErrMsg) {
             // strPowerList and strCertTypeList are sent as XML text without being inspected or
             // reformatted here. Any format they need is checked only by the service.
@@ -230,14 +230,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnSaveUserPowerInfoOperationCompleted(object arg) {
             // When bh is null, the save result and any error are discarded.
-            if ((this.bh != null)) {
+            if ((this.SaveUserPowerInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new SaveUserPowerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveUserPowerInfoCompleted(this, new SaveUserPowerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetSelectUserInfoDataSet", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetSelectUserInfoDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetSelectUserInfoDataSet(string strUserID, string strLoginInfo, string strManageID, string strManageType, out string strErrMsg) {
             // strManageID and strManageType are adjacent strings. If they are swapped, each value
@@ -272,14 +272,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnGetSelectUserInfoDataSetOperationCompleted(object arg) {
             // When bi is null, the returned bytes and any error are discarded.
-            if ((this.bi != null)) {
+            if ((this.GetSelectUserInfoDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new GetSelectUserInfoDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSelectUserInfoDataSetCompleted(this, new GetSelectUserInfoDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetCertTypeDataSet", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertTypeDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertTypeDataSet(string strUserID, string strLoginInfo, out string strErrMsg) {
             // Only two values are sent, but the results layout is unchanged: the return at index 0
@@ -310,14 +310,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnGetCertTypeDataSetOperationCompleted(object arg) {
             // When bj is null, the returned bytes and any error are discarded.
-            if ((this.bj != null)) {
+            if ((this.GetCertTypeDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new GetCertTypeDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertTypeDataSetCompleted(this, new GetCertTypeDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/UpdateCertType", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateCertType", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateCertType(string strUserID, string strLoginInfo, string strOldID, string strID, string strName, string strTradeUserName, string strTradeUserPwd, string strIdentifier, bool IsNewCert, bool IsUpdate, out string strErrMsg) {
             // IsNewCert and IsUpdate are adjacent booleans, and strOldID and strID are adjacent
             // strings. Swapping either pair compiles cleanly and sends the values under each
@@ -365,14 +365,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnUpdateCertTypeOperationCompleted(object arg) {
             // When bk is null, the update result and any error are discarded.
-            if ((this.bk != null)) {
+            if ((this.UpdateCertTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new UpdateCertTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCertTypeCompleted(this, new UpdateCertTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/DeleteCertType", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeleteCertType", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteCertType(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
             // Deleting a certificate type sends only its identifier after the user and login
             // strings.
@@ -404,14 +404,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnDeleteCertTypeOperationCompleted(object arg) {
             // When bl is null, the delete result and any error are discarded.
-            if ((this.bl != null)) {
+            if ((this.DeleteCertTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new DeleteCertTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCertTypeCompleted(this, new DeleteCertTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetCorpBasicInfoFieldDataSet", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCorpBasicInfoFieldDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCorpBasicInfoFieldDataSet(string strUserID, string strLoginInfo, string strCertTypeNum, out string strErrMsg) {
             // strCertTypeNum is the only argument beyond the user and login strings that every
@@ -443,14 +443,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnGetCorpBasicInfoFieldDataSetOperationCompleted(object arg) {
             // When bm is null, the returned bytes and any error are discarded.
-            if ((this.bm != null)) {
+            if ((this.GetCorpBasicInfoFieldDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new GetCorpBasicInfoFieldDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCorpBasicInfoFieldDataSetCompleted(this, new GetCorpBasicInfoFieldDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/UpdateCorpBasicInfoField", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateCorpBasicInfoField", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateCorpBasicInfoField(string strUserID, string strLoginInfo, string strCertTypeNum, string strOldFieldName, string strFieldName, string strShowName, int nDataType, int IsNotNull, int IsLookupField, int IsSystemlexical, string strIdentifier, string strLookupTableName, string strLookupKeyName, string strLookupShowName, int nLenght, int IsVisible, string strOrderNumber, bool IsUpdate, int IsExport, out string strErrMsg) {
             // There are nineteen values here, and many adjacent ones are ints. If two of them are
             // transposed, the code still compiles and serializes, but the service receives the
@@ -518,14 +518,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnUpdateCorpBasicInfoFieldOperationCompleted(object arg) {
             // When bn is null, the update result and any error are discarded.
-            if ((this.bn != null)) {
+            if ((this.UpdateCorpBasicInfoFieldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new UpdateCorpBasicInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCorpBasicInfoFieldCompleted(this, new UpdateCorpBasicInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/DeleteCorpBasicInfoField", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeleteCorpBasicInfoField", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteCorpBasicInfoField(string strUserID, string strLoginInfo, string strCertTypeNum, string strID, out string strErrMsg) {
             // strCertTypeNum comes before strID. Both are strings, so only this order keeps each
             // value under its own element name.
@@ -559,14 +559,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         
         private void OnDeleteCorpBasicInfoFieldOperationCompleted(object arg) {
             // When bo is null, the delete result and any error are discarded.
-            if ((this.bo != null)) {
+            if ((this.DeleteCorpBasicInfoFieldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new DeleteCorpBasicInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCorpBasicInfoFieldCompleted(this, new DeleteCorpBasicInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/TestCorpBasicInfoFieldIsEdit", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/TestCorpBasicInfoFieldIsEdit", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TestCorpBasicInfoFieldIsEdit(string strUserID, string strLoginInfo, bool IsCorp, string strID, out string strErrMsg) {
             // IsCorp sits between the two string arguments and is serialized as a boolean element.
             // The result is still read back from index 0 and the message from index 1.

@@ -14,7 +14,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// back into a byte array. strErrMsg carries the service's own message alongside the
         /// result.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/GetCertAndCorpPrintDetailsDataSet", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertAndCorpPrintDetailsDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertAndCorpPrintDetailsDataSet(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertNum, bool IsNewCert, out string strErrMsg) {
             // The order of this array must match the parameter order in the wrapped request
@@ -68,12 +68,12 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// SoapHttpClientProtocol, so the cast below holds for every call routed here.
         /// </summary>
         private void OnGetCertAndCorpPrintDetailsDataSetOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.GetCertAndCorpPrintDetailsDataSetCompleted != null)) {
                 // Results, Error, Cancelled and UserState are passed on unchanged. When Error is
                 // set or the call was cancelled, reading results from the event args throws rather
                 // than returning stale data.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new GetCertAndCorpPrintDetailsDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertAndCorpPrintDetailsDataSetCompleted(this, new GetCertAndCorpPrintDetailsDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -81,7 +81,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// Returns a success flag. The two form buffers and the error text come back as out values,
         /// and both buffers are base64 on the wire.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/GetCorpAndCertFormManageDetails", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCorpAndCertFormManageDetails", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool GetCorpAndCertFormManageDetails(string strUserID, string strLoginInfo, string strCertTypeNum, string strCorpFormID, string strCertFormID, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] out byte[] CorpFormBuf, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] out byte[] CertFormBuf, out string strErrMsg) {
             // Only the five inputs are sent. The out buffers have no request element, so they do
             // not appear in this array.
@@ -119,9 +119,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetCorpAndCertFormManageDetailsOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.GetCorpAndCertFormManageDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new GetCorpAndCertFormManageDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCorpAndCertFormManageDetailsCompleted(this, new GetCorpAndCertFormManageDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,7 +130,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// ref because the service returns them, possibly corrected. For example, a request for
         /// page 5 of 3 could come back with a different index.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/GetCertPrintNumberApplyDataSet", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintNumberApplyDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertPrintNumberApplyDataSet(string strUserID, string strLoginInfo, string strFilter, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) {
             // The three ref values are sent as they are on entry as well as returned. Callers
@@ -185,9 +185,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// created in the async overload above.
         /// </summary>
         private void OnGetCertPrintNumberApplyDataSetOperationCompleted(object arg) {
-            if ((this.ce != null)) {
+            if ((this.GetCertPrintNumberApplyDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new GetCertPrintNumberApplyDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertPrintNumberApplyDataSetCompleted(this, new GetCertPrintNumberApplyDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,7 +195,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// Same paging contract as the application query: three ref values are returned at indexes
         /// 1 to 3, and the error text at index 4.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/GetCertPrintNumberAuditingDataSet", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintNumberAuditingDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertPrintNumberAuditingDataSet(string strUserID, string strLoginInfo, string strFilter, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) {
             object[] results = this.Invoke("GetCertPrintNumberAuditingDataSet", new object[] {
@@ -237,9 +237,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetCertPrintNumberAuditingDataSetOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.GetCertPrintNumberAuditingDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new GetCertPrintNumberAuditingDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertPrintNumberAuditingDataSetCompleted(this, new GetCertPrintNumberAuditingDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,7 +247,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// Returns a single print number as a string, so any leading zeros in the service's value
         /// are kept. IsCertPrintNumber selects which number series the service looks at.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/GetCertPrintNumberMinValue", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintNumberMinValue", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetCertPrintNumberMinValue(string strUserID, string strLoginInfo, string strCertTypeIdentifier, bool IsCertPrintNumber, out string strErrMsg) {
             object[] results = this.Invoke("GetCertPrintNumberMinValue", new object[] {
                         strUserID,
@@ -279,9 +279,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetCertPrintNumberMinValueOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.GetCertPrintNumberMinValueCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new GetCertPrintNumberMinValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertPrintNumberMinValueCompleted(this, new GetCertPrintNumberMinValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,7 +289,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// Like the single-value call, but asks for nCount values and returns them as an array. The
         /// shown code does not check the array's length against nCount.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/GetCertPrintNumberMinValueList", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintNumberMinValueList", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetCertPrintNumberMinValueList(string strUserID, string strLoginInfo, string strCertTypeIdentifier, bool IsCertPrintNumber, int nCount, out string strErrMsg) {
             // nCount travels as the last element of the request, matching its position in the
             // wrapped request element.
@@ -322,9 +322,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetCertPrintNumberMinValueListOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.GetCertPrintNumberMinValueListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new GetCertPrintNumberMinValueListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertPrintNumberMinValueListCompleted(this, new GetCertPrintNumberMinValueListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,7 +332,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// A variant that takes only the user ID and login info. The service chooses any type or
         /// series itself.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/GetCertPrintNumberMinValue2", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintNumberMinValue2", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetCertPrintNumberMinValue2(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("GetCertPrintNumberMinValue2", new object[] {
                         strUserID,
@@ -355,9 +355,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetCertPrintNumberMinValue2OperationCompleted(object arg) {
-            if ((this.ci != null)) {
+            if ((this.GetCertPrintNumberMinValue2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new GetCertPrintNumberMinValue2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertPrintNumberMinValue2Completed(this, new GetCertPrintNumberMinValue2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,7 +365,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// Returns a validity flag for one print number. IsBlankOut is sent through to the service
         /// as a plain flag. When the result is false, strErrMsg carries the service's reason.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/TestCertPrintNumberIsValid", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/TestCertPrintNumberIsValid", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TestCertPrintNumberIsValid(string strUserID, string strLoginInfo, string strCertPrintNumber, bool IsBlankOut, out string strErrMsg) {
             object[] results = this.Invoke("TestCertPrintNumberIsValid", new object[] {
                         strUserID,
@@ -394,9 +394,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnTestCertPrintNumberIsValidOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.TestCertPrintNumberIsValidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new TestCertPrintNumberIsValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TestCertPrintNumberIsValidCompleted(this, new TestCertPrintNumberIsValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -404,7 +404,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// Export returns the whole result as one base64 payload, with no paging. Large exports
         /// therefore arrive in a single response held in memory.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/ExportCertPrintNumberApplyDataSet", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ExportCertPrintNumberApplyDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] ExportCertPrintNumberApplyDataSet(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("ExportCertPrintNumberApplyDataSet", new object[] {
@@ -428,9 +428,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnExportCertPrintNumberApplyDataSetOperationCompleted(object arg) {
-            if ((this.ck != null)) {
+            if ((this.ExportCertPrintNumberApplyDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new ExportCertPrintNumberApplyDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportCertPrintNumberApplyDataSetCompleted(this, new ExportCertPrintNumberApplyDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -438,7 +438,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// Adds an application. nType and nApplyCount are sent unchecked, so any range checks
         /// happen on the service side.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/AppendPrintNumberApply", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/AppendPrintNumberApply", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool AppendPrintNumberApply(string strUserID, string strLoginInfo, string strCertTypeID, int nType, int nApplyCount, out string strErrMsg) {
             object[] results = this.Invoke("AppendPrintNumberApply", new object[] {
                         strUserID,
@@ -467,9 +467,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnAppendPrintNumberApplyOperationCompleted(object arg) {
-            if ((this.cl != null)) {
+            if ((this.AppendPrintNumberApplyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new AppendPrintNumberApplyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AppendPrintNumberApplyCompleted(this, new AppendPrintNumberApplyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,7 +477,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// Deletes by the application ID string. Success is reported only through the bool and
         /// strErrMsg, and a SOAP fault throws instead.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/DeletePrintNumberApply", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeletePrintNumberApply", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeletePrintNumberApply(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
             object[] results = this.Invoke("DeletePrintNumberApply", new object[] {
                         strUserID,
@@ -502,9 +502,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnDeletePrintNumberApplyOperationCompleted(object arg) {
-            if ((this.cm != null)) {
+            if ((this.DeletePrintNumberApplyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new DeletePrintNumberApplyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeletePrintNumberApplyCompleted(this, new DeletePrintNumberApplyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,7 +512,7 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// Sends the full application state along with the new status. The nine values must keep
         /// this order, because the wrapped request maps them by position into its elements.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certcenter.example/UpdatePrintNumberApplyAuditingStatus", RequestNamespace="http://www.certcenter.example/", ResponseNamespace="http://www.certcenter.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdatePrintNumberApplyAuditingStatus", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdatePrintNumberApplyAuditingStatus(string strUserID, string strLoginInfo, string strID, int nType, int nApplyCount, int nAuditStatus, int nManageDepNum, string strCertTypeID, string strMark, out string strErrMsg) {
             // The array mirrors the parameter list exactly. Inserting a value out of place would
             // send it under a neighbouring element name.
@@ -565,9 +565,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// cancellation state on unchanged.
         /// </summary>
         private void OnUpdatePrintNumberApplyAuditingStatusOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.UpdatePrintNumberApplyAuditingStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new UpdatePrintNumberApplyAuditingStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdatePrintNumberApplyAuditingStatusCompleted(this, new UpdatePrintNumberApplyAuditingStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

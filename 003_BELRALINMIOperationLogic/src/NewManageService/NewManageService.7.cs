@@ -35,11 +35,11 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// handler is attached, the outcome is dropped without notice.
         /// </summary>
         private void OnExchangeCertBasicInfoOperationCompleted(object arg) {
-            if ((this.eo != null)) {
+            if ((this.ExchangeCertBasicInfoCompleted != null)) {
                 // The cast relies on InvokeAsync always passing InvokeCompletedEventArgs to this
                 // callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eo(this, new ExchangeCertBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExchangeCertBasicInfoCompleted(this, new ExchangeCertBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -88,9 +88,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnExchangeCertBasicInfo_QmsdOperationCompleted(object arg) {
-            if ((this.ep != null)) {
+            if ((this.ExchangeCertBasicInfo_QmsdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ep(this, new ExchangeCertBasicInfo_QmsdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExchangeCertBasicInfo_QmsdCompleted(this, new ExchangeCertBasicInfo_QmsdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetCertModifyDataSetOperationCompleted(object arg) {
-            if ((this.eq != null)) {
+            if ((this.GetCertModifyDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new GetCertModifyDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertModifyDataSetCompleted(this, new GetCertModifyDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnExtendCertUsefulLifeOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.ExtendCertUsefulLifeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new ExtendCertUsefulLifeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExtendCertUsefulLifeCompleted(this, new ExtendCertUsefulLifeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnModifyExtendCertUsefulLifeOperationCompleted(object arg) {
-            if ((this.es != null)) {
+            if ((this.ModifyExtendCertUsefulLifeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.es(this, new ModifyExtendCertUsefulLifeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ModifyExtendCertUsefulLifeCompleted(this, new ModifyExtendCertUsefulLifeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,9 +264,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnDeleteExtendCertUsefulLifeOperationCompleted(object arg) {
-            if ((this.et != null)) {
+            if ((this.DeleteExtendCertUsefulLifeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new DeleteExtendCertUsefulLifeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteExtendCertUsefulLifeCompleted(this, new DeleteExtendCertUsefulLifeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -304,9 +304,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnModifyCorpBasicInfoOperationCompleted(object arg) {
-            if ((this.eu != null)) {
+            if ((this.ModifyCorpBasicInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new ModifyCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ModifyCorpBasicInfoCompleted(this, new ModifyCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnDeleteModifyCorpBasicInfoOperationCompleted(object arg) {
-            if ((this.ev != null)) {
+            if ((this.DeleteModifyCorpBasicInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new DeleteModifyCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteModifyCorpBasicInfoCompleted(this, new DeleteModifyCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +382,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetSingleCorpBasicInfoOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.GetSingleCorpBasicInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new GetSingleCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSingleCorpBasicInfoCompleted(this, new GetSingleCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnCertCountTotalOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.CertCountTotalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new CertCountTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertCountTotalCompleted(this, new CertCountTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -522,9 +522,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnCertCountTotalDetailsOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.CertCountTotalDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new CertCountTotalDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertCountTotalDetailsCompleted(this, new CertCountTotalDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,9 +570,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnCertProvideTotalOperationCompleted(object arg) {
-            if ((this.ez != null)) {
+            if ((this.CertProvideTotalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ez(this, new CertProvideTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertProvideTotalCompleted(this, new CertProvideTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

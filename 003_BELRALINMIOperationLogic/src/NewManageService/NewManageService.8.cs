@@ -45,9 +45,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnCertProvinceAptitudeTotalOperationCompleted(object arg) {
-            if ((this.fa != null)) {
+            if ((this.CertProvinceAptitudeTotalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new CertProvinceAptitudeTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertProvinceAptitudeTotalCompleted(this, new CertProvinceAptitudeTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,9 +88,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnCertPrintNumberProvinceTotalOperationCompleted(object arg) {
-            if ((this.fb != null)) {
+            if ((this.CertPrintNumberProvinceTotalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new CertPrintNumberProvinceTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertPrintNumberProvinceTotalCompleted(this, new CertPrintNumberProvinceTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,9 +129,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnCertPrintProvinceTotalOperationCompleted(object arg) {
-            if ((this.fc != null)) {
+            if ((this.CertPrintProvinceTotalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fc(this, new CertPrintProvinceTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertPrintProvinceTotalCompleted(this, new CertPrintProvinceTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,9 +175,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetZongHouCorpDataSetOperationCompleted(object arg) {
-            if ((this.fd != null)) {
+            if ((this.GetZongHouCorpDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fd(this, new GetZongHouCorpDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetZongHouCorpDataSetCompleted(this, new GetZongHouCorpDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,9 +217,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnUpdateZongHouCorpBasicInfoOperationCompleted(object arg) {
-            if ((this.fe != null)) {
+            if ((this.UpdateZongHouCorpBasicInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fe(this, new UpdateZongHouCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateZongHouCorpBasicInfoCompleted(this, new UpdateZongHouCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnExportZongHouCorpDataSetOperationCompleted(object arg) {
-            if ((this.ff != null)) {
+            if ((this.ExportZongHouCorpDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ff(this, new ExportZongHouCorpDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportZongHouCorpDataSetCompleted(this, new ExportZongHouCorpDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnImportZongHouCorpBasicInfoOperationCompleted(object arg) {
-            if ((this.fg != null)) {
+            if ((this.ImportZongHouCorpBasicInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fg(this, new ImportZongHouCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportZongHouCorpBasicInfoCompleted(this, new ImportZongHouCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnDeleteZongHouCorpBasicInfoOperationCompleted(object arg) {
-            if ((this.fh != null)) {
+            if ((this.DeleteZongHouCorpBasicInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fh(this, new DeleteZongHouCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteZongHouCorpBasicInfoCompleted(this, new DeleteZongHouCorpBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnOpenSQLOperationCompleted(object arg) {
-            if ((this.fi != null)) {
+            if ((this.OpenSQLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fi(this, new OpenSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.OpenSQLCompleted(this, new OpenSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnExecSQLOperationCompleted(object arg) {
-            if ((this.fj != null)) {
+            if ((this.ExecSQLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fj(this, new ExecSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExecSQLCompleted(this, new ExecSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +421,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnReadSingleExecSQLOperationCompleted(object arg) {
-            if ((this.fk != null)) {
+            if ((this.ReadSingleExecSQLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new ReadSingleExecSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadSingleExecSQLCompleted(this, new ReadSingleExecSQLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,9 +454,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetDaySetupManageDataSetOperationCompleted(object arg) {
-            if ((this.fl != null)) {
+            if ((this.GetDaySetupManageDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fl(this, new GetDaySetupManageDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDaySetupManageDataSetCompleted(this, new GetDaySetupManageDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -492,9 +492,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnUpdateDaySetupManageInfoOperationCompleted(object arg) {
-            if ((this.fm != null)) {
+            if ((this.UpdateDaySetupManageInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fm(this, new UpdateDaySetupManageInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDaySetupManageInfoCompleted(this, new UpdateDaySetupManageInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -70,14 +70,14 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// result, including any error, is dropped silently.
         /// </summary>
         private void OnCreateShiGongOldCertNumberOperationCompleted(object arg) {
-            if ((this.fn != null)) {
+            if ((this.CreateShiGongOldCertNumberCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class for
                 // this operation, so this cast does not fail for callbacks registered above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed through as they are. On an error or a
                 // cancellation, Results does not contain the values a successful call would have
                 // filled in.
-                this.fn(this, new CreateShiGongOldCertNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateShiGongOldCertNumberCompleted(this, new CreateShiGongOldCertNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,9 +118,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnReadCertInfoForProvinceNumOperationCompleted(object arg) {
-            if ((this.fo != null)) {
+            if ((this.ReadCertInfoForProvinceNumCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new ReadCertInfoForProvinceNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadCertInfoForProvinceNumCompleted(this, new ReadCertInfoForProvinceNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +153,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnReadAllCorpCertInfoOperationCompleted(object arg) {
-            if ((this.fp != null)) {
+            if ((this.ReadAllCorpCertInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fp(this, new ReadAllCorpCertInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadAllCorpCertInfoCompleted(this, new ReadAllCorpCertInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetPronvinceApOperationCompleted(object arg) {
-            if ((this.fq != null)) {
+            if ((this.GetPronvinceApCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fq(this, new GetPronvinceApCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPronvinceApCompleted(this, new GetPronvinceApCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         /// The success flag and strErrMsg reach subscribers only through the event args built here.
         /// </summary>
         private void OnBackupDatabaseOperationCompleted(object arg) {
-            if ((this.fr != null)) {
+            if ((this.BackupDatabaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fr(this, new BackupDatabaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BackupDatabaseCompleted(this, new BackupDatabaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnReadBackupDatabaseOperationCompleted(object arg) {
-            if ((this.fs != null)) {
+            if ((this.ReadBackupDatabaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fs(this, new ReadBackupDatabaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadBackupDatabaseCompleted(this, new ReadBackupDatabaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnReadBackupFileContentOperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.ReadBackupFileContentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new ReadBackupFileContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadBackupFileContentCompleted(this, new ReadBackupFileContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnModifyCorpCodeOperationCompleted(object arg) {
-            if ((this.fu != null)) {
+            if ((this.ModifyCorpCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new ModifyCorpCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ModifyCorpCodeCompleted(this, new ModifyCorpCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnReadCorpCertIDOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.ReadCorpCertIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new ReadCorpCertIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadCorpCertIDCompleted(this, new ReadCorpCertIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnSLBUpdateCorpCertDetailsOperationCompleted(object arg) {
-            if ((this.fw != null)) {
+            if ((this.SLBUpdateCorpCertDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new SLBUpdateCorpCertDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLBUpdateCorpCertDetailsCompleted(this, new SLBUpdateCorpCertDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,9 +490,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetCertInfoOperationCompleted(object arg) {
-            if ((this.fx != null)) {
+            if ((this.GetCertInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new GetCertInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertInfoCompleted(this, new GetCertInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnModifyFullCorpCodeOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.ModifyFullCorpCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new ModifyFullCorpCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ModifyFullCorpCodeCompleted(this, new ModifyFullCorpCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -567,9 +567,9 @@ namespace BELRALIN.MI.OperationLogic.NewManageService {
         }
         
         private void OnGetCorpCertInfoDataSetNewOperationCompleted(object arg) {
-            if ((this.fz != null)) {
+            if ((this.GetCorpCertInfoDataSetNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new GetCorpCertInfoDataSetNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCorpCertInfoDataSetNewCompleted(this, new GetCorpCertInfoDataSetNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

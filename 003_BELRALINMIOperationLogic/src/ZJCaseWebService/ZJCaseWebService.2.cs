@@ -1,9 +1,5 @@
 namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZJCaseWebServiceSoap", Namespace="http://tempuri.org/")]
     public partial class ZJCaseWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         

@@ -24,14 +24,14 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         private void OnReadZJUserAlterInfoDetailsOperationCompleted(object arg) {
             // When wj is null, the completed result is dropped with no trace, including any Error
             // it carries. A failed call then goes unnoticed.
-            if ((this.wj != null)) {
+            if ((this.ReadZJUserAlterInfoDetailsCompleted != null)) {
                 // The cast holds because InvokeAsync always hands this callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Reading
                 // the result out of the event args is left to the caller, after it checks Error
                 // and Cancelled.
-                this.wj(this, new ReadZJUserAlterInfoDetailsCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.ReadZJUserAlterInfoDetailsCompleted(this, new ReadZJUserAlterInfoDetailsCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
 
@@ -75,9 +75,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnReadZJUserImageInfoOperationCompleted(object arg) {
             // When wk is null, the image result and any error are discarded.
-            if ((this.wk != null)) {
+            if ((this.ReadZJUserImageInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wk(this, new ReadZJUserImageInfoCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.ReadZJUserImageInfoCompleted(this, new ReadZJUserImageInfoCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
         
@@ -110,9 +110,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnReadZJUserImageInfoAlterOperationCompleted(object arg) {
             // When wl is null, the completion is dropped, including any Error.
-            if ((this.wl != null)) {
+            if ((this.ReadZJUserImageInfoAlterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wl(this, new ReadZJUserImageInfoAlterCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.ReadZJUserImageInfoAlterCompleted(this, new ReadZJUserImageInfoAlterCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
         
@@ -147,9 +147,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnReadZJCorpImageInfoOperationCompleted(object arg) {
             // When wm is null, nothing observes the result or a failure.
-            if ((this.wm != null)) {
+            if ((this.ReadZJCorpImageInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wm(this, new ReadZJCorpImageInfoCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.ReadZJCorpImageInfoCompleted(this, new ReadZJCorpImageInfoCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
         
@@ -183,9 +183,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnReadZJCorpImageInfo_AlterOperationCompleted(object arg) {
             // When wn is null, the result and any Error are discarded.
-            if ((this.wn != null)) {
+            if ((this.ReadZJCorpImageInfo_AlterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wn(this, new ReadZJCorpImageInfo_AlterCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.ReadZJCorpImageInfo_AlterCompleted(this, new ReadZJCorpImageInfo_AlterCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnCheckUserRepeatOperationCompleted(object arg) {
             // When wo is null, the check result and any error are lost.
-            if ((this.wo != null)) {
+            if ((this.CheckUserRepeatCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wo(this, new CheckUserRepeatCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.CheckUserRepeatCompleted(this, new CheckUserRepeatCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnGetZJCaseDictionaryDataSetOperationCompleted(object arg) {
             // When wp is null, the dictionary bytes and any error are dropped.
-            if ((this.wp != null)) {
+            if ((this.GetZJCaseDictionaryDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wp(this, new GetZJCaseDictionaryDataSetCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.GetZJCaseDictionaryDataSetCompleted(this, new GetZJCaseDictionaryDataSetCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnGetZjCaseCorpBasicInfoManageDataSetOperationCompleted(object arg) {
             // When wq is null, the page data and updated paging values are discarded.
-            if ((this.wq != null)) {
+            if ((this.GetZjCaseCorpBasicInfoManageDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wq(this, new GetZjCaseCorpBasicInfoManageDataSetCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.GetZjCaseCorpBasicInfoManageDataSetCompleted(this, new GetZjCaseCorpBasicInfoManageDataSetCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
         
@@ -370,9 +370,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnGetZJCorpBasicInfoManageDataSet_TempOperationCompleted(object arg) {
             // When wr is null, the completion is dropped, including any Error.
-            if ((this.wr != null)) {
+            if ((this.GetZJCorpBasicInfoManageDataSet_TempCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wr(this, new GetZJCorpBasicInfoManageDataSet_TempCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.GetZJCorpBasicInfoManageDataSet_TempCompleted(this, new GetZJCorpBasicInfoManageDataSet_TempCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnGetZjCaseUserInfoBasicInfoManageDataSetOperationCompleted(object arg) {
             // When ws is null, the result and any failure go unobserved.
-            if ((this.ws != null)) {
+            if ((this.GetZjCaseUserInfoBasicInfoManageDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ws(this, new GetZjCaseUserInfoBasicInfoManageDataSetCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.GetZjCaseUserInfoBasicInfoManageDataSetCompleted(this, new GetZjCaseUserInfoBasicInfoManageDataSetCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
         
@@ -476,9 +476,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnGetZJTechUserInfoBasicInfoManageDataSet_TempOperationCompleted(object arg) {
             // When wt is null, the completed page is discarded.
-            if ((this.wt != null)) {
+            if ((this.GetZJTechUserInfoBasicInfoManageDataSet_TempCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wt(this, new GetZJTechUserInfoBasicInfoManageDataSet_TempCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.GetZJTechUserInfoBasicInfoManageDataSet_TempCompleted(this, new GetZJTechUserInfoBasicInfoManageDataSet_TempCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnGetZJUserInfoBasicInfoManageDataSetOperationCompleted(object arg) {
             // When wu is null, the result and paging values are lost.
-            if ((this.wu != null)) {
+            if ((this.GetZJUserInfoBasicInfoManageDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wu(this, new GetZJUserInfoBasicInfoManageDataSetCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.GetZJUserInfoBasicInfoManageDataSetCompleted(this, new GetZJUserInfoBasicInfoManageDataSetCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
         
@@ -567,9 +567,9 @@ namespace BELRALIN.MI.OperationLogic.ZJCaseWebService {
         
         private void OnGetZjCaseCorpUserInfoBasicDetailsDataSetOperationCompleted(object arg) {
             // When wv is null, the details result and any error are dropped.
-            if ((this.wv != null)) {
+            if ((this.GetZjCaseCorpUserInfoBasicDetailsDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs @__args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wv(this, new GetZjCaseCorpUserInfoBasicDetailsDataSetCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
+                this.GetZjCaseCorpUserInfoBasicDetailsDataSetCompleted(this, new GetZjCaseCorpUserInfoBasicDetailsDataSetCompletedEventArgs(@__args.Results, @__args.Error, @__args.Cancelled, @__args.UserState));
             }
         }
     }

@@ -11,7 +11,7 @@ namespace CertificateManage.CertificateService {
         /// Blocking call that sends all five strings and returns the result bytes. It also returns
         /// whether the company's basic data may be edited, and the service's error text.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetAddCertBasicInfoDataSetNew2", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetAddCertBasicInfoDataSetNew2", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetAddCertBasicInfoDataSetNew2(string strUserID, string strLoginInfo, string strCertTypeNum, string strCorpID, string strCertID, out bool IsAllowEditCorpBasicInfo, out string strErrMsg) {
             // Invoke blocks the calling thread until the SOAP response arrives. Calling it on the
@@ -69,11 +69,11 @@ namespace CertificateManage.CertificateService {
         private void OnGetAddCertBasicInfoDataSetNew2OperationCompleted(object arg) {
             // If the field tested here is null, the finished result, including any error or
             // cancellation, is dropped and nothing is raised.
-            if ((this.du != null)) {
+            if ((this.GetAddCertBasicInfoDataSetNew2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. A failed
                 // call therefore still reaches the handler, with Error set.
-                this.du(this, new GetAddCertBasicInfoDataSetNew2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAddCertBasicInfoDataSetNew2Completed(this, new GetAddCertBasicInfoDataSetNew2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -81,7 +81,7 @@ namespace CertificateManage.CertificateService {
         /// Blocking call that returns the trade-type binding details of one certificate as bytes,
         /// plus the service's error text.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertTradeTypeBoundDetailsDataSet", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertTradeTypeBoundDetailsDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertTradeTypeBoundDetailsDataSet(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertID, out string strErrMsg) {
             // The four inputs are sent in declaration order. The wrapped request maps them by
@@ -118,9 +118,9 @@ namespace CertificateManage.CertificateService {
         
         private void OnGetCertTradeTypeBoundDetailsDataSetOperationCompleted(object arg) {
             // A null field here means the completed result is discarded.
-            if ((this.dw != null)) {
+            if ((this.GetCertTradeTypeBoundDetailsDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new GetCertTradeTypeBoundDetailsDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertTradeTypeBoundDetailsDataSetCompleted(this, new GetCertTradeTypeBoundDetailsDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,7 +130,7 @@ namespace CertificateManage.CertificateService {
         /// included. Any date format is therefore whatever the service expects, with no conversion
         /// done on this side.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/UpdateCertTradeTypeBoundDetail", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateCertTradeTypeBoundDetail", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateCertTradeTypeBoundDetail(string strUserID, string strLoginInfo, string strCertNum, string strTradeTypeID, string strTradeTypeBoundID, string strTitleLevelID, string strAddType, string strNoteDate, string strNoteNumber, string strDecideNumber, int nIsMaster, string strMark, string strMark2, string strEndDate, out string strErrMsg) {
             // The fourteen values are sent strictly in this order. Swapping two string arguments
             // of the same type still compiles, but it sends the wrong data without any warning.
@@ -186,9 +186,9 @@ namespace CertificateManage.CertificateService {
         
         private void OnUpdateCertTradeTypeBoundDetailOperationCompleted(object arg) {
             // A null field here means the completed update result is discarded.
-            if ((this.dx != null)) {
+            if ((this.UpdateCertTradeTypeBoundDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new UpdateCertTradeTypeBoundDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCertTradeTypeBoundDetailCompleted(this, new UpdateCertTradeTypeBoundDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,7 +196,7 @@ namespace CertificateManage.CertificateService {
         /// Blocking call that revokes a certificate, with a mark recorded for the action. It
         /// returns whether the service succeeded.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/LogoutCertificateInfo", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/LogoutCertificateInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool LogoutCertificateInfo(string strUserID, string strLoginInfo, string strID, string strCertID, string strLogMark, out string strErrMsg) {
             // Both the row identifier and the certificate identifier are sent. Passing one in
             // place of the other still compiles.
@@ -231,9 +231,9 @@ namespace CertificateManage.CertificateService {
         
         private void OnLogoutCertificateInfoOperationCompleted(object arg) {
             // A null field here means the revoke result is discarded.
-            if ((this.dy != null)) {
+            if ((this.LogoutCertificateInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new LogoutCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogoutCertificateInfoCompleted(this, new LogoutCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,7 +241,7 @@ namespace CertificateManage.CertificateService {
         /// Blocking call that restores a revoked certificate. It takes the same identifiers as the
         /// revoke call, but no mark.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/CancelLogoutCertificateInfo", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/CancelLogoutCertificateInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool CancelLogoutCertificateInfo(string strUserID, string strLoginInfo, string strID, string strCertID, out string strErrMsg) {
             object[] results = this.Invoke("CancelLogoutCertificateInfo", new object[] {
                         strUserID,
@@ -272,9 +272,9 @@ namespace CertificateManage.CertificateService {
         
         private void OnCancelLogoutCertificateInfoOperationCompleted(object arg) {
             // A null field here means the restore result is discarded.
-            if ((this.dz != null)) {
+            if ((this.CancelLogoutCertificateInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new CancelLogoutCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelLogoutCertificateInfoCompleted(this, new CancelLogoutCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,7 +282,7 @@ namespace CertificateManage.CertificateService {
         /// Separate revoke operation with its own SOAP action. It takes a print value in place of
         /// the mark, and the service handles it as a different method from LogoutCertificateInfo.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/LogoutCertificateInfo_BJXF", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/LogoutCertificateInfo_BJXF", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool LogoutCertificateInfo_BJXF(string strUserID, string strLoginInfo, string strID, string strCertID, string strAptitudeBoundPrint, out string strErrMsg) {
             // The operation name string must match the action in the attribute above. Otherwise
             // the request is dispatched to a different server method.
@@ -317,9 +317,9 @@ namespace CertificateManage.CertificateService {
         
         private void OnLogoutCertificateInfo_BJXFOperationCompleted(object arg) {
             // A null field here means the result is discarded.
-            if ((this.ea != null)) {
+            if ((this.LogoutCertificateInfo_BJXFCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new LogoutCertificateInfo_BJXFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogoutCertificateInfo_BJXFCompleted(this, new LogoutCertificateInfo_BJXFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,7 +327,7 @@ namespace CertificateManage.CertificateService {
         /// Blocking call that issues a certificate. It is identified only by its certificate
         /// identifier.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/IssueCertificateInfo", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/IssueCertificateInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool IssueCertificateInfo(string strUserID, string strLoginInfo, string strCertID, out string strErrMsg) {
             object[] results = this.Invoke("IssueCertificateInfo", new object[] {
                         strUserID,
@@ -356,9 +356,9 @@ namespace CertificateManage.CertificateService {
         
         private void OnIssueCertificateInfoOperationCompleted(object arg) {
             // A null field here means the issue result is discarded.
-            if ((this.eb != null)) {
+            if ((this.IssueCertificateInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new IssueCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IssueCertificateInfoCompleted(this, new IssueCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,7 +367,7 @@ namespace CertificateManage.CertificateService {
         /// CanceIssue, and it must stay spelled exactly as the service publishes it for dispatch to
         /// work.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/CanceIssueCertificateInfo", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/CanceIssueCertificateInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool CanceIssueCertificateInfo(string strUserID, string strLoginInfo, string strCertID, out string strErrMsg) {
             // The same spelling is used as the Invoke method name. Correcting it on this side
             // alone would break the call.
@@ -398,9 +398,9 @@ namespace CertificateManage.CertificateService {
         
         private void OnCanceIssueCertificateInfoOperationCompleted(object arg) {
             // A null field here means the withdraw result is discarded.
-            if ((this.ec != null)) {
+            if ((this.CanceIssueCertificateInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new CanceIssueCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CanceIssueCertificateInfoCompleted(this, new CanceIssueCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,7 +408,7 @@ namespace CertificateManage.CertificateService {
         /// Blocking call that returns how many certificates a company has, looked up by company
         /// code.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertBasicInfoCount", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertBasicInfoCount", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetCertBasicInfoCount(string strUserID, string strLoginInfo, string strCorpCode, out string strErrMsg) {
             object[] results = this.Invoke("GetCertBasicInfoCount", new object[] {
                         strUserID,
@@ -440,9 +440,9 @@ namespace CertificateManage.CertificateService {
         
         private void OnGetCertBasicInfoCountOperationCompleted(object arg) {
             // A null field here means the count result is discarded.
-            if ((this.ed != null)) {
+            if ((this.GetCertBasicInfoCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new GetCertBasicInfoCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertBasicInfoCountCompleted(this, new GetCertBasicInfoCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,7 +450,7 @@ namespace CertificateManage.CertificateService {
         /// Blocking call that submits changed company and certificate basic data as two XML
         /// strings. The XML is sent as text and is not checked on this side.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/ExchangeCertBasicInfo", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ExchangeCertBasicInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ExchangeCertBasicInfo(string strUserID, string strLoginInfo, string strID, string strCertID, string strCertTypeNum, string strCorpBasicInfoXml, string strCertBasicInfoXml, out string strErrMsg) {
             // The company XML goes before the certificate XML. Swapping these two string arguments
             // still compiles but sends the data to the wrong parameters.
@@ -489,9 +489,9 @@ namespace CertificateManage.CertificateService {
         
         private void OnExchangeCertBasicInfoOperationCompleted(object arg) {
             // A null field here means the submit result is discarded.
-            if ((this.ee != null)) {
+            if ((this.ExchangeCertBasicInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new ExchangeCertBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExchangeCertBasicInfoCompleted(this, new ExchangeCertBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,7 +499,7 @@ namespace CertificateManage.CertificateService {
         /// Same parameter list as ExchangeCertBasicInfo, but it is a separate server operation with
         /// its own action name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/ExchangeCertBasicInfoNew", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ExchangeCertBasicInfoNew", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ExchangeCertBasicInfoNew(string strUserID, string strLoginInfo, string strID, string strCertID, string strCertTypeNum, string strCorpBasicInfoXml, string strCertBasicInfoXml, out string strErrMsg) {
             object[] results = this.Invoke("ExchangeCertBasicInfoNew", new object[] {
                         strUserID,
@@ -536,9 +536,9 @@ namespace CertificateManage.CertificateService {
         
         private void OnExchangeCertBasicInfoNewOperationCompleted(object arg) {
             // A null field here means the result is discarded.
-            if ((this.ef != null)) {
+            if ((this.ExchangeCertBasicInfoNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new ExchangeCertBasicInfoNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExchangeCertBasicInfoNewCompleted(this, new ExchangeCertBasicInfoNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -546,7 +546,7 @@ namespace CertificateManage.CertificateService {
         /// A third operation with the same parameter list. Only its action name tells it apart from
         /// the two above, so the name chosen decides which server logic runs.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/ExchangeCertBasicInfo_Qmsd", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ExchangeCertBasicInfo_Qmsd", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ExchangeCertBasicInfo_Qmsd(string strUserID, string strLoginInfo, string strID, string strCertID, string strCertTypeNum, string strCorpBasicInfoXml, string strCertBasicInfoXml, out string strErrMsg) {
             object[] results = this.Invoke("ExchangeCertBasicInfo_Qmsd", new object[] {
                         strUserID,
@@ -583,9 +583,9 @@ namespace CertificateManage.CertificateService {
         
         private void OnExchangeCertBasicInfo_QmsdOperationCompleted(object arg) {
             // A null field here means the result is discarded.
-            if ((this.eg != null)) {
+            if ((this.ExchangeCertBasicInfo_QmsdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new ExchangeCertBasicInfo_QmsdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExchangeCertBasicInfo_QmsdCompleted(this, new ExchangeCertBasicInfo_QmsdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -9,11 +9,6 @@ namespace CertificateManage.CertificateService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="NewManageServiceSoap", Namespace="http://www.belralin.com.cn/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class NewManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnCertProvideTotalOperationCompleted(object arg) {
             if ((this.CertProvideTotalCompleted != null)) {

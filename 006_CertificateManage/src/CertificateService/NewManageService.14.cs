@@ -1,9 +1,4 @@
 namespace CertificateManage.CertificateService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="NewManageServiceSoap", Namespace="http://www.certhub.example/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class NewManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void SLBUpdateCorpCertDetails2Async(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertID, int nDeptGrade, System.Data.DataSet ds, string strOldCorpName, string strOldCorpCode, object userState) {
@@ -22,13 +17,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnSLBUpdateCorpCertDetails2OperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.SLBUpdateCorpCertDetails2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new SLBUpdateCorpCertDetails2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLBUpdateCorpCertDetails2Completed(this, new SLBUpdateCorpCertDetails2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/ReadYthCertInfo", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ReadYthCertInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] ReadYthCertInfo(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("ReadYthCertInfo", new object[] {
@@ -52,13 +47,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnReadYthCertInfoOperationCompleted(object arg) {
-            if ((this.fu != null)) {
+            if ((this.ReadYthCertInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new ReadYthCertInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadYthCertInfoCompleted(this, new ReadYthCertInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/CreateShejiCertInfoByYTH", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/CreateShejiCertInfoByYTH", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] CreateShejiCertInfoByYTH(string strUserID, string strLoginInfo, string strCorpName, string strCorpCode, string strCertNum, out string strErrMsg) {
             object[] results = this.Invoke("CreateShejiCertInfoByYTH", new object[] {
@@ -88,13 +83,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnCreateShejiCertInfoByYTHOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.CreateShejiCertInfoByYTHCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new CreateShejiCertInfoByYTHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateShejiCertInfoByYTHCompleted(this, new CreateShejiCertInfoByYTHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/ValidityUser", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ValidityUser", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ValidityUser(string strName, string strPwd, string strSerail, out string strUserID, out string strUserShowName, out string strRowID, out string strManageDepartID, out string strManageDepartName, out string strLoginTime, out string strManageDepartType, out string strStateNum, out string strStateIdentifier, out string strCityNum, out bool IsAdmin, out System.Data.DataSet PowerValue, out string strErrMsg) {
             object[] results = this.Invoke("ValidityUser", new object[] {
                         strName,
@@ -131,13 +126,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnValidityUserOperationCompleted(object arg) {
-            if ((this.fw != null)) {
+            if ((this.ValidityUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new ValidityUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ValidityUserCompleted(this, new ValidityUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/ValidityUser_New", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ValidityUser_New", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ValidityUser_New(string strName, string strPwd, string strSerail, out string strUserID, out string strUserShowName, out string strRowID, out string strManageDepartID, out string strManageDepartName, out string strLoginTime, out string strManageDepartType, out string strStateNum, out string strStateIdentifier, out string strCityNum, out string strAdminAreaNum, out bool IsAdmin, out System.Data.DataSet PowerValue, out string strErrMsg) {
             object[] results = this.Invoke("ValidityUser_New", new object[] {
                         strName,
@@ -175,13 +170,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnValidityUser_NewOperationCompleted(object arg) {
-            if ((this.fx != null)) {
+            if ((this.ValidityUser_NewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new ValidityUser_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ValidityUser_NewCompleted(this, new ValidityUser_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/ModifyUserPassword", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ModifyUserPassword", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ModifyUserPassword(string strUserID, string strLoginInfo, string strOldPwd, string strNewPwd, out string strErrMsg) {
             object[] results = this.Invoke("ModifyUserPassword", new object[] {
                         strUserID,
@@ -208,13 +203,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnModifyUserPasswordOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.ModifyUserPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new ModifyUserPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ModifyUserPasswordCompleted(this, new ModifyUserPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/GetUserPrintlevel", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetUserPrintlevel", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetUserPrintlevel(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("GetUserPrintlevel", new object[] {
                         strUserID,
@@ -237,13 +232,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnGetUserPrintlevelOperationCompleted(object arg) {
-            if ((this.fz != null)) {
+            if ((this.GetUserPrintlevelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new GetUserPrintlevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserPrintlevelCompleted(this, new GetUserPrintlevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/GetManageDeptTypeDataSet", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageDeptTypeDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageDeptTypeDataSet(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("GetManageDeptTypeDataSet", new object[] {
@@ -267,13 +262,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnGetManageDeptTypeDataSetOperationCompleted(object arg) {
-            if ((this.ga != null)) {
+            if ((this.GetManageDeptTypeDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ga(this, new GetManageDeptTypeDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetManageDeptTypeDataSetCompleted(this, new GetManageDeptTypeDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/UpdateManageDeptType", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateManageDeptType", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateManageDeptType(string strUserID, string strLoginInfo, string strOldID, string strID, string strName, bool IsUpdate, out string strErrMsg) {
             object[] results = this.Invoke("UpdateManageDeptType", new object[] {
                         strUserID,
@@ -304,13 +299,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnUpdateManageDeptTypeOperationCompleted(object arg) {
-            if ((this.gb != null)) {
+            if ((this.UpdateManageDeptTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new UpdateManageDeptTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateManageDeptTypeCompleted(this, new UpdateManageDeptTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/DeleteManageDeptType", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeleteManageDeptType", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteManageDeptType(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
             object[] results = this.Invoke("DeleteManageDeptType", new object[] {
                         strUserID,
@@ -335,13 +330,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnDeleteManageDeptTypeOperationCompleted(object arg) {
-            if ((this.gd != null)) {
+            if ((this.DeleteManageDeptTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gd(this, new DeleteManageDeptTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteManageDeptTypeCompleted(this, new DeleteManageDeptTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/GetManageDepartDataSet", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageDepartDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageDepartDataSet(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("GetManageDepartDataSet", new object[] {
@@ -365,13 +360,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnGetManageDepartDataSetOperationCompleted(object arg) {
-            if ((this.ge != null)) {
+            if ((this.GetManageDepartDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ge(this, new GetManageDepartDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetManageDepartDataSetCompleted(this, new GetManageDepartDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/GetManageDepartList", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageDepartList", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageDepartList(string strUserID, string strLoginInfo, string strRoleID, string strStateNum, string strAdminAreaNum, int IsCity, out string strErrMsg) {
             object[] results = this.Invoke("GetManageDepartList", new object[] {
@@ -403,13 +398,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnGetManageDepartListOperationCompleted(object arg) {
-            if ((this.gf != null)) {
+            if ((this.GetManageDepartListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gf(this, new GetManageDepartListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetManageDepartListCompleted(this, new GetManageDepartListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/GetManageDepartInfo", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageDepartInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageDepartInfo(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
             object[] results = this.Invoke("GetManageDepartInfo", new object[] {
@@ -435,13 +430,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnGetManageDepartInfoOperationCompleted(object arg) {
-            if ((this.gg != null)) {
+            if ((this.GetManageDepartInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gg(this, new GetManageDepartInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetManageDepartInfoCompleted(this, new GetManageDepartInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/UpdateManageDepart", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateManageDepart", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateManageDepart(string strUserID, string strLoginInfo, System.Data.DataSet table, bool IsUpdate, out string strID, out string strErrMsg) {
             object[] results = this.Invoke("UpdateManageDepart", new object[] {
                         strUserID,
@@ -469,13 +464,13 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnUpdateManageDepartOperationCompleted(object arg) {
-            if ((this.gh != null)) {
+            if ((this.UpdateManageDepartCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gh(this, new UpdateManageDepartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateManageDepartCompleted(this, new UpdateManageDepartCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certhub.example/DeleteManageDepart", RequestNamespace="http://www.certhub.example/", ResponseNamespace="http://www.certhub.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeleteManageDepart", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteManageDepart(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
             object[] results = this.Invoke("DeleteManageDepart", new object[] {
                         strUserID,

@@ -6,11 +6,6 @@ namespace CertificateManage.CertificateService {
     using System.ComponentModel;
     
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="NewManageServiceSoap", Namespace="http://www.belralin.com.cn/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class NewManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void GetReportAndFormManageDetailsAsync(string strUserID, string strLoginInfo, string strID, int IsReport, string strCertTypeNum, bool IsNewCert) {
             this.GetReportAndFormManageDetailsAsync(strUserID, strLoginInfo, strID, IsReport, strCertTypeNum, IsNewCert, null);

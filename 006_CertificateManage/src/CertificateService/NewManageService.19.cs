@@ -36,11 +36,11 @@ namespace CertificateManage.CertificateService {
         /// result, including any error, is dropped without notice.
         /// </summary>
         private void OnGetZHCertPrintNumberDataSetOperationCompleted(object arg) {
-            if ((this.iw != null)) {
+            if ((this.GetZHCertPrintNumberDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState pass through unchanged, so the handler must check
                 // Error and Cancelled before it reads the results.
-                this.iw(this, new GetZHCertPrintNumberDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetZHCertPrintNumberDataSetCompleted(this, new GetZHCertPrintNumberDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +86,9 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnAppendZHPrintNumberOperationCompleted(object arg) {
-            if ((this.ix != null)) {
+            if ((this.AppendZHPrintNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ix(this, new AppendZHPrintNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AppendZHPrintNumberCompleted(this, new AppendZHPrintNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,9 +120,9 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnDeleteZHPrintNumberOperationCompleted(object arg) {
-            if ((this.iy != null)) {
+            if ((this.DeleteZHPrintNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iy(this, new DeleteZHPrintNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteZHPrintNumberCompleted(this, new DeleteZHPrintNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnGetBlankOutCertPrintNumberDataSet2OperationCompleted(object arg) {
-            if ((this.iz != null)) {
+            if ((this.GetBlankOutCertPrintNumberDataSet2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iz(this, new GetBlankOutCertPrintNumberDataSet2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBlankOutCertPrintNumberDataSet2Completed(this, new GetBlankOutCertPrintNumberDataSet2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +211,9 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnBlankOutCertPrintNumberOperationCompleted(object arg) {
-            if ((this.ja != null)) {
+            if ((this.BlankOutCertPrintNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ja(this, new BlankOutCertPrintNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BlankOutCertPrintNumberCompleted(this, new BlankOutCertPrintNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnGetDispensePrintNumberDataSetOperationCompleted(object arg) {
-            if ((this.jb != null)) {
+            if ((this.GetDispensePrintNumberDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jb(this, new GetDispensePrintNumberDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDispensePrintNumberDataSetCompleted(this, new GetDispensePrintNumberDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace CertificateManage.CertificateService {
         }
         
         private void OnGetPrintNumberListOperationCompleted(object arg) {
-            if ((this.jc != null)) {
+            if ((this.GetPrintNumberListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jc(this, new GetPrintNumberListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPrintNumberListCompleted(this, new GetPrintNumberListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -47,151 +47,75 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        public event ChangeYthCertReturnCertStatusCompletedEventHandler ChangeYthCertReturnCertStatusCompleted {
-            // Each completion event keeps its handlers in its own delegate field. An async call
-            // should raise only the field that matches its event, so adding or removing a handler
-            // here affects that call alone. Removing a handler that was never added does nothing,
-            // and once every handler is removed the field goes back to null.
-            add { this.bj += value; }
-            remove { this.bj -= value; }
-        }
+        public event ChangeYthCertReturnCertStatusCompletedEventHandler ChangeYthCertReturnCertStatusCompleted;
         
         /// <remarks/>
-        public event GetCertInfoCompletedEventHandler GetCertInfoCompleted {
-            add { this.bk += value; }
-            remove { this.bk -= value; }
-        }
+        public event GetCertInfoCompletedEventHandler GetCertInfoCompleted;
         
         /// <remarks/>
-        public event ModifyFullCorpCodeCompletedEventHandler ModifyFullCorpCodeCompleted {
-            add { this.bm += value; }
-            remove { this.bm -= value; }
-        }
+        public event ModifyFullCorpCodeCompletedEventHandler ModifyFullCorpCodeCompleted;
         
         /// <remarks/>
-        public event GetCorpCertInfoDataSetNewCompletedEventHandler GetCorpCertInfoDataSetNewCompleted {
-            add { this.bn += value; }
-            remove { this.bn -= value; }
-        }
+        public event GetCorpCertInfoDataSetNewCompletedEventHandler GetCorpCertInfoDataSetNewCompleted;
         
         /// <remarks/>
-        public event ModifyCorpBasicInfo_NewCompletedEventHandler ModifyCorpBasicInfo_NewCompleted {
-            add { this.bo += value; }
-            remove { this.bo -= value; }
-        }
+        public event ModifyCorpBasicInfo_NewCompletedEventHandler ModifyCorpBasicInfo_NewCompleted;
         
         /// <remarks/>
-        public event ModifyCertBasicInfo_NewCompletedEventHandler ModifyCertBasicInfo_NewCompleted {
-            add { this.bp += value; }
-            remove { this.bp -= value; }
-        }
+        public event ModifyCertBasicInfo_NewCompletedEventHandler ModifyCertBasicInfo_NewCompleted;
         
         /// <remarks/>
-        public event ReadCorpBasicInfoCompletedEventHandler ReadCorpBasicInfoCompleted {
-            add { this.bq += value; }
-            remove { this.bq -= value; }
-        }
+        public event ReadCorpBasicInfoCompletedEventHandler ReadCorpBasicInfoCompleted;
         
         /// <remarks/>
-        public event GetCertBasicInfoDataSetCompletedEventHandler GetCertBasicInfoDataSetCompleted {
-            add { this.br += value; }
-            remove { this.br -= value; }
-        }
+        public event GetCertBasicInfoDataSetCompletedEventHandler GetCertBasicInfoDataSetCompleted;
         
         /// <remarks/>
-        public event GetCertBasicInfoDataSetNewCompletedEventHandler GetCertBasicInfoDataSetNewCompleted {
-            add { this.bs += value; }
-            remove { this.bs -= value; }
-        }
+        public event GetCertBasicInfoDataSetNewCompletedEventHandler GetCertBasicInfoDataSetNewCompleted;
         
         /// <remarks/>
-        public event GetCertAddtionDataSetCompletedEventHandler GetCertAddtionDataSetCompleted {
-            add { this.bt += value; }
-            remove { this.bt -= value; }
-        }
+        public event GetCertAddtionDataSetCompletedEventHandler GetCertAddtionDataSetCompleted;
         
         /// <remarks/>
-        public event InsertCertAddtionCompletedEventHandler InsertCertAddtionCompleted {
-            add { this.bu += value; }
-            remove { this.bu -= value; }
-        }
+        public event InsertCertAddtionCompletedEventHandler InsertCertAddtionCompleted;
         
         /// <remarks/>
-        public event CheckPrintStateCompletedEventHandler CheckPrintStateCompleted {
-            add { this.bv += value; }
-            remove { this.bv -= value; }
-        }
+        public event CheckPrintStateCompletedEventHandler CheckPrintStateCompleted;
         
         /// <remarks/>
-        public event DeleteCertAddtionCompletedEventHandler DeleteCertAddtionCompleted {
-            add { this.bw += value; }
-            remove { this.bw -= value; }
-        }
+        public event DeleteCertAddtionCompletedEventHandler DeleteCertAddtionCompleted;
         
         /// <remarks/>
-        public event UpdateCertAddtionCompletedEventHandler UpdateCertAddtionCompleted {
-            add { this.bx += value; }
-            remove { this.bx -= value; }
-        }
+        public event UpdateCertAddtionCompletedEventHandler UpdateCertAddtionCompleted;
 
         /// <remarks/>
-        public event GetAddtionDetailDataSetCompletedEventHandler GetAddtionDetailDataSetCompleted {
-            add { this.bz += value; }
-            remove { this.bz -= value; }
-        }
+        public event GetAddtionDetailDataSetCompletedEventHandler GetAddtionDetailDataSetCompleted;
 
         /// <remarks/>
-        public event ModifyCorpAndCertBasicInfo_NewCompletedEventHandler ModifyCorpAndCertBasicInfo_NewCompleted {
-            add { this.ca += value; }
-            remove { this.ca -= value; }
-        }
+        public event ModifyCorpAndCertBasicInfo_NewCompletedEventHandler ModifyCorpAndCertBasicInfo_NewCompleted;
         
         /// <remarks/>
-        public event ExportZHCertInfoCompletedEventHandler ExportZHCertInfoCompleted {
-            add { this.cb += value; }
-            remove { this.cb -= value; }
-        }
+        public event ExportZHCertInfoCompletedEventHandler ExportZHCertInfoCompleted;
         
         /// <remarks/>
-        public event UpdateZHJiaJiCertInfoForDownloadCompletedEventHandler UpdateZHJiaJiCertInfoForDownloadCompleted {
-            add { this.cc += value; }
-            remove { this.cc -= value; }
-        }
+        public event UpdateZHJiaJiCertInfoForDownloadCompletedEventHandler UpdateZHJiaJiCertInfoForDownloadCompleted;
         
         /// <remarks/>
-        public event ExportZHYiJiCertInfoCompletedEventHandler ExportZHYiJiCertInfoCompleted {
-            add { this.cd += value; }
-            remove { this.cd -= value; }
-        }
+        public event ExportZHYiJiCertInfoCompletedEventHandler ExportZHYiJiCertInfoCompleted;
         
         /// <remarks/>
-        public event ExportZHJiaJiCertModifyInfoCompletedEventHandler ExportZHJiaJiCertModifyInfoCompleted {
-            add { this.ce += value; }
-            remove { this.ce -= value; }
-        }
+        public event ExportZHJiaJiCertModifyInfoCompletedEventHandler ExportZHJiaJiCertModifyInfoCompleted;
         
         /// <remarks/>
-        public event UpdateZHYiJiCertInfoForUploadCompletedEventHandler UpdateZHYiJiCertInfoForUploadCompleted {
-            add { this.cf += value; }
-            remove { this.cf -= value; }
-        }
+        public event UpdateZHYiJiCertInfoForUploadCompletedEventHandler UpdateZHYiJiCertInfoForUploadCompleted;
 
         /// <remarks/>
-        public event UpdateZHJiaJiCertInfoForUploadCompletedEventHandler UpdateZHJiaJiCertInfoForUploadCompleted {
-            add { this.cg += value; }
-            remove { this.cg -= value; }
-        }
+        public event UpdateZHJiaJiCertInfoForUploadCompletedEventHandler UpdateZHJiaJiCertInfoForUploadCompleted;
 
         /// <remarks/>
-        public event GetOldSGCertBasicInfoDataSetCompletedEventHandler GetOldSGCertBasicInfoDataSetCompleted {
-            add { this.ch += value; }
-            remove { this.ch -= value; }
-        }
+        public event GetOldSGCertBasicInfoDataSetCompletedEventHandler GetOldSGCertBasicInfoDataSetCompleted;
         
         /// <remarks/>
-        public event TestCertValidCompletedEventHandler TestCertValidCompleted {
-            add { this.ci += value; }
-            remove { this.ci -= value; }
-        }
+        public event TestCertValidCompletedEventHandler TestCertValidCompleted;
     }
 }

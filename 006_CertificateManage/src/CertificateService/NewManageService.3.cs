@@ -7,171 +7,78 @@ namespace CertificateManage.CertificateService {
     public partial class NewManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
-        public event UpdateCertPrintContentCompletedEventHandler UpdateCertPrintContentCompleted {
-            // Subscriptions are stored in the backing field named here, so whatever raises this
-            // event must read that same field. Adding to a field that is still null is allowed,
-            // because delegate combination treats null as an empty list.
-            add { this.cj += value; }
-            // Removing a handler that was never added leaves the field unchanged and throws
-            // nothing. Removing the only handler sets the field back to null, so any code that
-            // invokes the field has to allow for null.
-            remove { this.cj -= value; }
-        }
+        public event UpdateCertPrintContentCompletedEventHandler UpdateCertPrintContentCompleted;
         
         /// <remarks/>
-        public event DispensePrintNumberCompletedEventHandler DispensePrintNumberCompleted {
-            // The same handler can be added more than once. It is then invoked once per addition,
-            // so a form that subscribes on every load receives repeated notices.
-            add { this.ck += value; }
-            // Each removal takes away only the last matching entry. A handler added twice needs
-            // two removals before it stops being called.
-            remove { this.ck -= value; }
-        }
+        public event DispensePrintNumberCompletedEventHandler DispensePrintNumberCompleted;
         
         /// <remarks/>
-        public event GetLogInfoDataSetCompletedEventHandler GetLogInfoDataSetCompleted {
-            add { this.cl += value; }
-            remove { this.cl -= value; }
-        }
+        public event GetLogInfoDataSetCompletedEventHandler GetLogInfoDataSetCompleted;
         
         /// <remarks/>
-        public event GetLogDicDataSetCompletedEventHandler GetLogDicDataSetCompleted {
-            add { this.cm += value; }
-            remove { this.cm -= value; }
-        }
+        public event GetLogDicDataSetCompletedEventHandler GetLogDicDataSetCompleted;
         
         /// <remarks/>
-        public event GetCertLogInfoDataSetCompletedEventHandler GetCertLogInfoDataSetCompleted {
-            add { this.cn += value; }
-            remove { this.cn -= value; }
-        }
+        public event GetCertLogInfoDataSetCompletedEventHandler GetCertLogInfoDataSetCompleted;
         
         /// <remarks/>
-        public event GetUnReadMessageCountCompletedEventHandler GetUnReadMessageCountCompleted {
-            add { this.co += value; }
-            remove { this.co -= value; }
-        }
+        public event GetUnReadMessageCountCompletedEventHandler GetUnReadMessageCountCompleted;
         
         /// <remarks/>
-        public event UpdateMessageReadStatusCompletedEventHandler UpdateMessageReadStatusCompleted {
-            add { this.cp += value; }
-            remove { this.cp -= value; }
-        }
+        public event UpdateMessageReadStatusCompletedEventHandler UpdateMessageReadStatusCompleted;
         
         /// <remarks/>
-        public event GetMessageDataSetCompletedEventHandler GetMessageDataSetCompleted {
-            add { this.cq += value; }
-            remove { this.cq -= value; }
-        }
+        public event GetMessageDataSetCompletedEventHandler GetMessageDataSetCompleted;
         
         /// <remarks/>
-        public event UpdateMessageInfoCompletedEventHandler UpdateMessageInfoCompleted {
-            add { this.cr += value; }
-            remove { this.cr -= value; }
-        }
+        public event UpdateMessageInfoCompletedEventHandler UpdateMessageInfoCompleted;
         
         /// <remarks/>
-        public event DeleteMessageInfoCompletedEventHandler DeleteMessageInfoCompleted {
-            add { this.cs += value; }
-            remove { this.cs -= value; }
-        }
+        public event DeleteMessageInfoCompletedEventHandler DeleteMessageInfoCompleted;
         
         /// <remarks/>
-        public event GetSingleMessageDetailsCompletedEventHandler GetSingleMessageDetailsCompleted {
-            add { this.ct += value; }
-            remove { this.ct -= value; }
-        }
+        public event GetSingleMessageDetailsCompletedEventHandler GetSingleMessageDetailsCompleted;
         
         /// <remarks/>
-        public event GetSingleMessageAffixDetailsCompletedEventHandler GetSingleMessageAffixDetailsCompleted {
-            add { this.cu += value; }
-            remove { this.cu -= value; }
-        }
+        public event GetSingleMessageAffixDetailsCompletedEventHandler GetSingleMessageAffixDetailsCompleted;
         
         /// <remarks/>
-        public event GetSystemLexicalDicDataSetCompletedEventHandler GetSystemLexicalDicDataSetCompleted {
-            add { this.cv += value; }
-            remove { this.cv -= value; }
-        }
+        public event GetSystemLexicalDicDataSetCompletedEventHandler GetSystemLexicalDicDataSetCompleted;
         
         /// <remarks/>
-        public event UpdateSystemLexicalDicCompletedEventHandler UpdateSystemLexicalDicCompleted {
-            add { this.cw += value; }
-            remove { this.cw -= value; }
-        }
+        public event UpdateSystemLexicalDicCompletedEventHandler UpdateSystemLexicalDicCompleted;
         
         /// <remarks/>
-        public event DeleteSystemLexicalDicCompletedEventHandler DeleteSystemLexicalDicCompleted {
-            add { this.cx += value; }
-            remove { this.cx -= value; }
-        }
+        public event DeleteSystemLexicalDicCompletedEventHandler DeleteSystemLexicalDicCompleted;
         
         /// <remarks/>
-        public event GetAddCertDictionaryDataSetCompletedEventHandler GetAddCertDictionaryDataSetCompleted {
-            add { this.cy += value; }
-            remove { this.cy -= value; }
-        }
+        public event GetAddCertDictionaryDataSetCompletedEventHandler GetAddCertDictionaryDataSetCompleted;
         
         /// <remarks/>
-        public event GetAddCertDictionaryDataSetNewCompletedEventHandler GetAddCertDictionaryDataSetNewCompleted {
-            add { this.cz += value; }
-            remove { this.cz -= value; }
-        }
+        public event GetAddCertDictionaryDataSetNewCompletedEventHandler GetAddCertDictionaryDataSetNewCompleted;
         
         /// <remarks/>
-        public event GetAddCertBasicInfoDataSetCompletedEventHandler GetAddCertBasicInfoDataSetCompleted {
-            // The field names skip from cz to db. Each event is tied only to the field written in
-            // its own accessors, so a new event must name its own field in both add and remove.
-            add { this.db += value; }
-            remove { this.db -= value; }
-        }
+        public event GetAddCertBasicInfoDataSetCompletedEventHandler GetAddCertBasicInfoDataSetCompleted;
         
         /// <remarks/>
-        public event TestCorpValidCompletedEventHandler TestCorpValidCompleted {
-            add { this.dc += value; }
-            remove { this.dc -= value; }
-        }
+        public event TestCorpValidCompletedEventHandler TestCorpValidCompleted;
         
         /// <remarks/>
-        public event RequisitionCertCodeCompletedEventHandler RequisitionCertCodeCompleted {
-            add { this.dd += value; }
-            remove { this.dd -= value; }
-        }
+        public event RequisitionCertCodeCompletedEventHandler RequisitionCertCodeCompleted;
         
         /// <remarks/>
-        public event RequisitionCertCodeNewCompletedEventHandler RequisitionCertCodeNewCompleted {
-            // This event and RequisitionCertCodeCompleted keep separate fields. A handler added to
-            // one is not called when the other fires.
-            add { this.de += value; }
-            remove { this.de -= value; }
-        }
+        public event RequisitionCertCodeNewCompletedEventHandler RequisitionCertCodeNewCompleted;
 
         /// <remarks/>
-        public event AppendCorpAndCertBasicInfoCompletedEventHandler AppendCorpAndCertBasicInfoCompleted {
-            add { this.df += value; }
-            remove { this.df -= value; }
-        }
+        public event AppendCorpAndCertBasicInfoCompletedEventHandler AppendCorpAndCertBasicInfoCompleted;
         
         /// <remarks/>
-        public event AppendOldSGCorpAndCertBasicInfoCompletedEventHandler AppendOldSGCorpAndCertBasicInfoCompleted {
-            add { this.dg += value; }
-            remove { this.dg -= value; }
-        }
+        public event AppendOldSGCorpAndCertBasicInfoCompletedEventHandler AppendOldSGCorpAndCertBasicInfoCompleted;
         
         /// <remarks/>
-        public event AppendCorpAndCertBasicInfoNewCompletedEventHandler AppendCorpAndCertBasicInfoNewCompleted {
-            // This event has its own field, separate from AppendCorpAndCertBasicInfoCompleted, so
-            // each operation's completion must be subscribed to separately.
-            add { this.dh += value; }
-            remove { this.dh -= value; }
-        }
+        public event AppendCorpAndCertBasicInfoNewCompletedEventHandler AppendCorpAndCertBasicInfoNewCompleted;
         
         /// <remarks/>
-        public event GetCertPrimaryKeyValueCompletedEventHandler GetCertPrimaryKeyValueCompleted {
-            // Add and remove must name the same field. If they differ, unsubscribing has no effect
-            // and the handler keeps being called.
-            add { this.di += value; }
-            remove { this.di -= value; }
-        }
+        public event GetCertPrimaryKeyValueCompletedEventHandler GetCertPrimaryKeyValueCompleted;
     }
 }

@@ -7,136 +7,56 @@ namespace CertificateManage.CertificateService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="NewManageServiceSoap", Namespace="http://www.belralin.com.cn/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class NewManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
-        public event ModifyCorpBasicInfoCompletedEventHandler ModifyCorpBasicInfoCompleted {
-            add { em += value; }
-            remove { em -= value; }
-        }
+        public event ModifyCorpBasicInfoCompletedEventHandler ModifyCorpBasicInfoCompleted;
         /// <remarks/>
-        public event ModifyCorpBasicInfoNewCompletedEventHandler ModifyCorpBasicInfoNewCompleted {
-            add { en += value; }
-            remove { en -= value; }
-        }
+        public event ModifyCorpBasicInfoNewCompletedEventHandler ModifyCorpBasicInfoNewCompleted;
         /// <remarks/>
-        public event DeleteModifyCorpBasicInfoCompletedEventHandler DeleteModifyCorpBasicInfoCompleted {
-            add { eo += value; }
-            remove { eo -= value; }
-        }
+        public event DeleteModifyCorpBasicInfoCompletedEventHandler DeleteModifyCorpBasicInfoCompleted;
         /// <remarks/>
-        public event GetSingleCorpBasicInfoCompletedEventHandler GetSingleCorpBasicInfoCompleted {
-            add { ep += value; }
-            remove { ep -= value; }
-        }
+        public event GetSingleCorpBasicInfoCompletedEventHandler GetSingleCorpBasicInfoCompleted;
         /// <remarks/>
-        public event CertCountTotalCompletedEventHandler CertCountTotalCompleted {
-            add { eq += value; }
-            remove { eq -= value; }
-        }
+        public event CertCountTotalCompletedEventHandler CertCountTotalCompleted;
         /// <remarks/>
-        public event CertCountTotalDetailsCompletedEventHandler CertCountTotalDetailsCompleted {
-            add { er += value; }
-            remove { er -= value; }
-        }
+        public event CertCountTotalDetailsCompletedEventHandler CertCountTotalDetailsCompleted;
         /// <remarks/>
-        public event CertProvideTotalCompletedEventHandler CertProvideTotalCompleted {
-            add { es += value; }
-            remove { es -= value; }
-        }
+        public event CertProvideTotalCompletedEventHandler CertProvideTotalCompleted;
         /// <remarks/>
-        public event CertProvinceAptitudeTotalCompletedEventHandler CertProvinceAptitudeTotalCompleted {
-            add { et += value; }
-            remove { et -= value; }
-        }
+        public event CertProvinceAptitudeTotalCompletedEventHandler CertProvinceAptitudeTotalCompleted;
         /// <remarks/>
-        public event CertProvinceAptitudeTotal2CompletedEventHandler CertProvinceAptitudeTotal2Completed {
-            add { eu += value; }
-            remove { eu -= value; }
-        }
+        public event CertProvinceAptitudeTotal2CompletedEventHandler CertProvinceAptitudeTotal2Completed;
         /// <remarks/>
-        public event CertPrintNumberProvinceTotalCompletedEventHandler CertPrintNumberProvinceTotalCompleted {
-            add { ew += value; }
-            remove { ew -= value; }
-        }
+        public event CertPrintNumberProvinceTotalCompletedEventHandler CertPrintNumberProvinceTotalCompleted;
         /// <remarks/>
-        public event CertPrintProvinceTotalCompletedEventHandler CertPrintProvinceTotalCompleted {
-            add { ex += value; }
-            remove { ex -= value; }
-        }
+        public event CertPrintProvinceTotalCompletedEventHandler CertPrintProvinceTotalCompleted;
         /// <remarks/>
-        public event GetZongHouCorpDataSetCompletedEventHandler GetZongHouCorpDataSetCompleted {
-            add { ey += value; }
-            remove { ey -= value; }
-        }
+        public event GetZongHouCorpDataSetCompletedEventHandler GetZongHouCorpDataSetCompleted;
         /// <remarks/>
-        public event UpdateZongHouCorpBasicInfoCompletedEventHandler UpdateZongHouCorpBasicInfoCompleted {
-            add { ez += value; }
-            remove { ez -= value; }
-        }
+        public event UpdateZongHouCorpBasicInfoCompletedEventHandler UpdateZongHouCorpBasicInfoCompleted;
         /// <remarks/>
-        public event ExportZongHouCorpDataSetCompletedEventHandler ExportZongHouCorpDataSetCompleted {
-            add { fa += value; }
-            remove { fa -= value; }
-        }
+        public event ExportZongHouCorpDataSetCompletedEventHandler ExportZongHouCorpDataSetCompleted;
         /// <remarks/>
-        public event ImportZongHouCorpBasicInfoCompletedEventHandler ImportZongHouCorpBasicInfoCompleted {
-            add { fb += value; }
-            remove { fb -= value; }
-        }
+        public event ImportZongHouCorpBasicInfoCompletedEventHandler ImportZongHouCorpBasicInfoCompleted;
         /// <remarks/>
-        public event DeleteZongHouCorpBasicInfoCompletedEventHandler DeleteZongHouCorpBasicInfoCompleted {
-            add { fc += value; }
-            remove { fc -= value; }
-        }
+        public event DeleteZongHouCorpBasicInfoCompletedEventHandler DeleteZongHouCorpBasicInfoCompleted;
         /// <remarks/>
-        public event OpenSQLCompletedEventHandler OpenSQLCompleted {
-            add { fd += value; }
-            remove { fd -= value; }
-        }
+        public event OpenSQLCompletedEventHandler OpenSQLCompleted;
         /// <remarks/>
-        public event ExecSQLCompletedEventHandler ExecSQLCompleted {
-            add { fe += value; }
-            remove { fe -= value; }
-        }
+        public event ExecSQLCompletedEventHandler ExecSQLCompleted;
         /// <remarks/>
-        public event ReadSingleExecSQLCompletedEventHandler ReadSingleExecSQLCompleted {
-            add { ff += value; }
-            remove { ff -= value; }
-        }
+        public event ReadSingleExecSQLCompletedEventHandler ReadSingleExecSQLCompleted;
         /// <remarks/>
-        public event GetDaySetupManageDataSetCompletedEventHandler GetDaySetupManageDataSetCompleted {
-            add { fg += value; }
-            remove { fg -= value; }
-        }
+        public event GetDaySetupManageDataSetCompletedEventHandler GetDaySetupManageDataSetCompleted;
         /// <remarks/>
-        public event UpdateDaySetupManageInfoCompletedEventHandler UpdateDaySetupManageInfoCompleted {
-            add { fh += value; }
-            remove { fh -= value; }
-        }
+        public event UpdateDaySetupManageInfoCompletedEventHandler UpdateDaySetupManageInfoCompleted;
         /// <remarks/>
-        public event CreateShiGongOldCertNumberCompletedEventHandler CreateShiGongOldCertNumberCompleted {
-            add { fi += value; }
-            remove { fi -= value; }
-        }
+        public event CreateShiGongOldCertNumberCompletedEventHandler CreateShiGongOldCertNumberCompleted;
         /// <remarks/>
-        public event ReadCertInfoForProvinceNumCompletedEventHandler ReadCertInfoForProvinceNumCompleted {
-            add { fj += value; }
-            remove { fj -= value; }
-        }
+        public event ReadCertInfoForProvinceNumCompletedEventHandler ReadCertInfoForProvinceNumCompleted;
         /// <remarks/>
-        public event ReadCertInfoForProvinceNum_CertTypeCompletedEventHandler ReadCertInfoForProvinceNum_CertTypeCompleted {
-            add { fk += value; }
-            remove { fk -= value; }
-        }
+        public event ReadCertInfoForProvinceNum_CertTypeCompletedEventHandler ReadCertInfoForProvinceNum_CertTypeCompleted;
         /// <remarks/>
-        public event ReadAllCorpCertInfoCompletedEventHandler ReadAllCorpCertInfoCompleted {
-            add { fl += value; }
-            remove { fl -= value; }
-        }
+        public event ReadAllCorpCertInfoCompletedEventHandler ReadAllCorpCertInfoCompleted;
     }
 }

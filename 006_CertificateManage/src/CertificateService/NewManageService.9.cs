@@ -45,7 +45,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/ReadCorpBasicInfo", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ReadCorpBasicInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] ReadCorpBasicInfo(string strUserID, string strLoginInfo, string strCorpName, string strCorpCode, out string strErrMsg) {
             object[] results = this.Invoke("ReadCorpBasicInfo", new object[] {
@@ -95,7 +95,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/GetCertBasicInfoDataSet", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertBasicInfoDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertBasicInfoDataSet(string strUserID, string strLoginInfo, string strCertTypeNum, string strCorpCode, string strCertID, out string strErrMsg) {
             // Returns the record bytes together with a message in strErrMsg. The caller must
@@ -138,7 +138,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/GetCertBasicInfoDataSetNew", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertBasicInfoDataSetNew", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertBasicInfoDataSetNew(string strUserID, string strLoginInfo, string strCertTypeNum, string strCorpCode, string strCertID, out string strErrMsg) {
             // This sends the same five arguments as GetCertBasicInfoDataSet but calls a separate
@@ -181,7 +181,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/GetCertAddtionDataSet", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertAddtionDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertAddtionDataSet(string strUserID, string strLoginInfo, string strFilter, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) {
             // The three paging values are sent as they stand and then overwritten with what the
@@ -243,7 +243,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/InsertCertAddtion", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/InsertCertAddtion", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool InsertCertAddtion(string strUserID, string strLoginInfo, string strCertID, string strCertTypeNum, string strDepartGrade, string strCertBasicInfoXml, string strModifyXml, out string strErrMsg) {
             // Seven inputs go out in signature order. strCertBasicInfoXml and strModifyXml are
             // sent as plain strings, so any XML escaping inside them happens during SOAP
@@ -290,7 +290,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/CheckPrintState", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/CheckPrintState", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string CheckPrintState(string strUserID, string strLoginInfo, string strCertID, string strTradeTypeID, string strTradeTypeBoundID, string strTitleLevelID, out string strErrMsg) {
             // The result is the print state as a string, exactly as the server sends it. It is not
             // converted to a bool or a number here.
@@ -332,7 +332,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/DeleteCertAddtion", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeleteCertAddtion", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteCertAddtion(string strUserID, string strLoginInfo, string strCertID, string strCertModifyID, out string strErrMsg) {
             // Both the certificate ID and the modification ID are sent, and which record is
             // removed is decided by the server.
@@ -370,7 +370,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/UpdateCertAddtion", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateCertAddtion", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateCertAddtion(string strUserID, string strLoginInfo, string strCertID, string strTradeTypeID, string strTradeTypeBoundID, string strTitleLevelID, string strDeptGrade, string strCertDetailXml, out string strErrMsg) {
             // The order of the trade type, bound, title level, grade and detail XML values must
             // match the signature, because the request is built by position.
@@ -416,7 +416,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/GetAddtionDetailDataSet", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetAddtionDetailDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetAddtionDetailDataSet(string strUserID, string strLoginInfo, string strCertID, string strDeptGrade, out string strErrMsg) {
             // Returns the supplement detail as base64 bytes with the message at index 1.
@@ -454,7 +454,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/ModifyCorpAndCertBasicInfo_New", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ModifyCorpAndCertBasicInfo_New", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ModifyCorpAndCertBasicInfo_New(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertNum, string strCorpID, string strCertID, string strCorpBasicInfoXml, string strCertBasicInfoXml, out string strErrMsg) {
             // One call sends both the company XML and the certificate XML. Whether both changes
             // are applied together is decided by the server, not by this client.
@@ -500,7 +500,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/ExportZHCertInfo", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ExportZHCertInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] ExportZHCertInfo(string strUserName, string strPwd, out string strErrMsg) {
             // Only a user name and password are sent, with no login-info value, unlike the other
@@ -535,7 +535,7 @@ namespace CertificateManage.CertificateService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certregistry.example/UpdateZHJiaJiCertInfoForDownload", RequestNamespace="http://www.certregistry.example/", ResponseNamespace="http://www.certregistry.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateZHJiaJiCertInfoForDownload", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateZHJiaJiCertInfoForDownload(string strUserName, string strPwd, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] buf, out string strErrMsg) {
             // The buffer is sent as base64 text, so the request grows by about a third. For
             // example, 300 bytes become 400 characters.

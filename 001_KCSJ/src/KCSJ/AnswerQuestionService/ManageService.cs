@@ -12,7 +12,7 @@ namespace KCSJ.AnswerQuestionService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="ManageServiceSoap", Namespace="http://www.belralin.com.cn")]
-    public class ManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class ManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback ValidityUserOperationCompleted;
         

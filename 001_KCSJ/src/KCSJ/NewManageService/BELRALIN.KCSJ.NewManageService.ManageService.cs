@@ -7,12 +7,12 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// without any error.
     /// </summary>
     private void OnGetCorpBasicInfoFieldDataSetOperationCompleted(object arg) {
-        if ((this.fs != null)) {
+        if ((this.GetCorpBasicInfoFieldDataSetCompleted != null)) {
             // The argument is always the InvokeCompletedEventArgs built by the base protocol, so
             // this cast holds. When Error is set, Results carries no usable values, and the event
             // args wrap it as it is.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.fs(this, new GetCorpBasicInfoFieldDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetCorpBasicInfoFieldDataSetCompleted(this, new GetCorpBasicInfoFieldDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -21,7 +21,7 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// changing that string breaks the call. The SOAP action and namespaces in this attribute have
     /// to match the service contract exactly.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/UpdateCorpBasicInfoField", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateCorpBasicInfoField", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public bool UpdateCorpBasicInfoField(string strUserID, string strLoginInfo, string strCertTypeNum, string strOldFieldName, string strFieldName, string strShowName, int nDataType, int IsNotNull, int IsLookupField, int IsSystemlexical, string strIdentifier, string strLookupTableName, string strLookupKeyName, string strLookupShowName, int nLenght, int IsVisible, string strOrderNumber, bool IsUpdate, int IsExport, out string strErrMsg) {
         // Invoke maps the array to the request elements by position, in the order of this method's
         // parameters. Reordering either the signature or the array sends values under the wrong
@@ -101,9 +101,9 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// the outcome of the update is lost.
     /// </summary>
     private void OnUpdateCorpBasicInfoFieldOperationCompleted(object arg) {
-        if ((this.ft != null)) {
+        if ((this.UpdateCorpBasicInfoFieldCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ft(this, new UpdateCorpBasicInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.UpdateCorpBasicInfoFieldCompleted(this, new UpdateCorpBasicInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -111,7 +111,7 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// Delete identifies the field only by strID within strCertTypeNum. The out error text comes
     /// back at index 1, just as for update.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/DeleteCorpBasicInfoField", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeleteCorpBasicInfoField", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public bool DeleteCorpBasicInfoField(string strUserID, string strLoginInfo, string strCertTypeNum, string strID, out string strErrMsg) {
         object[] results = this.Invoke("DeleteCorpBasicInfoField", new object[] {
                     strUserID,
@@ -140,9 +140,9 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnDeleteCorpBasicInfoFieldOperationCompleted(object arg) {
-        if ((this.fu != null)) {
+        if ((this.DeleteCorpBasicInfoFieldCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.fu(this, new DeleteCorpBasicInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DeleteCorpBasicInfoFieldCompleted(this, new DeleteCorpBasicInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -150,7 +150,7 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// This call uses IsCorp instead of strCertTypeNum, so the same check covers both field sets.
     /// The bool is sent exactly as passed.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/TestCorpBasicInfoFieldIsEdit", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/TestCorpBasicInfoFieldIsEdit", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public bool TestCorpBasicInfoFieldIsEdit(string strUserID, string strLoginInfo, bool IsCorp, string strID, out string strErrMsg) {
         object[] results = this.Invoke("TestCorpBasicInfoFieldIsEdit", new object[] {
                     strUserID,
@@ -179,9 +179,9 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnTestCorpBasicInfoFieldIsEditOperationCompleted(object arg) {
-        if ((this.fv != null)) {
+        if ((this.TestCorpBasicInfoFieldIsEditCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.fv(this, new TestCorpBasicInfoFieldIsEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.TestCorpBasicInfoFieldIsEditCompleted(this, new TestCorpBasicInfoFieldIsEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -190,7 +190,7 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// which is about a third larger than the raw bytes. A nil or empty reply element yields null
     /// or an empty array, and callers should check for both.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertificateInfoFieldDataSet", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertificateInfoFieldDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
     public byte[] GetCertificateInfoFieldDataSet(string strUserID, string strLoginInfo, string strCertTypeNum, out string strErrMsg) {
         object[] results = this.Invoke("GetCertificateInfoFieldDataSet", new object[] {
@@ -222,9 +222,9 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnGetCertificateInfoFieldDataSetOperationCompleted(object arg) {
-        if ((this.fw != null)) {
+        if ((this.GetCertificateInfoFieldDataSetCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.fw(this, new GetCertificateInfoFieldDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetCertificateInfoFieldDataSetCompleted(this, new GetCertificateInfoFieldDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -233,7 +233,7 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// Only the action name differs, so edits to one signature usually need the same edit to the
     /// other.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/UpdateCertificateInfoField", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateCertificateInfoField", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public bool UpdateCertificateInfoField(string strUserID, string strLoginInfo, string strCertTypeNum, string strOldFieldName, string strFieldName, string strShowName, int nDataType, int IsNotNull, int IsLookupField, int IsSystemlexical, string strIdentifier, string strLookupTableName, string strLookupKeyName, string strLookupShowName, int nLenght, int IsVisible, string strOrderNumber, bool IsUpdate, int IsExport, out string strErrMsg) {
         object[] results = this.Invoke("UpdateCertificateInfoField", new object[] {
                     strUserID,
@@ -292,9 +292,9 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnUpdateCertificateInfoFieldOperationCompleted(object arg) {
-        if ((this.fx != null)) {
+        if ((this.UpdateCertificateInfoFieldCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.fx(this, new UpdateCertificateInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.UpdateCertificateInfoFieldCompleted(this, new UpdateCertificateInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -302,7 +302,7 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// This takes the same arguments as DeleteCorpBasicInfoField but targets a separate action, so
     /// the two are not interchangeable.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/DeleteCertificateInfoField", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeleteCertificateInfoField", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public bool DeleteCertificateInfoField(string strUserID, string strLoginInfo, string strCertTypeNum, string strID, out string strErrMsg) {
         object[] results = this.Invoke("DeleteCertificateInfoField", new object[] {
                     strUserID,
@@ -329,9 +329,9 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnDeleteCertificateInfoFieldOperationCompleted(object arg) {
-        if ((this.fy != null)) {
+        if ((this.DeleteCertificateInfoFieldCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.fy(this, new DeleteCertificateInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DeleteCertificateInfoFieldCompleted(this, new DeleteCertificateInfoFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -339,7 +339,7 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// This returns one base64 payload covering both field sets for the given certificate type. Its
     /// size grows with both sets, so a blocking call can hold the calling thread for longer.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCorpBasicAndCertificateFieldDataSet", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCorpBasicAndCertificateFieldDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
     public byte[] GetCorpBasicAndCertificateFieldDataSet(string strUserID, string strLoginInfo, string strCertTypeNum, out string strErrMsg) {
         object[] results = this.Invoke("GetCorpBasicAndCertificateFieldDataSet", new object[] {
@@ -365,9 +365,9 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnGetCorpBasicAndCertificateFieldDataSetOperationCompleted(object arg) {
-        if ((this.fz != null)) {
+        if ((this.GetCorpBasicAndCertificateFieldDataSetCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.fz(this, new GetCorpBasicAndCertificateFieldDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetCorpBasicAndCertificateFieldDataSetCompleted(this, new GetCorpBasicAndCertificateFieldDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -375,7 +375,7 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// buf is sent as base64 inside the request, so large templates inflate the message by about a
     /// third. The request has to fit within the server's size limit and this client's Timeout.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/UpdateReportAndFormManage", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateReportAndFormManage", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public bool UpdateReportAndFormManage(string strUserID, string strLoginInfo, string strID, string strName, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] buf, int IsReport, string strCertTypeNum, bool IsNewCert, out string strErrMsg) {
         // The order of the buffer and the flags in this array must follow the signature: strID,
         // strName, buf, IsReport, strCertTypeNum, IsNewCert.
@@ -416,9 +416,9 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnUpdateReportAndFormManageOperationCompleted(object arg) {
-        if ((this.ga != null)) {
+        if ((this.UpdateReportAndFormManageCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ga(this, new UpdateReportAndFormManageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.UpdateReportAndFormManageCompleted(this, new UpdateReportAndFormManageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -426,7 +426,7 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// The same IsReport, strCertTypeNum and IsNewCert values used to store a template must be
     /// passed here to read it back.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetReportAndFormManageDetails", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetReportAndFormManageDetails", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
     public byte[] GetReportAndFormManageDetails(string strUserID, string strLoginInfo, string strID, int IsReport, string strCertTypeNum, bool IsNewCert, out string strErrMsg) {
         object[] results = this.Invoke("GetReportAndFormManageDetails", new object[] {
@@ -458,9 +458,9 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnGetReportAndFormManageDetailsOperationCompleted(object arg) {
-        if ((this.gb != null)) {
+        if ((this.GetReportAndFormManageDetailsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gb(this, new GetReportAndFormManageDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetReportAndFormManageDetailsCompleted(this, new GetReportAndFormManageDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -468,7 +468,7 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// Unlike the other operations, this request carries no strUserID or strLoginInfo. The version
     /// comes back as a string at index 0.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetReportAndFormManageDetailsVer", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetReportAndFormManageDetailsVer", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public string GetReportAndFormManageDetailsVer(string strID, int IsReport, string strCertTypeNum, bool IsNewCert, out string strErrMsg) {
         object[] results = this.Invoke("GetReportAndFormManageDetailsVer", new object[] {
                     strID,
@@ -499,9 +499,9 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnGetReportAndFormManageDetailsVerOperationCompleted(object arg) {
-        if ((this.gc != null)) {
+        if ((this.GetReportAndFormManageDetailsVerCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gc(this, new GetReportAndFormManageDetailsVerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetReportAndFormManageDetailsVerCompleted(this, new GetReportAndFormManageDetailsVerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -509,7 +509,7 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// This request carries only the user id and the login info. The reply is a base64 payload,
     /// read the same way as the other data-set calls.
     /// </summary>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertPrintDictInfoDataSet", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintDictInfoDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
     public byte[] GetCertPrintDictInfoDataSet(string strUserID, string strLoginInfo, out string strErrMsg) {
         object[] results = this.Invoke("GetCertPrintDictInfoDataSet", new object[] {
@@ -540,9 +540,9 @@ public partial class NewManageService : System.Web.Services.Protocols.SoapHttpCl
     /// When no handler is attached, the fetched bytes are dropped, and nothing else holds them.
     /// </summary>
     private void OnGetCertPrintDictInfoDataSetOperationCompleted(object arg) {
-        if ((this.gd != null)) {
+        if ((this.GetCertPrintDictInfoDataSetCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.gd(this, new GetCertPrintDictInfoDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetCertPrintDictInfoDataSetCompleted(this, new GetCertPrintDictInfoDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

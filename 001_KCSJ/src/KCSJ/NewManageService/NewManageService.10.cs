@@ -72,9 +72,9 @@ namespace KCSJ.NewManageService {
         /// and nothing else reports it.
         /// </summary>
         private void OnGetAddCertBasicInfoDataSetNew2OperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.GetAddCertBasicInfoDataSetNew2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new GetAddCertBasicInfoDataSetNew2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAddCertBasicInfoDataSetNew2Completed(this, new GetAddCertBasicInfoDataSetNew2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,9 +118,9 @@ namespace KCSJ.NewManageService {
         /// must be checked before Results is used.
         /// </summary>
         private void OnGetCertTradeTypeBoundDetailsDataSetOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.GetCertTradeTypeBoundDetailsDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new GetCertTradeTypeBoundDetailsDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertTradeTypeBoundDetailsDataSetCompleted(this, new GetCertTradeTypeBoundDetailsDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +194,9 @@ namespace KCSJ.NewManageService {
         /// different outcomes and both need handling.
         /// </summary>
         private void OnUpdateCertTradeTypeBoundDetailOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.UpdateCertTradeTypeBoundDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new UpdateCertTradeTypeBoundDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCertTradeTypeBoundDetailCompleted(this, new UpdateCertTradeTypeBoundDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace KCSJ.NewManageService {
         /// When eg is null, the completion is discarded.
         /// </summary>
         private void OnLogoutCertificateInfoOperationCompleted(object arg) {
-            if ((this.eg != null)) {
+            if ((this.LogoutCertificateInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new LogoutCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogoutCertificateInfoCompleted(this, new LogoutCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +283,9 @@ namespace KCSJ.NewManageService {
         /// When eh is null, the completion is discarded.
         /// </summary>
         private void OnCancelLogoutCertificateInfoOperationCompleted(object arg) {
-            if ((this.eh != null)) {
+            if ((this.CancelLogoutCertificateInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new CancelLogoutCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelLogoutCertificateInfoCompleted(this, new CancelLogoutCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace KCSJ.NewManageService {
         /// When ei is null, the completion is discarded.
         /// </summary>
         private void OnLogoutCertificateInfo_BJXFOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.LogoutCertificateInfo_BJXFCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new LogoutCertificateInfo_BJXFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogoutCertificateInfo_BJXFCompleted(this, new LogoutCertificateInfo_BJXFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -371,9 +371,9 @@ namespace KCSJ.NewManageService {
         /// When ej is null, the completion is discarded.
         /// </summary>
         private void OnIssueCertificateInfoOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.IssueCertificateInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new IssueCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IssueCertificateInfoCompleted(this, new IssueCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +412,9 @@ namespace KCSJ.NewManageService {
         /// When ek is null, the completion is discarded.
         /// </summary>
         private void OnCanceIssueCertificateInfoOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.CanceIssueCertificateInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new CanceIssueCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CanceIssueCertificateInfoCompleted(this, new CanceIssueCertificateInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace KCSJ.NewManageService {
         /// because a failed call carries no usable value.
         /// </summary>
         private void OnGetCertBasicInfoCountOperationCompleted(object arg) {
-            if ((this.el != null)) {
+            if ((this.GetCertBasicInfoCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.el(this, new GetCertBasicInfoCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertBasicInfoCountCompleted(this, new GetCertBasicInfoCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -508,9 +508,9 @@ namespace KCSJ.NewManageService {
         /// When em is null, the completion is discarded.
         /// </summary>
         private void OnExchangeCertBasicInfoOperationCompleted(object arg) {
-            if ((this.em != null)) {
+            if ((this.ExchangeCertBasicInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new ExchangeCertBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExchangeCertBasicInfoCompleted(this, new ExchangeCertBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -554,9 +554,9 @@ namespace KCSJ.NewManageService {
         /// When en is null, the completion is discarded.
         /// </summary>
         private void OnExchangeCertBasicInfoNewOperationCompleted(object arg) {
-            if ((this.en != null)) {
+            if ((this.ExchangeCertBasicInfoNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.en(this, new ExchangeCertBasicInfoNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExchangeCertBasicInfoNewCompleted(this, new ExchangeCertBasicInfoNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,9 +600,9 @@ namespace KCSJ.NewManageService {
         /// When eo is null, the completion is discarded.
         /// </summary>
         private void OnExchangeCertBasicInfo_QmsdOperationCompleted(object arg) {
-            if ((this.eo != null)) {
+            if ((this.ExchangeCertBasicInfo_QmsdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eo(this, new ExchangeCertBasicInfo_QmsdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExchangeCertBasicInfo_QmsdCompleted(this, new ExchangeCertBasicInfo_QmsdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -8,14 +8,10 @@ namespace KCSJ.NewManageService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="NewManageServiceSoap", Namespace="http://www.belralin.example/")]
     public partial class NewManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/ValidityUser", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ValidityUser", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ValidityUser(string strName, string strPwd, string strSerail, out string strUserID, out string strUserShowName, out string strRowID, out string strManageDepartID, out string strManageDepartName, out string strLoginTime, out string strManageDepartType, out string strStateNum, out string strStateIdentifier, out string strCityNum, out bool IsAdmin, out System.Data.DataSet PowerValue, out string strErrMsg) {
             object[] results = this.Invoke("ValidityUser", new object[] {
                         strName,
@@ -61,7 +57,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/ValidityUser_New", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ValidityUser_New", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ValidityUser_New(string strName, string strPwd, string strSerail, out string strUserID, out string strUserShowName, out string strRowID, out string strManageDepartID, out string strManageDepartName, out string strLoginTime, out string strManageDepartType, out string strStateNum, out string strStateIdentifier, out string strCityNum, out string strAdminAreaNum, out bool IsAdmin, out System.Data.DataSet PowerValue, out string strErrMsg) {
             object[] results = this.Invoke("ValidityUser_New", new object[] {
                         strName,
@@ -108,7 +104,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/ModifyUserPassword", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ModifyUserPassword", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ModifyUserPassword(string strUserID, string strLoginInfo, string strOldPwd, string strNewPwd, out string strErrMsg) {
             object[] results = this.Invoke("ModifyUserPassword", new object[] {
                         strUserID,
@@ -144,7 +140,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetUserPrintlevel", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetUserPrintlevel", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetUserPrintlevel(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("GetUserPrintlevel", new object[] {
                         strUserID,
@@ -176,7 +172,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetManageDeptTypeDataSet", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageDeptTypeDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageDeptTypeDataSet(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("GetManageDeptTypeDataSet", new object[] {
@@ -209,7 +205,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/UpdateManageDeptType", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateManageDeptType", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateManageDeptType(string strUserID, string strLoginInfo, string strOldID, string strID, string strName, bool IsUpdate, out string strErrMsg) {
             object[] results = this.Invoke("UpdateManageDeptType", new object[] {
                         strUserID,
@@ -249,7 +245,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/DeleteManageDeptType", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeleteManageDeptType", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteManageDeptType(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
             object[] results = this.Invoke("DeleteManageDeptType", new object[] {
                         strUserID,
@@ -283,7 +279,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetManageDepartDataSet", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageDepartDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageDepartDataSet(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("GetManageDepartDataSet", new object[] {
@@ -316,7 +312,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetManageDepartList", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageDepartList", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageDepartList(string strUserID, string strLoginInfo, string strRoleID, string strStateNum, string strAdminAreaNum, int IsCity, out string strErrMsg) {
             object[] results = this.Invoke("GetManageDepartList", new object[] {
@@ -357,7 +353,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetManageDepartInfo", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageDepartInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageDepartInfo(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
             object[] results = this.Invoke("GetManageDepartInfo", new object[] {
@@ -392,7 +388,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/UpdateManageDepart", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateManageDepart", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateManageDepart(string strUserID, string strLoginInfo, System.Data.DataSet table, bool IsUpdate, out string strID, out string strErrMsg) {
             object[] results = this.Invoke("UpdateManageDepart", new object[] {
                         strUserID,
@@ -429,7 +425,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/DeleteManageDepart", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeleteManageDepart", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteManageDepart(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
             object[] results = this.Invoke("DeleteManageDepart", new object[] {
                         strUserID,
@@ -463,7 +459,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetAdminAreaNumByCityNum", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetAdminAreaNumByCityNum", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetAdminAreaNumByCityNum(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
             object[] results = this.Invoke("GetAdminAreaNumByCityNum", new object[] {
                         strUserID,
@@ -497,7 +493,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetManageDepartDataSet2", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageDepartDataSet2", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageDepartDataSet2(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("GetManageDepartDataSet2", new object[] {
@@ -530,7 +526,7 @@ namespace KCSJ.NewManageService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetUserInfoByManageDepart", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetUserInfoByManageDepart", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetUserInfoByManageDepart(string strUserID, string strLoginInfo, string strManageDepartID, string strManageDepartName, out string strErrMsg) {
             object[] results = this.Invoke("GetUserInfoByManageDepart", new object[] {

@@ -12,8 +12,8 @@ namespace KCSJ.NewManageService {
         /// service namespace, with one child element per parameter. The action URI and namespaces
         /// must match what the service expects, or the call does not reach this operation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertPrintDataSet", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintDataSet", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertPrintDataSet(string strUserID, string strLoginInfo, string strFilter, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) {
             // Invoke binds this array by position to the in and ref parameters of the method named
@@ -94,8 +94,8 @@ namespace KCSJ.NewManageService {
         /// The returned byte array travels as base64 text inside the XML and reaches the caller
         /// already decoded.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertCopyPrintDataSet", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertCopyPrintDataSet", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertCopyPrintDataSet(string strUserID, string strLoginInfo, string strCertNum, out string strErrMsg) {
             object[] results = this.Invoke("GetCertCopyPrintDataSet", new object[] {
@@ -128,8 +128,8 @@ namespace KCSJ.NewManageService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertModifyPrintDataSet", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertModifyPrintDataSet", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertModifyPrintDataSet(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertNum, string strCertModifyID, bool IsExtendDate, out string strErrMsg) {
             // IsExtendDate is sent as its own boolean element after the modify ID, in signature
@@ -175,8 +175,8 @@ namespace KCSJ.NewManageService {
         /// This call returns a bool rather than a byte array, so the return carries no base64
         /// attribute.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/AddCertCopyCountForm", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/AddCertCopyCountForm", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool AddCertCopyCountForm(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertNum, string strCertID, int nCounterparts, int nCertCopyCount, bool IsNewCert, out string strErrMsg) {
             // The two counts go as integer elements in the order nCounterparts, then
             // nCertCopyCount. Swapping them in the signature swaps them on the wire.
@@ -228,8 +228,8 @@ namespace KCSJ.NewManageService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertificateCopyPrintDetails", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertificateCopyPrintDetails", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertificateCopyPrintDetails(string strUserID, string strLoginInfo, string strCertNum, out string strErrMsg) {
             object[] results = this.Invoke("GetCertificateCopyPrintDetails", new object[] {
@@ -263,8 +263,8 @@ namespace KCSJ.NewManageService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertAndCorpPrintDetailsDataSet", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertAndCorpPrintDetailsDataSet", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertAndCorpPrintDetailsDataSet(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertNum, bool IsNewCert, out string strErrMsg) {
             // IsNewCert is the fifth request element and follows the certificate number.
@@ -309,8 +309,8 @@ namespace KCSJ.NewManageService {
         /// strCertNumList is sent as a single string element. This proxy neither splits nor joins
         /// it.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertAndCorpPrintDetailsDataSetNew", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertAndCorpPrintDetailsDataSetNew", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertAndCorpPrintDetailsDataSetNew(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertNumList, out string strErrMsg) {
             // Only four values are sent, and the list counts as one of them.
@@ -348,8 +348,8 @@ namespace KCSJ.NewManageService {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetBackCertAndCorpPrintDetailsDataSet", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetBackCertAndCorpPrintDetailsDataSet", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetBackCertAndCorpPrintDetailsDataSet(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertNum, out string strErrMsg) {
             // The request shape matches the non-list detail call except that no IsNewCert flag is
@@ -393,8 +393,8 @@ namespace KCSJ.NewManageService {
         /// Both form buffers are declared as base64 out parameters, so they come back only in the
         /// response and are never sent.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCorpAndCertFormManageDetails", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCorpAndCertFormManageDetails", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool GetCorpAndCertFormManageDetails(string strUserID, string strLoginInfo, string strCertTypeNum, string strCorpFormID, string strCertFormID, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] out byte[] CorpFormBuf, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] out byte[] CertFormBuf, out string strErrMsg) {
             // Only five values are sent. The three out parameters are response-only and take no
             // slot in this array.
@@ -448,8 +448,8 @@ namespace KCSJ.NewManageService {
         /// Same paging contract as GetCertPrintDataSet: nPageSize goes by value, and the three page
         /// values are overwritten from the response.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertPrintNumberApplyDataSet", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintNumberApplyDataSet", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertPrintNumberApplyDataSet(string strUserID, string strLoginInfo, string strFilter, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) {
             // The ref page values are sent in signature order after nPageSize.
@@ -503,8 +503,8 @@ namespace KCSJ.NewManageService {
         /// Same paging contract and slot layout as GetCertPrintNumberApplyDataSet. Only the action
         /// name differs.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertPrintNumberAuditingDataSet", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintNumberAuditingDataSet", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetCertPrintNumberAuditingDataSet(string strUserID, string strLoginInfo, string strFilter, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) {
             object[] results = this.Invoke("GetCertPrintNumberAuditingDataSet", new object[] {
@@ -553,8 +553,8 @@ namespace KCSJ.NewManageService {
         /// The minimum value comes back as a string rather than a number, so any formatting the
         /// service applies reaches the caller unchanged.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertPrintNumberMinValue", RequestNamespace="http://www.certservice.example/" +
-            "", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintNumberMinValue", RequestNamespace="http://www.belralin.com.cn/" +
+            "", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetCertPrintNumberMinValue(string strUserID, string strLoginInfo, string strCertTypeIdentifier, bool IsCertPrintNumber, out string strErrMsg) {
             // IsCertPrintNumber is sent as the fourth element and is the only flag in the request.
             object[] results = this.Invoke("GetCertPrintNumberMinValue", new object[] {

@@ -12,19 +12,19 @@ namespace KCSJ.NewManageService {
         private void OnGetCertPrintNumberMinValueOperationCompleted(object arg) {
             // When no handler is attached, the result is discarded without error. An asynchronous
             // call made before a handler is attached loses its outcome.
-            if ((this.gq != null)) {
+            if ((this.GetCertPrintNumberMinValueCompleted != null)) {
                 // The completion argument is always the InvokeCompletedEventArgs that InvokeAsync
                 // produced. Results holds the return value and the out values in the same order as
                 // in the synchronous call.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged, so a subscriber
                 // must check Error and Cancelled before reading the results.
-                this.gq(this, new GetCertPrintNumberMinValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertPrintNumberMinValueCompleted(this, new GetCertPrintNumberMinValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertPrintNumberMinValueList", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintNumberMinValueList", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetCertPrintNumberMinValueList(string strUserID, string strLoginInfo, string strCertTypeIdentifier, bool IsCertPrintNumber, int nCount, out string strErrMsg) {
             // The argument order must match the web method's parameter order, because the array is
             // mapped to the request elements by position, not by name.
@@ -71,16 +71,16 @@ namespace KCSJ.NewManageService {
         private void OnGetCertPrintNumberMinValueListOperationCompleted(object arg) {
             // The handler field is read twice, once in the test and once in the call. Clearing it
             // on another thread between the two reads would raise a NullReferenceException.
-            if ((this.gr != null)) {
+            if ((this.GetCertPrintNumberMinValueListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The callback runs on the synchronization context that was captured when
                 // InvokeAsync was called, which is the UI thread in a forms application.
-                this.gr(this, new GetCertPrintNumberMinValueListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertPrintNumberMinValueListCompleted(this, new GetCertPrintNumberMinValueListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/GetCertPrintNumberMinValue2", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetCertPrintNumberMinValue2", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetCertPrintNumberMinValue2(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("GetCertPrintNumberMinValue2", new object[] {
                         strUserID,
@@ -107,14 +107,14 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnGetCertPrintNumberMinValue2OperationCompleted(object arg) {
-            if ((this.gs != null)) {
+            if ((this.GetCertPrintNumberMinValue2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gs(this, new GetCertPrintNumberMinValue2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertPrintNumberMinValue2Completed(this, new GetCertPrintNumberMinValue2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/TestCertPrintNumberIsValid", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/TestCertPrintNumberIsValid", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TestCertPrintNumberIsValid(string strUserID, string strLoginInfo, string strCertPrintNumber, bool IsBlankOut, out string strErrMsg) {
             object[] results = this.Invoke("TestCertPrintNumberIsValid", new object[] {
                         strUserID,
@@ -148,14 +148,14 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnTestCertPrintNumberIsValidOperationCompleted(object arg) {
-            if ((this.gt != null)) {
+            if ((this.TestCertPrintNumberIsValidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gt(this, new TestCertPrintNumberIsValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TestCertPrintNumberIsValidCompleted(this, new TestCertPrintNumberIsValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/ExportCertPrintNumberApplyDataSet", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ExportCertPrintNumberApplyDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] ExportCertPrintNumberApplyDataSet(string strUserID, string strLoginInfo, out string strErrMsg) {
             object[] results = this.Invoke("ExportCertPrintNumberApplyDataSet", new object[] {
@@ -185,14 +185,14 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnExportCertPrintNumberApplyDataSetOperationCompleted(object arg) {
-            if ((this.gu != null)) {
+            if ((this.ExportCertPrintNumberApplyDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gu(this, new ExportCertPrintNumberApplyDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportCertPrintNumberApplyDataSetCompleted(this, new ExportCertPrintNumberApplyDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/AppendPrintNumberApply", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/AppendPrintNumberApply", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool AppendPrintNumberApply(string strUserID, string strLoginInfo, string strCertTypeID, int nType, int nApplyCount, out string strErrMsg) {
             object[] results = this.Invoke("AppendPrintNumberApply", new object[] {
                         strUserID,
@@ -228,14 +228,14 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnAppendPrintNumberApplyOperationCompleted(object arg) {
-            if ((this.gv != null)) {
+            if ((this.AppendPrintNumberApplyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gv(this, new AppendPrintNumberApplyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AppendPrintNumberApplyCompleted(this, new AppendPrintNumberApplyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/DeletePrintNumberApply", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeletePrintNumberApply", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeletePrintNumberApply(string strUserID, string strLoginInfo, string strID, out string strErrMsg) {
             object[] results = this.Invoke("DeletePrintNumberApply", new object[] {
                         strUserID,
@@ -264,14 +264,14 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnDeletePrintNumberApplyOperationCompleted(object arg) {
-            if ((this.gw != null)) {
+            if ((this.DeletePrintNumberApplyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gw(this, new DeletePrintNumberApplyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeletePrintNumberApplyCompleted(this, new DeletePrintNumberApplyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/UpdatePrintNumberApplyAuditingStatus", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdatePrintNumberApplyAuditingStatus", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdatePrintNumberApplyAuditingStatus(string strUserID, string strLoginInfo, string strID, int nType, int nApplyCount, int nAuditStatus, int nManageDepNum, string strCertTypeID, string strMark, out string strErrMsg) {
             // Nine arguments are sent in this fixed order. Swapping two int values, such as nType
             // and nApplyCount, still compiles and is still sent, but the service reads the values
@@ -314,14 +314,14 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnUpdatePrintNumberApplyAuditingStatusOperationCompleted(object arg) {
-            if ((this.gx != null)) {
+            if ((this.UpdatePrintNumberApplyAuditingStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gx(this, new UpdatePrintNumberApplyAuditingStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdatePrintNumberApplyAuditingStatusCompleted(this, new UpdatePrintNumberApplyAuditingStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.certservice.example/UpdatePrintNumberApplyAuditingStatus1", RequestNamespace="http://www.certservice.example/", ResponseNamespace="http://www.certservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdatePrintNumberApplyAuditingStatus1", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdatePrintNumberApplyAuditingStatus1(string strUserID, string strLoginInfo, string strID, int nType, int nApplyCount, int nAuditStatus, int nManageDepNum, string strCertTypeID, string strMark, out string strErrMsg) {
             // This uses the same argument list as UpdatePrintNumberApplyAuditingStatus but targets
             // a separate web method, so the two cannot be merged by sharing the action name.
@@ -365,9 +365,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnUpdatePrintNumberApplyAuditingStatus1OperationCompleted(object arg) {
-            if ((this.gy != null)) {
+            if ((this.UpdatePrintNumberApplyAuditingStatus1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gy(this, new UpdatePrintNumberApplyAuditingStatus1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdatePrintNumberApplyAuditingStatus1Completed(this, new UpdatePrintNumberApplyAuditingStatus1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -6,10 +6,6 @@ namespace KCSJ.NewManageService {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="NewManageServiceSoap", Namespace="http://www.certservice.example/")]
     public partial class NewManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public string Url {

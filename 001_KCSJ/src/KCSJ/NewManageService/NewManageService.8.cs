@@ -7,10 +7,6 @@ namespace KCSJ.NewManageService {
     using System.Data;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9149")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="NewManageServiceSoap", Namespace="http://www.belralin.com.cn/")]
     public partial class NewManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void GetCertAddtionDataSetAsync(string strUserID, string strLoginInfo, string strFilter, int nPageSize, int nPageIndex, int nRecordSetCount, int nPageCount, object userState) {
@@ -28,9 +24,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnGetCertAddtionDataSetOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.GetCertAddtionDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new GetCertAddtionDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCertAddtionDataSetCompleted(this, new GetCertAddtionDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -67,9 +63,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnInsertCertAddtionOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.InsertCertAddtionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new InsertCertAddtionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertCertAddtionCompleted(this, new InsertCertAddtionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +100,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnCheckPrintStateOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.CheckPrintStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new CheckPrintStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckPrintStateCompleted(this, new CheckPrintStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +133,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnDeleteCertAddtionOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.DeleteCertAddtionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new DeleteCertAddtionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCertAddtionCompleted(this, new DeleteCertAddtionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +174,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnUpdateCertAddtionOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.UpdateCertAddtionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new UpdateCertAddtionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCertAddtionCompleted(this, new UpdateCertAddtionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +208,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnGetAddtionDetailDataSetOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.GetAddtionDetailDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new GetAddtionDetailDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAddtionDetailDataSetCompleted(this, new GetAddtionDetailDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +249,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnModifyCorpAndCertBasicInfo_NewOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.ModifyCorpAndCertBasicInfo_NewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new ModifyCorpAndCertBasicInfo_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ModifyCorpAndCertBasicInfo_NewCompleted(this, new ModifyCorpAndCertBasicInfo_NewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +279,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnExportZHCertInfoOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.ExportZHCertInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new ExportZHCertInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportZHCertInfoCompleted(this, new ExportZHCertInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +310,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnUpdateZHJiaJiCertInfoForDownloadOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.UpdateZHJiaJiCertInfoForDownloadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new UpdateZHJiaJiCertInfoForDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateZHJiaJiCertInfoForDownloadCompleted(this, new UpdateZHJiaJiCertInfoForDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +340,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnExportZHYiJiCertInfoOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.ExportZHYiJiCertInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new ExportZHYiJiCertInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportZHYiJiCertInfoCompleted(this, new ExportZHYiJiCertInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,9 +370,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnExportZHJiaJiCertModifyInfoOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.ExportZHJiaJiCertModifyInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new ExportZHJiaJiCertModifyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportZHJiaJiCertModifyInfoCompleted(this, new ExportZHJiaJiCertModifyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +409,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnUpdateCertPrintInfoOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.UpdateCertPrintInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new UpdateCertPrintInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCertPrintInfoCompleted(this, new UpdateCertPrintInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +444,9 @@ namespace KCSJ.NewManageService {
         }
         
         private void OnUpdateCertCopyPrintInfoOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.UpdateCertCopyPrintInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new UpdateCertCopyPrintInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCertCopyPrintInfoCompleted(this, new UpdateCertCopyPrintInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -44,7 +44,7 @@ namespace KCSJ.NewManageService {
         /// element name. Renaming a parameter or changing the action URI therefore stops the
         /// service from matching the request, even though the code still compiles.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/UpdateCertModifyPrintInfo", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateCertModifyPrintInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateCertModifyPrintInfo(string strUserID, string strLoginInfo, string strID, System.Data.DataSet ds, bool IsExtendDate, out string strErrMsg) {
             // Transport errors and SOAP faults are thrown from Invoke. The returned flag and
             // strErrMsg are set only when a normal response comes back.
@@ -100,7 +100,7 @@ namespace KCSJ.NewManageService {
         /// Every value travels exactly as the caller passes it, the print date included. This
         /// method does no parsing or validation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/AppendCertModifyPrintInfo", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/AppendCertModifyPrintInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool AppendCertModifyPrintInfo(string strUserID, string strLoginInfo, string strID, string strCopyNumber, string strCertID, string strPrintUserID, string strPrintDate, bool IsExtendDate, out string strErrMsg) {
             // The order here is strID, strCopyNumber, strCertID, strPrintUserID, then
             // strPrintDate. AppendCertPrintInfo takes its values in a different order, so
@@ -154,7 +154,7 @@ namespace KCSJ.NewManageService {
         /// It takes isZB where this one takes strCopyNumber, so the two cannot be swapped by
         /// changing one argument.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/BlankOutCertPrintInfo", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/BlankOutCertPrintInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool BlankOutCertPrintInfo(string strUserID, string strLoginInfo, string strID, string strCopyNumber, string strCertID, string strPrintNumber, out string strErrMsg) {
             // Six inputs are sent, in declaration order. strErrMsg is output only and is not part
             // of the request.
@@ -198,7 +198,7 @@ namespace KCSJ.NewManageService {
         /// AppendCertPrintInfoNew. Each spelling becomes a wire element name, so each must stay
         /// exactly as written.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/BlankOutCertPrintInfoNew", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/BlankOutCertPrintInfoNew", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool BlankOutCertPrintInfoNew(string strUserID, string strLoginInfo, string strID, string strCertID, string strPrintNumber, bool isZB, out string strErrMsg) {
             // isZB is sent last, after strPrintNumber, and its position must match the signature.
             object[] results = this.Invoke("BlankOutCertPrintInfoNew", new object[] {
@@ -245,7 +245,7 @@ namespace KCSJ.NewManageService {
         /// a distinct action. Which service operation runs depends only on the action name, never
         /// on the arguments.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/InsteadCertPrintInfo", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/InsteadCertPrintInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool InsteadCertPrintInfo(string strUserID, string strLoginInfo, string strID, string strCopyNumber, string strCertID, string strPrintNumber, out string strErrMsg) {
             object[] results = this.Invoke("InsteadCertPrintInfo", new object[] {
                         strUserID,
@@ -285,7 +285,7 @@ namespace KCSJ.NewManageService {
         /// <summary>
         /// Uses the same six inputs and the same result layout as InsteadCertPrintInfo.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/LoseCertPrintInfo", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/LoseCertPrintInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool LoseCertPrintInfo(string strUserID, string strLoginInfo, string strID, string strCopyNumber, string strCertID, string strPrintNumber, out string strErrMsg) {
             object[] results = this.Invoke("LoseCertPrintInfo", new object[] {
                         strUserID,
@@ -326,7 +326,7 @@ namespace KCSJ.NewManageService {
         /// The lowercase iszb is the element name on the wire. Matching the casing of the other
         /// operations would change the request the service receives.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/LoseCertPrintInfoNew", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/LoseCertPrintInfoNew", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool LoseCertPrintInfoNew(string strUserID, string strLoginInfo, string strID, string strCertID, string strPrintNumber, bool iszb, out string strErrMsg) {
             object[] results = this.Invoke("LoseCertPrintInfoNew", new object[] {
                         strUserID,
@@ -369,7 +369,7 @@ namespace KCSJ.NewManageService {
         /// into raw bytes, and this proxy does nothing more with them; turning the bytes into a
         /// usable form is up to the caller.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetManageUserInfoDataSet", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetManageUserInfoDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetManageUserInfoDataSet(string strUserID, string strLoginInfo, out string strErrMsg) {
             // Only the user id and login info are sent. This operation takes no filter or paging
@@ -407,7 +407,7 @@ namespace KCSJ.NewManageService {
         /// Here strCopyNumber and strCertID come after strDateTime. That differs from
         /// AppendCertModifyPrintInfo, where both come before the date.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/AppendCertPrintInfo", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/AppendCertPrintInfo", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool AppendCertPrintInfo(string strUserID, string strLoginInfo, string strID, string strPrintUserID, string strPrintNumber, string strDateTime, string strCopyNumber, string strCertID, out string strErrMsg) {
             object[] results = this.Invoke("AppendCertPrintInfo", new object[] {
                         strUserID,
@@ -452,7 +452,7 @@ namespace KCSJ.NewManageService {
         /// Unlike AppendCertPrintInfo, this operation takes no strCopyNumber. IsZB is added as the
         /// last input instead.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/AppendCertPrintInfoNew", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/AppendCertPrintInfoNew", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool AppendCertPrintInfoNew(string strUserID, string strLoginInfo, string strID, string strPrintUserID, string strPrintNumber, string strDateTime, string strCertID, bool IsZB, out string strErrMsg) {
             object[] results = this.Invoke("AppendCertPrintInfoNew", new object[] {
                         strUserID,
@@ -498,7 +498,7 @@ namespace KCSJ.NewManageService {
         /// values it returns, so the caller's variables reflect the server's view after the call.
         /// strPageSize alone is input only.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetBlankOutCertPrintNumberDataSet", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetBlankOutCertPrintNumberDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetBlankOutCertPrintNumberDataSet(string strUserID, string strLoginInfo, string strFilter, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) {
             // All seven inputs are sent, the ref values included. The page index, record count and
@@ -567,7 +567,7 @@ namespace KCSJ.NewManageService {
         /// Has the same paging contract and the same result layout as
         /// GetBlankOutCertPrintNumberDataSet. Only the operation name differs.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.example/GetZHCertPrintNumberDataSet", RequestNamespace="http://www.belralin.example/", ResponseNamespace="http://www.belralin.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetZHCertPrintNumberDataSet", RequestNamespace="http://www.belralin.com.cn/", ResponseNamespace="http://www.belralin.com.cn/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetZHCertPrintNumberDataSet(string strUserID, string strLoginInfo, string strFilter, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) {
             object[] results = this.Invoke("GetZHCertPrintNumberDataSet", new object[] {

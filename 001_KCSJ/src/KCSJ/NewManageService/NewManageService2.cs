@@ -61,7 +61,7 @@ namespace KCSJ.NewManageService
         /// name becomes an XML element name, so renaming or reordering parameters here changes the
         /// message the server receives.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/CertProvideTotal", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/CertProvideTotal", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")]
         public byte[] CertProvideTotal(string strUserID, string strLoginInfo, string strBeginTime, string strEndTime, string strCertTypeNumList, string strCertTypeNameList, string strProvinceNum, out string strErrMsg)
         {
@@ -128,7 +128,7 @@ namespace KCSJ.NewManageService
         /// Province-level statistics. The response layout is the same as the other statistics
         /// calls: bytes at index 0 and the error message at index 1.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/CertProvinceAptitudeTotal", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/CertProvinceAptitudeTotal", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")]
         public byte[] CertProvinceAptitudeTotal(string strUserID, string strLoginInfo, string strBeginTime, string strEndTime, string strCertTypeNum, string strProvinceNum, out string strErrMsg)
         {
@@ -178,7 +178,7 @@ namespace KCSJ.NewManageService
         /// Same as CertProvinceAptitudeTotal, plus a city filter. Because it is a separate SOAP
         /// action, it needs its own callback delegate and its own completed event.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/CertProvinceAptitudeTotal2", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/CertProvinceAptitudeTotal2", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")]
         public byte[] CertProvinceAptitudeTotal2(string strUserID, string strLoginInfo, string strBeginTime, string strEndTime, string strCertTypeNum, string strProvinceNum, string strCityNum, out string strErrMsg)
         {
@@ -229,7 +229,7 @@ namespace KCSJ.NewManageService
         /// in the argument array must follow the declaration order for the wrapped message to be
         /// built correctly.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/CertPrintNumberProvinceTotal", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/CertPrintNumberProvinceTotal", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")]
         public byte[] CertPrintNumberProvinceTotal(string strUserID, string strLoginInfo, string strBeginTime, string strEndTime, string strCertTypeNumList, int nType, string strProvinceNum, out string strErrMsg)
         {
@@ -279,7 +279,7 @@ namespace KCSJ.NewManageService
         /// Print totals by province. The request has six elements, so it must not be confused with
         /// CertPrintNumberProvinceTotal, which sends an extra nType element.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/CertPrintProvinceTotal", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/CertPrintProvinceTotal", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")]
         public byte[] CertPrintProvinceTotal(string strUserID, string strLoginInfo, string strBeginTime, string strEndTime, string strCertTypeNumList, string strProvinceNum, out string strErrMsg)
         {
@@ -328,7 +328,7 @@ namespace KCSJ.NewManageService
         /// server and then overwritten with the values the server returns, so the caller's
         /// variables reflect what the server actually paged.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/GetZongHouCorpDataSet", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/GetZongHouCorpDataSet", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")]
         public byte[] GetZongHouCorpDataSet(string strUserID, string strLoginInfo, string strFilter, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
         {
@@ -391,7 +391,7 @@ namespace KCSJ.NewManageService
         /// strCorpID and nSortNum are ref parameters. For a new record, the server can send back
         /// the identifier and sort number it assigned, and they replace the caller's values.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/UpdateZongHouCorpBasicInfo", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/UpdateZongHouCorpBasicInfo", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateZongHouCorpBasicInfo(string strUserID, string strLoginInfo, ref string strCorpID, string strCorpName, string strCorpCode, ref int nSortNum, out string strErrMsg)
         {
             // The boolean result is at index 0. A false result together with strErrMsg is how the
@@ -444,7 +444,7 @@ namespace KCSJ.NewManageService
         /// Takes only the user ID and login info, so the whole export comes back in a single
         /// response body with no paging.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/ExportZongHouCorpDataSet", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ExportZongHouCorpDataSet", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")]
         public byte[] ExportZongHouCorpDataSet(string strUserID, string strLoginInfo, out string strErrMsg)
         {
@@ -484,7 +484,7 @@ namespace KCSJ.NewManageService
         /// The DataSet is serialized into the SOAP body through its XML form, so its tables and
         /// columns must match what the service expects.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/ImportZongHouCorpBasicInfo", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ImportZongHouCorpBasicInfo", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ImportZongHouCorpBasicInfo(string strUserID, string strLoginInfo, System.Data.DataSet ds, out string strErrMsg)
         {
             object[] results = this.Invoke("ImportZongHouCorpBasicInfo", new object[] {
@@ -527,7 +527,7 @@ namespace KCSJ.NewManageService
         /// Deletes a single record by strID. The result is a boolean plus strErrMsg, so a failure
         /// on the server does not throw an exception here.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/DeleteZongHouCorpBasicInfo", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/DeleteZongHouCorpBasicInfo", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteZongHouCorpBasicInfo(string strUserID, string strLoginInfo, string strID, out string strErrMsg)
         {
             object[] results = this.Invoke("DeleteZongHouCorpBasicInfo", new object[] {
@@ -568,7 +568,7 @@ namespace KCSJ.NewManageService
         /// The SQL text is sent as given and runs on the server. The result comes back as bytes in
         /// the same layout as the statistics calls.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/OpenSQL", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/OpenSQL", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType = "base64Binary")]
         public byte[] OpenSQL(string strUserID, string strLoginInfo, string strSQL, out string strErrMsg)
         {
@@ -609,7 +609,7 @@ namespace KCSJ.NewManageService
         /// <summary>
         /// Returns only success or failure plus a message. No row count or data comes back.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/ExecSQL", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ExecSQL", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ExecSQL(string strUserID, string strLoginInfo, string strSQL, out string strErrMsg)
         {
             object[] results = this.Invoke("ExecSQL", new object[] {
@@ -651,7 +651,7 @@ namespace KCSJ.NewManageService
         /// the server declares, and the caller must cast it. If the response carries no value, the
         /// result can be null.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://manage.example/ReadSingleExecSQL", RequestNamespace = "http://manage.example/", ResponseNamespace = "http://manage.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.belralin.com.cn/ReadSingleExecSQL", RequestNamespace = "http://www.belralin.com.cn/", ResponseNamespace = "http://www.belralin.com.cn/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public object ReadSingleExecSQL(string strUserID, string strLoginInfo, string strSQL, out string strErrMsg)
         {
             object[] results = this.Invoke("ReadSingleExecSQL", new object[] {

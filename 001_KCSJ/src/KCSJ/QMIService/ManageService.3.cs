@@ -7,10 +7,6 @@ namespace KCSJ.QMIService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ManageServiceSoap", Namespace="http://tempuri.org/")]
     public partial class ManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event ReadAptitudeDicDataSetCompletedEventHandler ReadAptitudeDicDataSetCompleted;

@@ -1,0 +1,20 @@
+// The part's generated settings class, holding only the web-service URLs its proxies read (issue 3).
+namespace CertificateManage.Properties {
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8090/NewManageService.asmx")]
+        public string CertificateManage_localhost_NewManageService {
+            get {
+                return ((string)(this["CertificateManage_localhost_NewManageService"]));
+            }
+        }
+    }
+}
