@@ -10,7 +10,7 @@ namespace KCSJ.Properties {
         }
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8090/AnswerQuestionService.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8090/ManageService.asmx")]
         public string KCSJ_AnswerQuestionService_ManageService {
             get {
                 return ((string)(this["KCSJ_AnswerQuestionService_ManageService"]));
