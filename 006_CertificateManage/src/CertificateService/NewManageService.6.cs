@@ -8,8 +8,8 @@ namespace CertificateManage.CertificateService {
     public partial class NewManageService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// Every event in this class uses the same lock-free subscription pattern, shown in full
-        /// here. Delegates are immutable, so a new list is built from a snapshot and published only
+        /// Every event in this class uses the same lock-free subscription pattern, the one the compiler
+        /// writes for a field-like event. Delegates are immutable, so a new list is built from a snapshot and published only
         /// if the field still holds that snapshot. No lock is taken, so subscribing from a worker
         /// thread while a call completes on another thread cannot lose a handler.
         /// </summary>
