@@ -80,6 +80,24 @@ namespace Tests.Proxies
             }
         }
 
+        [Fact]
+        public void KcsjccProxyCarriesPackagesBothWays()
+        {
+            int port = FreePort();
+            using (global::ServiceHost.Host.Start(port, typeof(CcProbe).Assembly))
+            {
+                var proxy = new BELRALIN.MI.OperationLogic.KCSJCCService.KCSJCCService { Url = "http://127.0.0.1:" + port + "/CcProbe.asmx" };
+                var tech = new[] { new BELRALIN.MI.OperationLogic.KCSJCCService.CCPackage { UserName = "李四", IDCard = "110" } };
+                var reg = new BELRALIN.MI.OperationLogic.KCSJCCService.CCPackage[0];
+                int notReg, regStatus;
+                string err;
+                Assert.False(proxy.CheckCaseUser(1, "corp", ref tech, ref reg, out notReg, out regStatus, out err));
+                Assert.Equal("corp", tech[0].CorpName);
+                Assert.Equal(new[] { 1, 0 }, new[] { notReg, regStatus });
+                Assert.Equal("李四", err);
+            }
+        }
+
         private static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
@@ -148,6 +166,19 @@ namespace Tests.Proxies
             outdt = dt;
             strErrMsg = strCensorUserID;
             return dt.Rows.Count;
+        }
+    }
+
+    public class CcProbe : WebService
+    {
+        [WebMethod]
+        public bool CheckCaseUser(int iType, string CorpName, ref BELRALIN.MI.OperationLogic.KCSJCCService.CCPackage[] ccTechManPkg, ref BELRALIN.MI.OperationLogic.KCSJCCService.CCPackage[] ccRegPkg, out int intNotRegUserStatus, out int intRegUserStatus, out string strErrMsg)
+        {
+            foreach (var p in ccTechManPkg) p.CorpName = CorpName;
+            intNotRegUserStatus = ccTechManPkg.Length;
+            intRegUserStatus = ccRegPkg.Length;
+            strErrMsg = ccTechManPkg[0].UserName;
+            return ccRegPkg.Length > 0;
         }
     }
 }
