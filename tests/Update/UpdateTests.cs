@@ -37,7 +37,7 @@ namespace Tests.Update
                 var list = (System.Data.DataTable)form.GetType().GetField("dt", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Assert.Equal(new[] { "changed.txt" }, list.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["FileName"]).ToArray());
 
-                // The install ends with a message box: close it from here as a user would.
+                // The install ends with a message box under the updater's caption: close it as a user would.
                 var closer = new Thread(() => CloseMessageBoxes(form));
                 closer.IsBackground = true;
                 closer.Start();
@@ -60,7 +60,7 @@ namespace Tests.Update
             {
                 Thread.Sleep(100);
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f != owner && f.IsHandleCreated)
+                    if (f != owner && f.Text == owner.Text && f.IsHandleCreated)
                         f.BeginInvoke(new Action(f.Close));
             }
         }
