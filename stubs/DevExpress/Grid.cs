@@ -173,8 +173,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     var value = TypeDescriptor.GetProperties(item).Find(cols[i].FieldName, true)?.GetValue(item);
                     var cell = row.CreateCell(i);
+                    var type = value == null ? TypeCode.Empty : Type.GetTypeCode(value.GetType());
                     if (value is bool) cell.SetCellValue((bool)value);
-                    else if (value is IConvertible && !(value is string || value is DateTime || value is char) && cols[i].DisplayFormat.FormatString == "")
+                    else if (type >= TypeCode.SByte && type <= TypeCode.Decimal && cols[i].DisplayFormat.FormatString == "")
                         cell.SetCellValue(Convert.ToDouble(value));
                     else cell.SetCellValue(cols[i].GetDisplayText(value));
                 }
@@ -377,9 +378,9 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class ImageComboBoxItem
     {
-        public ImageComboBoxItem(string description, object value) { Description = description; Value = value; }
-        public string Description { get; set; }
-        public object Value { get; set; }
+        /// <summary>The stand-in shows the item's image only, not its description.</summary>
+        public ImageComboBoxItem(string description, object value) { Value = value; }
+        public object Value { get; }
         public int ImageIndex { get; set; } = -1;
     }
 }

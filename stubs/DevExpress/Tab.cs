@@ -30,7 +30,6 @@ namespace DevExpress.XtraTab
         internal XtraTabPageCollection(TabControl owner) { this.owner = owner; }
 
         public XtraTabPage this[int index] => (XtraTabPage)owner.TabPages[index];
-        public int Count => owner.TabPages.Count;
         public void Add(XtraTabPage page) => owner.TabPages.Add(page);
         public void AddRange(XtraTabPage[] pages) => owner.TabPages.AddRange(pages);
         public void Remove(XtraTabPage page) => owner.TabPages.Remove(page);
