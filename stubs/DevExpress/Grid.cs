@@ -75,7 +75,7 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; Bind(); }
 
-        /// <summary>Lays the view's visible columns out in the DataGridView, in VisibleIndex order, and binds the rows.
+        /// <summary>Lays the view's visible columns out in the DataGridView and binds the rows.
         /// A view without columns gets one for each field, as the real grid does.</summary>
         internal void Bind()
         {
@@ -87,7 +87,7 @@ namespace DevExpress.XtraGrid
                 .Select((p, i) => new GridColumn { FieldName = p.Name, Caption = p.Name, Name = "col" + p.Name, VisibleIndex = i }).ToArray());
             Grid.Columns.Clear();
             Grid.AutoSizeColumnsMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            foreach (var c in view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+            foreach (var c in view.VisibleColumns)
                 Grid.Columns.Add(c.CreateColumn(props?.Find(c.FieldName, true)));
             if (Grid.DataSource != list) Grid.DataSource = list;
         }
@@ -156,7 +156,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Writes the rows as an Excel sheet: a header row of captions, then one row per data row.</summary>
         public void ExportToXls(string filePath)
         {
-            var cols = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            var cols = VisibleColumns.ToList();
             var book = new HSSFWorkbook();
             var sheet = book.CreateSheet("Sheet1");
             var header = sheet.CreateRow(0);
@@ -184,6 +184,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public BaseExportLink CreateExportLink(IExportProvider provider) => new GridViewExportLink(this, (ExportXlsProvider)provider);
+
+        /// <summary>The shown columns in display order: those fixed at the left first, then by VisibleIndex.</summary>
+        internal IEnumerable<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.Fixed != FixedStyle.Left).ThenBy(c => c.VisibleIndex);
 
         internal void LayoutChanged() { if (GridControl?.MainView == this) GridControl.Bind(); }
         internal void OnDoubleClick() => DoubleClick?.Invoke(this, EventArgs.Empty);
