@@ -41,6 +41,8 @@ namespace DevExpress.XtraGrid
             Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) (mainView as GridView)?.OnDoubleClick(); };
             Grid.CellBeginEdit += (s, e) => e.Cancel = !Column(e.ColumnIndex).OptionsColumn.AllowEdit;
             Grid.CellFormatting += (s, e) => Column(e.ColumnIndex).Format(e);
+            // A ticked check box reaches its row at once, so that a toolbar button reads it.
+            Grid.CellContentClick += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
         }
 
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
@@ -299,7 +301,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn this[int index] => items[index];
 
         public GridColumn Add() => Insert(items.Count);
-        public void Add(GridColumn column) => AddRange(new[] { column });
 
         public GridColumn Insert(int index)
         {
