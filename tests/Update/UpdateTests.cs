@@ -16,6 +16,14 @@ namespace Tests.Update
         public void ChangedFileIsDownloadedAndInstalledUnchangedIsNot()
         {
             string app = Application.StartupPath;
+            // The updater works beside the running program: under the test host that folder is shared by every test run
+            // of the machine, so runs take turns.
+            using (var turn = TakeTurn(Path.Combine(app, "update-test.lock")))
+                Run(app);
+        }
+
+        static void Run(string app)
+        {
             string root = Path.Combine(Path.GetTempPath(), "upd" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(root, "Update"));
             File.WriteAllText(Path.Combine(root, "Update", "changed.txt"), "new");
@@ -47,6 +55,15 @@ namespace Tests.Update
             Assert.Equal("local copy", File.ReadAllText(Path.Combine(app, "same.txt")));
             foreach (var f in new[] { "changed.txt", "same.txt", "version.xml", "CertificateManage.xml" })
                 File.Delete(Path.Combine(app, f));
+        }
+
+        static FileStream TakeTurn(string lockFile)
+        {
+            for (int i = 0; ; i++)
+            {
+                try { return new FileStream(lockFile, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None, 1, FileOptions.DeleteOnClose); }
+                catch (IOException) when (i < 600) { Thread.Sleep(100); }
+            }
         }
 
         static void Call(object target, string name, params object[] args)
