@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using BELRALIN.WBDT.CCServer;
+using BELRALIN.WBDT.Data;
+using BELRALIN.WBDT.KCSJCCServer;
+using BELRALIN.WBDT.NameServer;
+using Xunit;
+using Db = global::ServiceHost.Db;
+
+namespace Tests.WBDT
+{
+    /// <summary>The maker's check-service clients against the stand-ins, their addresses from the name server.</summary>
+    public class WbdtTests
+    {
+        private static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        [Fact]
+        public void DuplicatePersonIsFoundByTheCheckServices()
+        {
+            int port = FreePort();
+            using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.CCServer).Assembly))
+            {
+                foreach (string name in new[] { "CCServer", "KCSJCCService" })
+                    Db.Execute("UPDATE NS_ServiceUrl SET Url=@p0 WHERE ServiceName=@p1", "http://127.0.0.1:" + port + "/" + name + ".asmx", name);
+                string tag = Guid.NewGuid().ToString("N").Substring(0, 12);
+                string a = "A" + tag, b = "B" + tag, corp = "甲" + tag, other = "乙" + tag;
+                Db.Execute("INSERT INTO CC_CasePerson (CorpName, UserName, IDCard) VALUES (@p0, N'张三', @p1)", corp, a);
+                Db.Execute("INSERT INTO CC_CasePerson (CorpName, UserName, IDCard) VALUES (@p0, N'张三', @p1)", other, a);
+                Db.Execute("INSERT INTO CC_RegPerson (CorpName, UserName, IDCard) VALUES (@p0, N'张三', @p1)", other, a);
+                Db.Execute("INSERT INTO CC_RegPerson (CorpName, UserName, IDCard) VALUES (@p0, N'李四', @p1)", corp, b);
+
+                // As frmAC_JSJCS and DynamicCheckCheckUser join them.
+                var ns = new NameServerProxy("http://127.0.0.1:" + port + "/NameServer.asmx", null);
+                var kcsj = new KCSJCCServerProxy(ns.getKCSJCCServiceURL("2", "11"), null);
+                (kcsj.KCSJccServerCtrl as KCSJCCServerWSWrapper).Timeout = 30 * 60 * 1000;
+                var tech = new List<CCPackage> { new CCPackage { PersonGUID = "1", UserName = "张三", IDCard = a, CorpName = corp } };
+                var reg = new List<CCPackage> { new CCPackage { PersonGUID = "2", UserName = "李四", IDCard = b, CorpName = corp } };
+                int techStatus = 0, regStatus = 0;
+                string msg = "";
+                Assert.True(kcsj.CheckCaseUser(1, corp, ref tech, ref reg, ref techStatus, ref regStatus, ref msg));
+                Assert.Equal("与" + other + "重复", tech[0].KCSJResult);
+                Assert.Equal("是", tech[0].IsCaseUser);
+                Assert.Equal(new[] { "没有重复", "否" }, new[] { reg[0].KCSJResult, reg[0].IsCaseUser });
+                Assert.Equal(new[] { 0, 1 }, new[] { techStatus, regStatus });
+
+                var cc = new CCServerProxy(ns.getRYCCServiceURL("2", "11", ""), null);
+                var people = new List<PersonListPackage> {
+                    new PersonListPackage { PersonGUID = "1", PersonCard18 = a },
+                    new PersonListPackage { PersonGUID = "2", PersonCard15 = b },
+                    new PersonListPackage { PersonGUID = "3", PersonCard18 = "C" + tag } };
+                List<ConfirmDataPackage> result = null;
+                Assert.True(cc.checkRegPerson(corp, people, ref result));
+                Assert.Equal(new[] { "已在" + other + "注册", "", "非注册人员" }, result.ConvertAll(r => r.ErrMsg).ToArray());
+                Assert.Equal("3", result[2].GUID);
+            }
+        }
+    }
+}
