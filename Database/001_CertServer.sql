@@ -37,3 +37,62 @@ CREATE TABLE SC_AnnounceInfo (
 INSERT INTO NS_ServiceUrl (ServiceName, Url) VALUES (N'CCServer', N'http://127.0.0.1:8090/CCServer.asmx')
 INSERT INTO NS_ServiceUrl (ServiceName, Url) VALUES (N'KCSJCCService', N'http://127.0.0.1:8090/KCSJCCService.asmx')
 INSERT INTO NS_ServiceUrl (ServiceName, Url) VALUES (N'SCServer', N'http://127.0.0.1:8090/SCServer.asmx')
+-- The certificate server (NewManageService): its users, firms and certificates (the same tables as 006 names),
+-- and the log of certificate state changes. CertStateID: 1 not issued, 2 issued, 3 logged out.
+CREATE TABLE tbManageUserInfo (
+    ST_ID int NOT NULL PRIMARY KEY,
+    ST_NAME nvarchar(50) NULL,
+    LoginName nvarchar(50) NOT NULL,
+    Password nvarchar(50) NULL,
+    SecretKey nvarchar(50) NULL,
+    ManageDepartID nvarchar(50) NULL,
+    ManageDepartName nvarchar(100) NULL,
+    ManageDepartType nvarchar(10) NULL,
+    StateNum int NULL,
+    StateIdentifier nvarchar(10) NULL,
+    CityNum nvarchar(10) NULL,
+    IsAdmin bit NOT NULL DEFAULT 0
+)
+CREATE TABLE tbCaseCorpBasicInfo (
+    CorpID int NOT NULL PRIMARY KEY,
+    CertTypeNum int NULL,
+    CorpCode nvarchar(50) NULL,
+    CorpName nvarchar(200) NULL,
+    Address nvarchar(200) NULL,
+    PostCode nvarchar(10) NULL,
+    LicenseNum nvarchar(50) NULL,
+    RegPrin decimal(18,4) NULL,
+    PrincipalUnitNum nvarchar(10) NULL,
+    PrincipalUnitName nvarchar(50) NULL,
+    EconomicPropertyID nvarchar(50) NULL,
+    EconomicPropertyName nvarchar(50) NULL,
+    LegalMan nvarchar(50) NULL,
+    ProvinceNum int NULL
+)
+CREATE TABLE tbCertificateInfo (
+    ID int NOT NULL PRIMARY KEY,
+    CertID nvarchar(50) NULL,
+    CorpID int NULL,
+    CertTypeNum int NULL,
+    OrganDate datetime NULL,
+    EndDate datetime NULL,
+    OldCreateCertDate datetime NULL,
+    AptitudeBoundPrint nvarchar(1000) NULL,
+    Mark nvarchar(500) NULL,
+    ModifyDetails nvarchar(1000) NULL,
+    QRCode nvarchar(100) NULL,
+    FBQRCode nvarchar(100) NULL,
+    PrintNumber nvarchar(20) NULL,
+    PrintDate datetime NULL,
+    CertStateID int NULL
+)
+CREATE TABLE tbCertStateLog (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    CertNum int NOT NULL,
+    CertStateID int NULL,
+    LogMark nvarchar(500) NULL,
+    UserID nvarchar(50) NULL,
+    LogTime datetime NULL
+)
+-- The certificate-print user of the main client (password 123456 as MD5, Base64; bound to a key like every user).
+INSERT INTO tbManageUserInfo (ST_ID, ST_NAME, LoginName, Password, SecretKey, ManageDepartID, ManageDepartName, ManageDepartType, StateNum, StateIdentifier, CityNum, IsAdmin) VALUES (101, N'证书打印', N'kcsj', N'4QrcOUm6Wau+VuBX8g+IPg==', N'7C4E19A2B85D3F06', N'1', N'住房和城乡建设部', N'1', 11, N'京', N'', 0)

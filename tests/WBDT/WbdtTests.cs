@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Net;
 using System.Net.Sockets;
 using BELRALIN.WBDT.CCServer;
 using BELRALIN.WBDT.Data;
 using BELRALIN.WBDT.KCSJCCServer;
 using BELRALIN.WBDT.NameServer;
+using EcaClientCSFramework;
+using KCSJ.Common;
 using Xunit;
 using Db = global::ServiceHost.Db;
 
@@ -61,6 +64,43 @@ namespace Tests.WBDT
                 Assert.True(cc.checkRegPerson(corp, people, ref result));
                 Assert.Equal(new[] { "已在" + other + "注册", "", "非注册人员" }, result.ConvertAll(r => r.ErrMsg).ToArray());
                 Assert.Equal("3", result[2].GUID);
+            }
+        }
+    
+        [Fact]
+        public void CertificateIsIssuedAndLoggedOutThroughCertProxy()
+        {
+            int port = FreePort();
+            using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.CCServer).Assembly))
+            {
+                // The shared "CertPrint" object as the main client registers it; CertPrint reaches the server through CertProxy.
+                if (ECAPublicModule.ECAPublic == null) ECAPublicModule.ECAPublic = new EcaPublic(null);
+                var cp = new CertPrint { ServerIP = "http://127.0.0.1:" + port + "/", UserName = "kcsj", PassWord = "4QrcOUm6Wau+VuBX8g+IPg==" };
+                ECAPublicModule.ECAPublic.AddObject("CertPrint", cp);
+                string corpName = "设计院" + Guid.NewGuid().ToString("N"), corpCode = "C" + Guid.NewGuid().ToString("N").Substring(0, 8), corpID, err;
+                string certID = cp.RequisitionCertCode("2", "11", corpName, corpCode, false, out corpID, out err);
+                Assert.True(cp.AppendCorpAndCertBasicInfo("2", certID, "<CorpBasicInfo><corpname>" + corpName + "</corpname><legalman>王立</legalman></CorpBasicInfo>",
+                    "<CertBasicInfo><enddate>2030-01-09</enddate><aptitudebound><Item grade=\"甲\" /></aptitudebound></CertBasicInfo>", out err), err);
+                Assert.Equal(corpCode, cp.ReadCorpCode("2", corpName, out err));
+                DataRow cert = Db.Query("SELECT * FROM tbCertificateInfo WHERE CertID=@p0", certID).Tables[0].Rows[0];
+                Assert.Equal(corpID, cert["CorpID"].ToString());
+                Assert.Equal(new DateTime(2030, 1, 9), Convert.ToDateTime(cert["EndDate"]));
+                object id = cert["ID"];
+                Func<string> state = () => Db.Query("SELECT CertStateID FROM tbCertificateInfo WHERE ID=@p0", id).Tables[0].Rows[0][0].ToString();
+                Assert.Equal("1", state());
+
+                Assert.True(cp.IssueCertificateInfo("2", corpCode, certID, out err), err);
+                Assert.Equal("2", state());
+                Assert.False(cp.IssueCertificateInfo("2", corpCode, certID, out err));
+                Assert.Equal("证书状态不允许此操作！", err);
+                Assert.True(cp.LogoutCertificateInfo("2", corpCode, certID, out err), err);
+                Assert.Equal("3", state());
+                Assert.Equal("1", Db.Query("SELECT count(*) FROM tbCertStateLog WHERE CertNum=@p0 AND CertStateID=3", id).Tables[0].Rows[0][0].ToString());
+
+                cp.PassWord = "wrong";
+                Assert.False(cp.CancelLogoutCertificateInfo("2", corpCode, certID, out err));
+                Assert.Equal("用户名或密码错误！", err);
+                Assert.Equal("3", state());
             }
         }
     }

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
-using BELRALIN.WBDT.CCServer.Extensions;
-using BELRALIN.WBDT.BizComm;
 using EcaClientCSFramework.ECAControls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;

@@ -7,9 +7,7 @@ using EcaClientCSFramework.ECAPublicModule;
 using BELRALIN.WBDT.Data;
 using System.Web.Services.Protocols;
 using BELRALIN.WBDT.CCServer;
-using BELRALIN.WBDT.CertInfoServer;
 using BELRALIN.WBDT.NameServer;
-using BELRALIN.WBDT.RegServer;
 using BELRALIN.WBDT.SCServer;
 
 namespace KCSJ

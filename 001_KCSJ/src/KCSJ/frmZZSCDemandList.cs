@@ -2,7 +2,6 @@ namespace KCSJ
 {
     using APCreaterContrl;
     using BELRALIN.WBDT.Data;
-    using BELRALIN.WBDT.Data.ProLicence;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using EcaClientCSFramework;

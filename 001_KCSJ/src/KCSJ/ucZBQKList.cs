@@ -9,7 +9,6 @@ using EcaClientCSFramework.Utils;
 using ECACommon;
 using EcaFramework.EcaModel;
 using ECAResource;
-using BELRALIN.WBDT.DataManagement;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraBars;
@@ -21,17 +20,13 @@ using KCSJ.Utils;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors.Repository;
 using EcaClientFramework.DataView;
-using BELRALIN.WBDT.KCSJCCServer.CertManageService;
 using EcaClientCSFramework.Resource.Images;
 using EcaClientCSFramework.Interfaces;
-using BELRALIN.WBDT.CCServer.CertManageService;
 using DevExpress.XtraGrid;
 using BELRALIN.WBDT.SCServer;
-using BELRALIN.WBDT.KCSJCCServer.Client;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DataSetSurrogate;
 using Common;
-using BELRALIN.WBDT.CertInfoServer;
 using RALVAZA.Tools;
 
 namespace KCSJ

@@ -3,7 +3,6 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
-using EcaClientCSFramework.ECAControls;
 namespace KCSJ.Common
 {
     /// <summary>

@@ -10,8 +10,6 @@ using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework.ECAControls;
 using EcaClientCSFramework.Resource;
 using BELRALIN.SLBTools;
-using BELRALIN.WBDT.CC.Enum;
-using BELRALIN.WBDT.CC;
 using EcaClientCSFramework.ECAPublicModule;
 using BELRALIN.WBDT.Data;
 

@@ -14,8 +14,6 @@ using System.Security.Cryptography;
 using ZJTWebServicesInterface;
 using BELRALIN.WBDT.Data;
 using BELRALIN.MI.OperationLogic;
-using BELRALIN.WBDT.RuleServer;
-using BELRALIN.WBDT.DPImportServer;
 using CertificateManage;
 using System.Management;
 using ECAControls;
