@@ -19,7 +19,6 @@ namespace SqlServerStandIn
         public override DbCommand CreateCommand() { return new SqlStandInCommand(); }
         public override DbParameter CreateParameter() { return new SqlStandInParameter(); }
         public override DbDataAdapter CreateDataAdapter() { return new SqlStandInDataAdapter(); }
-        public override DbCommandBuilder CreateCommandBuilder() { return new SqlStandInCommandBuilder(); }
         public override DbConnectionStringBuilder CreateConnectionStringBuilder() { return new DbConnectionStringBuilder(); }
     }
 
@@ -77,7 +76,7 @@ namespace SqlServerStandIn
             {
                 Close();
                 File.Delete(file);
-                throw new DataException("Database file " + current + ": " + e.Message, e);
+                throw new SqliteException("Database file " + current + ": " + e.Message);
             }
         }
 
@@ -184,32 +183,5 @@ namespace SqlServerStandIn
 
     public sealed class SqlStandInDataAdapter : DbDataAdapter
     {
-        public event EventHandler<RowUpdatingEventArgs> RowUpdating;
-
-        public SqlStandInDataAdapter() { }
-        public SqlStandInDataAdapter(DbCommand selectCommand) { SelectCommand = selectCommand; }
-
-        protected override void OnRowUpdating(RowUpdatingEventArgs value)
-        {
-            if (RowUpdating != null) RowUpdating(this, value);
-        }
-    }
-
-    public sealed class SqlStandInCommandBuilder : DbCommandBuilder
-    {
-        public SqlStandInCommandBuilder() { QuotePrefix = "["; QuoteSuffix = "]"; }
-
-        protected override void ApplyParameterInfo(DbParameter parameter, DataRow row, StatementType statementType, bool whereClause) { }
-        protected override string GetParameterName(int parameterOrdinal) { return "@p" + parameterOrdinal; }
-        protected override string GetParameterName(string parameterName) { return "@" + parameterName; }
-        protected override string GetParameterPlaceholder(int parameterOrdinal) { return "@p" + parameterOrdinal; }
-
-        protected override void SetRowUpdatingHandler(DbDataAdapter adapter)
-        {
-            var a = (SqlStandInDataAdapter)adapter;
-            if (adapter == DataAdapter) a.RowUpdating -= Handler; else a.RowUpdating += Handler;
-        }
-
-        void Handler(object sender, RowUpdatingEventArgs e) { RowUpdatingHandler(e); }
     }
 }

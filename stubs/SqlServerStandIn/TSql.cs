@@ -176,6 +176,15 @@ namespace SqlServerStandIn
             return "";
         }
 
+        /// <summary>The ")" that closes the level of token i (or the end).</summary>
+        static int Close(List<string> t, int i)
+        {
+            for (int depth = 1; ++i < t.Count; )
+                if (t[i] == "(") depth++;
+                else if (t[i] == ")" && --depth == 0) break;
+            return i;
+        }
+
         static int Next(List<string> st, int i)
         {
             for (i++; i < st.Count; i++) if (st[i] != " " && st[i] != "") return i;
@@ -197,20 +206,20 @@ namespace SqlServerStandIn
                 else if (w.StartsWith("N'")) t[i] = w.Substring(1);
                 else if (w == "+" && (Str(Prev(t, i)) || next.Length > 0 && Str(next))) t[i] = "||";
                 else if (u == "ISNULL" && next == "(") t[i] = "ifnull";
-                else if (u == "SUBSTRING" && next == "(") t[i] = "substr";
+                else if (u == "SUBSTRING" && next == "(")
+                {
+                    // substring(x,2,2)<>43 compares numbers in SQL Server; here the number is quoted to compare text.
+                    t[i] = "substr";
+                    int op = Next(t, Close(t, n)), num = Next(t, op);
+                    if (num < t.Count && Regex.IsMatch(t[op], "^(=|<>|!=)$") && Regex.IsMatch(t[num], @"^\d+$")) t[num] = "'" + t[num] + "'";
+                }
                 else if (i == 0 && u == "DELETE" && !Is(next, "FROM")) t[i] = "DELETE FROM";
                 else if (u == "TOP" && (Is(Prev(t, i), "SELECT") || Is(Prev(t, i), "DISTINCT")))
                 {
                     // TOP n -> LIMIT n at the end of this SELECT (before the ")" that closes it, or at the end).
-                    int end = n, depth = 0;
                     string count = t[n];
                     t[i] = t[n] = "";
-                    for (; end < t.Count; end++)
-                    {
-                        if (t[end] == "(") depth++;
-                        else if (t[end] == ")" && --depth < 0) break;
-                    }
-                    t.Insert(end, " LIMIT " + count + " ");
+                    t.Insert(Close(t, i), " LIMIT " + count + " ");
                 }
                 else if (u == "GETDATE" && next == "(")
                 {
@@ -269,7 +278,7 @@ namespace SqlServerStandIn
             foreach (string p in Token.Matches(sql).Cast<Match>().Select(m => m.Value).Where(x => x[0] == '@').Distinct())
             {
                 object v;
-                if (!vars.TryGetValue(p, out v)) throw new DataException("Must declare the scalar variable \"" + p + "\".");
+                if (!vars.TryGetValue(p, out v)) throw new SqliteException("Must declare the scalar variable \"" + p + "\".");
                 c.Parameters.Add(new SqliteParameter(p, v ?? DBNull.Value));
             }
             return c;
@@ -344,7 +353,7 @@ namespace SqlServerStandIn
                     }
                     break;
                 default:
-                    throw new DataException("Could not find stored procedure '" + name + "'.");
+                    throw new SqliteException("Could not find stored procedure '" + name + "'.");
             }
         }
 

@@ -86,6 +86,7 @@ namespace Tests.Database
             Assert.True(Guid.TryParse((string)r["New"], out _));
             Assert.Equal("12345678-9", r["Org"]);
             Assert.Equal(2001, Cmd("select year(D) from tbT where Name='b'").ExecuteScalar());
+            Assert.Equal(1, Cmd("select count(*) from tbT where substring(Code,2,1)<>1").ExecuteScalar());
         }
 
         [Fact]
@@ -127,7 +128,7 @@ namespace Tests.Database
             Assert.Equal(42, cmd.Parameters["@PKValue"].Value);
             Exec("exec InsertPersonSecretKey 42");
             Assert.Contains("<RSAKeyValue>", (string)Cmd("select SecretKey from tbPersonSecretKey where ST_ID=42").ExecuteScalar());
-            Assert.Throws<DataException>(() => Exec("exec NoSuchProc 1"));
+            Assert.ThrowsAny<DbException>(() => Exec("exec NoSuchProc 1"));
         }
 
         [Fact]
