@@ -135,7 +135,7 @@ namespace SqlServerStandIn
             {
                 List<string> into = k == "SELECT" ? Assignments(st) : null;
                 using (SqliteCommand c = Command(Translate(st)))
-                using (SqliteDataReader r = c.ExecuteReader())
+                using (SqliteDataReader r = Reader(c))
                 {
                     if (r.FieldCount > 0)
                     {
@@ -148,6 +148,12 @@ namespace SqlServerStandIn
                     if (k != "SELECT" && r.RecordsAffected > 0) Affected += r.RecordsAffected;
                 }
             }
+        }
+
+        static SqliteDataReader Reader(SqliteCommand c)
+        {
+            try { return c.ExecuteReader(); }
+            catch (SqliteException e) { throw new SqliteException(e.Message + "\n" + c.CommandText); }
         }
 
         /// <summary>SELECT @a=x, @b=y ...: takes the "@a=" off each item and gives back the variables, in order.</summary>
@@ -267,6 +273,12 @@ namespace SqlServerStandIn
                     t[j] += " COLLATE NOCASE";
                 }
                 else if (create && (u == "CLUSTERED" || u == "NONCLUSTERED")) t[i] = "";
+                else if (create && u == "DEFAULT" && char.IsLetter(next[0]) && Next(t, n) < t.Count && t[Next(t, n)] == "(")
+                {
+                    // DEFAULT getdate() -> DEFAULT (getdate())
+                    t[Close(t, Next(t, n))] += ")";
+                    t[n] = "(" + t[n];
+                }
             }
             return string.Concat(t);
         }
@@ -287,7 +299,7 @@ namespace SqlServerStandIn
         object Scalar(string expr)
         {
             using (SqliteCommand c = Command("SELECT " + Translate(Token.Matches(expr).Cast<Match>().Select(m => Ws(m.Value) ? " " : m.Value).ToList())))
-            using (SqliteDataReader r = c.ExecuteReader())
+            using (SqliteDataReader r = Reader(c))
             {
                 DataTable d = Load(r);
                 return d.Rows.Count > 0 ? d.Rows[0][0] : DBNull.Value;
