@@ -19,7 +19,7 @@ namespace Tests.Database
             c = f.CreateConnection();
             c.ConnectionString = "Data Source=" + file;
             c.Open();
-            Exec("CREATE TABLE [tbT] (ID int identity(1,1) primary key, Name nvarchar(20), Code varchar(max), G uniqueidentifier, D datetime, B bit, P image)");
+            Exec("CREATE TABLE [tbT] (ID int identity(1,1) primary key, Name nvarchar(20), Code varchar(max), G uniqueidentifier, D datetime, B bit, P image, At datetime DEFAULT getdate())");
         }
 
         public void Dispose() { c.Dispose(); File.Delete(file); }
@@ -87,6 +87,7 @@ namespace Tests.Database
             Assert.Equal("12345678-9", r["Org"]);
             Assert.Equal(2001, Cmd("select year(D) from tbT where Name='b'").ExecuteScalar());
             Assert.Equal(1, Cmd("select count(*) from tbT where substring(Code,2,1)<>1").ExecuteScalar());
+            Assert.Equal(0, Cmd("select count(*) from tbT where At is null").ExecuteScalar());
         }
 
         [Fact]
