@@ -270,7 +270,7 @@ namespace SqlServerStandIn
                 {
                     int j = i;
                     if (next == "(") { j = Next(t, Next(t, n)); if (Is(t[Next(t, n)], "MAX")) t[n] = t[Next(t, n)] = t[j] = ""; }
-                    t[j] += " COLLATE NOCASE";
+                    t[j] += u == "UNIQUEIDENTIFIER" ? " COLLATE GUID" : " COLLATE NOCASE";
                 }
                 else if (create && (u == "CLUSTERED" || u == "NONCLUSTERED")) t[i] = "";
                 else if (create && u == "DEFAULT" && char.IsLetter(next[0]) && Next(t, n) < t.Count && t[Next(t, n)] == "(")
@@ -409,6 +409,13 @@ namespace SqlServerStandIn
 
         [SqliteFunction(Name = "day", Arguments = 1, FuncType = FunctionType.Scalar)]
         public sealed class Day : SqliteFunction { public override object Invoke(object[] a) { return DatePart(a[0], d => d.Day); } }
+
+        /// <summary>uniqueidentifier columns compare as GUIDs: without case, with or without braces.</summary>
+        [SqliteFunction(Name = "GUID", FuncType = FunctionType.Collation)]
+        public sealed class GuidOrder : SqliteFunction
+        {
+            public override int Compare(string a, string b) { return string.Compare(a.Trim('{', '}'), b.Trim('{', '}'), StringComparison.OrdinalIgnoreCase); }
+        }
 
         /// <summary>convert('type', x [, style]): to text (cut to its length) or to an integer; other types keep x.</summary>
         [SqliteFunction(Name = "convert", Arguments = -1, FuncType = FunctionType.Scalar)]

@@ -57,7 +57,7 @@ namespace Tests.Database
             Assert.Equal(1, Exec("insert into tbT(Name, G, D, B, P) values(@N, @G, @D, @B, @P)", "@N", "Ab", "@G", g, "@D", d, "@B", true, "@P", new byte[] { 1, 2 }));
             Assert.Equal(1, Exec("insert into [tbT]([Name], Code, D) values(N'cd', 'x', '05/06/2021 10:00:00')"));
             Assert.Equal(1, Exec("insert into tbT(Name, G) values(@N, @G)", "@N", DBNull.Value, "@G", DBNull.Value));
-            DataRow r = Fill("select top 1 * from tbT where name='AB' and G=@G order by ID", "@G", g).Tables[0].Rows[0];
+            DataRow r = Fill("select top 1 * from tbT where name='AB' and G=@G and G='{" + g.ToString().ToUpper() + "}' order by ID", "@G", g).Tables[0].Rows[0];
             Assert.Equal(1, r["ID"]);
             Assert.Equal(g, r["G"]);
             Assert.Equal(d, r["D"]);
