@@ -19,7 +19,6 @@ namespace SqlServerStandIn
         public override DbCommand CreateCommand() { return new SqlStandInCommand(); }
         public override DbParameter CreateParameter() { return new SqlStandInParameter(); }
         public override DbDataAdapter CreateDataAdapter() { return new SqlStandInDataAdapter(); }
-        public override DbConnectionStringBuilder CreateConnectionStringBuilder() { return new DbConnectionStringBuilder(); }
     }
 
     public sealed class SqlStandInConnection : DbConnection
@@ -27,9 +26,6 @@ namespace SqlServerStandIn
         internal SqliteConnection Inner;
 
         static SqlStandInConnection() { TSql.Register(); }
-
-        public SqlStandInConnection() { }
-        public SqlStandInConnection(string connectionString) { ConnectionString = connectionString; }
 
         public override string ConnectionString { get; set; }
         public override string Database { get { return ""; } }
@@ -55,29 +51,41 @@ namespace SqlServerStandIn
         public override void Open()
         {
             string file = FileName;
-            bool fresh = !File.Exists(file);
-            Inner = new SqliteConnection("Data Source=" + file + ";BinaryGUID=False");
-            Inner.Open();
-            using (var c = Inner.CreateCommand()) { c.CommandText = "PRAGMA busy_timeout=10000"; c.ExecuteNonQuery(); }
-            if (!fresh) return;
-            string dir = Path.Combine(Dir, "Database");
-            string current = null;
+            if (!File.Exists(file)) Create(file);
+            Inner = Sqlite(file);
+        }
+
+        static SqliteConnection Sqlite(string file)
+        {
+            var c = new SqliteConnection("Data Source=" + file + ";BinaryGUID=False");
+            c.Open();
+            using (var cmd = c.CreateCommand()) { cmd.CommandText = "PRAGMA busy_timeout=10000"; cmd.ExecuteNonQuery(); }
+            return c;
+        }
+
+        /// <summary>Makes the database from the schema files, in a file of its own that then takes the name (unless
+        /// another program was quicker).</summary>
+        static void Create(string file)
+        {
+            string tmp = file + "." + Guid.NewGuid().ToString("N"), dir = Path.Combine(Dir, "Database"), current = null;
             try
             {
-                using (var t = Inner.BeginTransaction())
+                using (SqliteConnection c = Sqlite(tmp))
+                using (SqliteTransaction t = c.BeginTransaction())
                 {
                     if (Directory.Exists(dir))
                         foreach (string sql in Directory.GetFiles(dir, "*.sql").OrderBy(s => s, StringComparer.Ordinal))
-                            new TSql(Inner, null).Run(File.ReadAllText(current = sql));
+                            new TSql(c, null).Run(File.ReadAllText(current = sql));
                     t.Commit();
                 }
             }
             catch (Exception e)
             {
-                Close();
-                File.Delete(file);
+                File.Delete(tmp);
                 throw new SqliteException("Database file " + current + ": " + e.Message);
             }
+            try { File.Move(tmp, file); }
+            catch (IOException) { File.Delete(tmp); }
         }
 
         public override void Close()
@@ -97,7 +105,6 @@ namespace SqlServerStandIn
         readonly SqlStandInParameterCollection parameters = new SqlStandInParameterCollection();
 
         public SqlStandInCommand() { CommandType = CommandType.Text; CommandTimeout = 30; }
-        public SqlStandInCommand(string text, SqlStandInConnection connection) : this() { CommandText = text; Connection = connection; }
 
         public override string CommandText { get; set; }
         public override int CommandTimeout { get; set; }
