@@ -273,7 +273,7 @@ namespace SqlServerStandIn
                     t[j] += u == "UNIQUEIDENTIFIER" ? " COLLATE GUID" : " COLLATE NOCASE";
                 }
                 else if (create && (u == "CLUSTERED" || u == "NONCLUSTERED")) t[i] = "";
-                else if (create && u == "DEFAULT" && char.IsLetter(next[0]) && Next(t, n) < t.Count && t[Next(t, n)] == "(")
+                else if (create && u == "DEFAULT" && next != "" && char.IsLetter(next[0]) && Next(t, n) < t.Count && t[Next(t, n)] == "(")
                 {
                     // DEFAULT getdate() -> DEFAULT (getdate())
                     t[Close(t, Next(t, n))] += ")";
