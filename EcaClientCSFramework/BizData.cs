@@ -24,7 +24,6 @@ namespace EcaClientCSFramework
         private readonly IECAPublic _public;
         private DataSet _data;
         private string _filter;
-        private string _query;
 
         public BizData(IECAPublic ecaPublic, BizTypeInfo info)
         {
@@ -43,15 +42,8 @@ namespace EcaClientCSFramework
             set { _filter = value; _data = null; }
         }
 
-        /// <summary>A further condition of the list's query panel; setting it reloads the rows at their next read.</summary>
-        public string QueryFilter
-        {
-            get { return _query; }
-            set { _query = value; _data = null; }
-        }
-
         /// <summary>The rows (table 0), read at first use: the type's Sql (or Table) under the type's filter, its node's
-        /// filter, Filter and QueryFilter.</summary>
+        /// filter and Filter.</summary>
         public DataSet Data
         {
             get { return _data ?? (_data = _public.Database.ExecuteSql(SelectSql())); }
@@ -62,7 +54,7 @@ namespace EcaClientCSFramework
         internal string SelectSql()
         {
             BizTypeInfo t = BizTypeInfo;
-            var conds = new[] { t.Filter, t.BizNode.Filter, _filter, _query }.Where(c => !string.IsNullOrEmpty(c)).ToList();
+            var conds = new[] { t.Filter, t.BizNode.Filter, _filter }.Where(c => !string.IsNullOrEmpty(c)).ToList();
             string sql = t.Sql ?? "select * from " + t.Table;
             if (conds.Count > 0) sql += " where " + string.Join(" and ", conds.Select(c => "(" + c + ")"));
             if (t.OrderBy != null) sql += " order by " + t.OrderBy;
@@ -70,7 +62,7 @@ namespace EcaClientCSFramework
         }
 
         /// <summary>Inserts the new (added) rows of table 0 into the type's table, in the columns that the
-        /// table has.</summary>
+        /// table has. An empty text key gets a new GUID.</summary>
         public void Insert(ref DataSet ds)
         {
             DataTable dt = ds.Tables[0];
@@ -78,6 +70,8 @@ namespace EcaClientCSFramework
             foreach (DataRow r in dt.Rows)
             {
                 if (r.RowState != DataRowState.Added) continue;
+                foreach (string k in Keys())
+                    if (r[k] is DBNull && dt.Columns[k].DataType == typeof(string)) r[k] = Guid.NewGuid().ToString("B");
                 Execute(string.Format("insert into {0} ({1}) values ({2})", BizTypeInfo.Table, string.Join(",", cols),
                     string.Join(",", cols.Select((c, i) => "@p" + i))), cols.Select(c => r[c]));
             }
