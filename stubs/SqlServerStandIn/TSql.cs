@@ -135,7 +135,7 @@ namespace SqlServerStandIn
             {
                 List<string> into = k == "SELECT" ? Assignments(st) : null;
                 using (SqliteCommand c = Command(Translate(st)))
-                using (SqliteDataReader r = c.ExecuteReader())
+                using (SqliteDataReader r = Reader(c))
                 {
                     if (r.FieldCount > 0)
                     {
@@ -148,6 +148,12 @@ namespace SqlServerStandIn
                     if (k != "SELECT" && r.RecordsAffected > 0) Affected += r.RecordsAffected;
                 }
             }
+        }
+
+        static SqliteDataReader Reader(SqliteCommand c)
+        {
+            try { return c.ExecuteReader(); }
+            catch (SqliteException e) { throw new SqliteException(e.Message + "\n" + c.CommandText); }
         }
 
         /// <summary>SELECT @a=x, @b=y ...: takes the "@a=" off each item and gives back the variables, in order.</summary>
@@ -176,6 +182,15 @@ namespace SqlServerStandIn
             return "";
         }
 
+        /// <summary>The ")" that closes the level of token i (or the end).</summary>
+        static int Close(List<string> t, int i)
+        {
+            for (int depth = 1; ++i < t.Count; )
+                if (t[i] == "(") depth++;
+                else if (t[i] == ")" && --depth == 0) break;
+            return i;
+        }
+
         static int Next(List<string> st, int i)
         {
             for (i++; i < st.Count; i++) if (st[i] != " " && st[i] != "") return i;
@@ -197,20 +212,20 @@ namespace SqlServerStandIn
                 else if (w.StartsWith("N'")) t[i] = w.Substring(1);
                 else if (w == "+" && (Str(Prev(t, i)) || next.Length > 0 && Str(next))) t[i] = "||";
                 else if (u == "ISNULL" && next == "(") t[i] = "ifnull";
-                else if (u == "SUBSTRING" && next == "(") t[i] = "substr";
+                else if (u == "SUBSTRING" && next == "(")
+                {
+                    // substring(x,2,2)<>43 compares numbers in SQL Server; here the number is quoted to compare text.
+                    t[i] = "substr";
+                    int op = Next(t, Close(t, n)), num = Next(t, op);
+                    if (num < t.Count && Regex.IsMatch(t[op], "^(=|<>|!=)$") && Regex.IsMatch(t[num], @"^\d+$")) t[num] = "'" + t[num] + "'";
+                }
                 else if (i == 0 && u == "DELETE" && !Is(next, "FROM")) t[i] = "DELETE FROM";
                 else if (u == "TOP" && (Is(Prev(t, i), "SELECT") || Is(Prev(t, i), "DISTINCT")))
                 {
                     // TOP n -> LIMIT n at the end of this SELECT (before the ")" that closes it, or at the end).
-                    int end = n, depth = 0;
                     string count = t[n];
                     t[i] = t[n] = "";
-                    for (; end < t.Count; end++)
-                    {
-                        if (t[end] == "(") depth++;
-                        else if (t[end] == ")" && --depth < 0) break;
-                    }
-                    t.Insert(end, " LIMIT " + count + " ");
+                    t.Insert(Close(t, i), " LIMIT " + count + " ");
                 }
                 else if (u == "GETDATE" && next == "(")
                 {
@@ -255,9 +270,15 @@ namespace SqlServerStandIn
                 {
                     int j = i;
                     if (next == "(") { j = Next(t, Next(t, n)); if (Is(t[Next(t, n)], "MAX")) t[n] = t[Next(t, n)] = t[j] = ""; }
-                    t[j] += " COLLATE NOCASE";
+                    t[j] += u == "UNIQUEIDENTIFIER" ? " COLLATE GUID" : " COLLATE NOCASE";
                 }
                 else if (create && (u == "CLUSTERED" || u == "NONCLUSTERED")) t[i] = "";
+                else if (create && u == "DEFAULT" && next != "" && char.IsLetter(next[0]) && Next(t, n) < t.Count && t[Next(t, n)] == "(")
+                {
+                    // DEFAULT getdate() -> DEFAULT (getdate())
+                    t[Close(t, Next(t, n))] += ")";
+                    t[n] = "(" + t[n];
+                }
             }
             return string.Concat(t);
         }
@@ -269,7 +290,7 @@ namespace SqlServerStandIn
             foreach (string p in Token.Matches(sql).Cast<Match>().Select(m => m.Value).Where(x => x[0] == '@').Distinct())
             {
                 object v;
-                if (!vars.TryGetValue(p, out v)) throw new DataException("Must declare the scalar variable \"" + p + "\".");
+                if (!vars.TryGetValue(p, out v)) throw new SqliteException("Must declare the scalar variable \"" + p + "\".");
                 c.Parameters.Add(new SqliteParameter(p, v ?? DBNull.Value));
             }
             return c;
@@ -278,7 +299,7 @@ namespace SqlServerStandIn
         object Scalar(string expr)
         {
             using (SqliteCommand c = Command("SELECT " + Translate(Token.Matches(expr).Cast<Match>().Select(m => Ws(m.Value) ? " " : m.Value).ToList())))
-            using (SqliteDataReader r = c.ExecuteReader())
+            using (SqliteDataReader r = Reader(c))
             {
                 DataTable d = Load(r);
                 return d.Rows.Count > 0 ? d.Rows[0][0] : DBNull.Value;
@@ -344,7 +365,7 @@ namespace SqlServerStandIn
                     }
                     break;
                 default:
-                    throw new DataException("Could not find stored procedure '" + name + "'.");
+                    throw new SqliteException("Could not find stored procedure '" + name + "'.");
             }
         }
 
@@ -388,6 +409,13 @@ namespace SqlServerStandIn
 
         [SqliteFunction(Name = "day", Arguments = 1, FuncType = FunctionType.Scalar)]
         public sealed class Day : SqliteFunction { public override object Invoke(object[] a) { return DatePart(a[0], d => d.Day); } }
+
+        /// <summary>uniqueidentifier columns compare as GUIDs: without case, with or without braces.</summary>
+        [SqliteFunction(Name = "GUID", FuncType = FunctionType.Collation)]
+        public sealed class GuidOrder : SqliteFunction
+        {
+            public override int Compare(string a, string b) { return string.Compare(a.Trim('{', '}'), b.Trim('{', '}'), StringComparison.OrdinalIgnoreCase); }
+        }
 
         /// <summary>convert('type', x [, style]): to text (cut to its length) or to an integer; other types keep x.</summary>
         [SqliteFunction(Name = "convert", Arguments = -1, FuncType = FunctionType.Scalar)]

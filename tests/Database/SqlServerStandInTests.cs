@@ -19,7 +19,7 @@ namespace Tests.Database
             c = f.CreateConnection();
             c.ConnectionString = "Data Source=" + file;
             c.Open();
-            Exec("CREATE TABLE [tbT] (ID int identity(1,1) primary key, Name nvarchar(20), Code varchar(max), G uniqueidentifier, D datetime, B bit, P image)");
+            Exec("CREATE TABLE [tbT] (ID int identity(1,1) primary key, Name nvarchar(20), Code varchar(max), G uniqueidentifier, D datetime, B bit, P image, At datetime DEFAULT getdate())");
         }
 
         public void Dispose() { c.Dispose(); File.Delete(file); }
@@ -57,7 +57,7 @@ namespace Tests.Database
             Assert.Equal(1, Exec("insert into tbT(Name, G, D, B, P) values(@N, @G, @D, @B, @P)", "@N", "Ab", "@G", g, "@D", d, "@B", true, "@P", new byte[] { 1, 2 }));
             Assert.Equal(1, Exec("insert into [tbT]([Name], Code, D) values(N'cd', 'x', '05/06/2021 10:00:00')"));
             Assert.Equal(1, Exec("insert into tbT(Name, G) values(@N, @G)", "@N", DBNull.Value, "@G", DBNull.Value));
-            DataRow r = Fill("select top 1 * from tbT where name='AB' and G=@G order by ID", "@G", g).Tables[0].Rows[0];
+            DataRow r = Fill("select top 1 * from tbT where name='AB' and G=@G and G='{" + g.ToString().ToUpper() + "}' order by ID", "@G", g).Tables[0].Rows[0];
             Assert.Equal(1, r["ID"]);
             Assert.Equal(g, r["G"]);
             Assert.Equal(d, r["D"]);
@@ -86,6 +86,8 @@ namespace Tests.Database
             Assert.True(Guid.TryParse((string)r["New"], out _));
             Assert.Equal("12345678-9", r["Org"]);
             Assert.Equal(2001, Cmd("select year(D) from tbT where Name='b'").ExecuteScalar());
+            Assert.Equal(1, Cmd("select count(*) from tbT where substring(Code,2,1)<>1").ExecuteScalar());
+            Assert.Equal(0, Cmd("select count(*) from tbT where At is null").ExecuteScalar());
         }
 
         [Fact]
@@ -127,7 +129,7 @@ namespace Tests.Database
             Assert.Equal(42, cmd.Parameters["@PKValue"].Value);
             Exec("exec InsertPersonSecretKey 42");
             Assert.Contains("<RSAKeyValue>", (string)Cmd("select SecretKey from tbPersonSecretKey where ST_ID=42").ExecuteScalar());
-            Assert.Throws<DataException>(() => Exec("exec NoSuchProc 1"));
+            Assert.ThrowsAny<DbException>(() => Exec("exec NoSuchProc 1"));
         }
 
         [Fact]
