@@ -115,6 +115,88 @@ namespace KCSJ
                 out strLoginTime, out strManageDepartType, out strStateNum, out strStateIdentifier, out strCityNum, out IsAdmin, out PowerValue, out strErrMsg);
         }
 
+        public bool ModifyFullCorpCode(string strCorpCode, string strFullCorpCode, out string strErrMsg)
+        {
+            return ModifyFullCorpCode(m_UserID, m_LoginInfo, strCorpCode, strFullCorpCode, out strErrMsg);
+        }
+
+        public bool AddCertCopyCountForm(string strCorpCode, string strCertID, int nCounterparts, int nCertCopyCount, bool IsNewCert, out string strErrMsg)
+        {
+            string strCertNum = CertNum(strCertID, out strErrMsg);
+            return strCertNum != null && AddCertCopyCountForm(m_UserID, m_LoginInfo, m_CertTypeNum, strCertNum, strCertID, nCounterparts, nCertCopyCount, IsNewCert, out strErrMsg);
+        }
+
+        public bool InsteadCertPrintInfo(string strCorpCode, string strCertID, string strCopyNumber, string strPrintNumber, out string strErrMsg)
+        {
+            string strID = CertNum(strCertID, out strErrMsg);
+            return strID != null && InsteadCertPrintInfo(m_UserID, m_LoginInfo, strID, strCopyNumber, strCertID, strPrintNumber, out strErrMsg);
+        }
+
+        public bool LoseCertPrintInfo(string strCorpCode, string strCertID, string strCopyNumber, string strPrintNumber, out string strErrMsg)
+        {
+            string strID = CertNum(strCertID, out strErrMsg);
+            return strID != null && LoseCertPrintInfo(m_UserID, m_LoginInfo, strID, strCopyNumber, strCertID, strPrintNumber, out strErrMsg);
+        }
+
+        public DataSet GetSingleCorpBasicInfo(string strCorpCode, string strCertID, out string strErrMsg)
+        {
+            DataSet ds = GetCertInfo(m_UserID, m_LoginInfo, strCertID, out strErrMsg);
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+                return null;
+            return Unpack(GetSingleCorpBasicInfo(m_UserID, m_LoginInfo, ds.Tables[0].Rows[0]["CorpID"].ToString(), out strErrMsg), ref strErrMsg);
+        }
+
+        public DataSet GetCorpCertInfoDataSetNew(string strFilter, out string strErrMsg)
+        {
+            return Unpack(GetCorpCertInfoDataSetNew(m_UserID, m_LoginInfo, strFilter, out strErrMsg), ref strErrMsg);
+        }
+
+        public DataSet GetCertPrintDataSet(string strFilter, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
+        {
+            return Unpack(GetCertPrintDataSet(m_UserID, m_LoginInfo, strFilter, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg), ref strErrMsg);
+        }
+
+        public DataSet GetCertPrintDictInfoDataSet(out string strErrMsg)
+        {
+            return Unpack(GetCertPrintDictInfoDataSet(m_UserID, m_LoginInfo, out strErrMsg), ref strErrMsg);
+        }
+
+        public DataSet ReadCertInfoForProvinceNum(string strProvinceNum, out string strErrMsg)
+        {
+            return Unpack(ReadCertInfoForProvinceNum(m_UserID, m_LoginInfo, strProvinceNum, out strErrMsg), ref strErrMsg);
+        }
+
+        public DataSet GetCertAndCorpPrintDetailsDataSet(string strCertNum, bool IsNewCert, out string strErrMsg)
+        {
+            return Unpack(GetCertAndCorpPrintDetailsDataSet(m_UserID, m_LoginInfo, m_CertTypeNum, strCertNum, IsNewCert, out strErrMsg), ref strErrMsg);
+        }
+
+        public bool GetCorpAndCertFormManageDetails(string strCorpFormID, string strCertFormID, out byte[] CorpFormBuf, out byte[] CertFormBuf, out string strErrMsg)
+        {
+            return GetCorpAndCertFormManageDetails(m_UserID, m_LoginInfo, m_CertTypeNum, strCorpFormID, strCertFormID, out CorpFormBuf, out CertFormBuf, out strErrMsg);
+        }
+
+        public DataSet GetAddCertDictionaryDataSet(out string strErrMsg)
+        {
+            return Unpack(GetAddCertDictionaryDataSet(m_UserID, m_LoginInfo, m_CertTypeNum, out strErrMsg), ref strErrMsg);
+        }
+
+        public DataSet GetCertLogInfoDataSet(string strCertID, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
+        {
+            return Unpack(GetCertLogInfoDataSet(m_UserID, m_LoginInfo, m_CertTypeNum, strCertID, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg), ref strErrMsg);
+        }
+
+        public bool ModifyCorpBasicInfoForManage(string strCorpCode, string strCorpName, string strCertID, string strCorpBasicInfoXml, out string strErrMsg)
+        {
+            return ModifyCorpBasicInfoForManage(m_UserID, m_LoginInfo, m_CertTypeNum, strCorpCode, strCorpName, strCertID, strCorpBasicInfoXml, out strErrMsg);
+        }
+
+        /// <summary>A data set packed by the server (null stays null).</summary>
+        private static DataSet Unpack(byte[] buf, ref string strErrMsg)
+        {
+            return buf == null ? null : global::Common.Belralin.DecompressDataSet(buf, ref strErrMsg);
+        }
+
         /// <summary>The server's number of the certificate; null (with the message) when it has none.</summary>
         private string CertNum(string strCertID, out string strErrMsg)
         {
@@ -159,6 +241,33 @@ namespace KCSJ
             object[] results = Invoke("ReadCorpCode", new object[] { strUserID, strLoginInfo, strCertTypeNum, strCorpName });
             strErrMsg = (string)results[1];
             return (string)results[0];
+        }
+
+        [SoapDocumentMethod(Ns + "GetAddCertDictionaryDataSet", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public byte[] GetAddCertDictionaryDataSet(string strUserID, string strLoginInfo, string strCertTypeNum, out string strErrMsg)
+        {
+            object[] results = Invoke("GetAddCertDictionaryDataSet", new object[] { strUserID, strLoginInfo, strCertTypeNum });
+            strErrMsg = (string)results[1];
+            return (byte[])results[0];
+        }
+
+        [SoapDocumentMethod(Ns + "GetCertLogInfoDataSet", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public byte[] GetCertLogInfoDataSet(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertID, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
+        {
+            object[] results = Invoke("GetCertLogInfoDataSet", new object[] { strUserID, strLoginInfo, strCertTypeNum, strCertID, nPageSize, nPageIndex, nRecordSetCount, nPageCount });
+            nPageIndex = (int)results[1];
+            nRecordSetCount = (int)results[2];
+            nPageCount = (int)results[3];
+            strErrMsg = (string)results[4];
+            return (byte[])results[0];
+        }
+
+        [SoapDocumentMethod(Ns + "ModifyCorpBasicInfoForManage", RequestNamespace = Ns, ResponseNamespace = Ns)]
+        public bool ModifyCorpBasicInfoForManage(string strUserID, string strLoginInfo, string strCertTypeNum, string strCorpCode, string strCorpName, string strCertID, string strCorpBasicInfoXml, out string strErrMsg)
+        {
+            object[] results = Invoke("ModifyCorpBasicInfoForManage", new object[] { strUserID, strLoginInfo, strCertTypeNum, strCorpCode, strCorpName, strCertID, strCorpBasicInfoXml });
+            strErrMsg = (string)results[1];
+            return (bool)results[0];
         }
 
         [SoapDocumentMethod(Ns + "GetUserInfoAttr", RequestNamespace = Ns, ResponseNamespace = Ns)]

@@ -123,6 +123,14 @@ namespace ServiceHost.Services
             return Apply("tbCertificateInfo", "ID", int.Parse(strID), strCertBasicInfoXml);
         }
 
+        /// <summary>The same exchange, as CertPrintManage's MainLogic sends it.</summary>
+        [WebMethod]
+        [SoapDocumentMethod(NmsNs + "ExchangeCertBasicInfo_Qmsd", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
+        public bool ExchangeCertBasicInfo_Qmsd(string strUserID, string strLoginInfo, string strID, string strCertID, string strCertTypeNum, string strCorpBasicInfoXml, string strCertBasicInfoXml, out string strErrMsg)
+        {
+            return ExchangeCertBasicInfo(strUserID, strLoginInfo, strID, strCertID, strCertTypeNum, strCorpBasicInfoXml, strCertBasicInfoXml, out strErrMsg);
+        }
+
         [WebMethod]
         [SoapDocumentMethod(NmsNs + "IssueCertificateInfo", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool IssueCertificateInfo(string strUserID, string strLoginInfo, string strCertID, out string strErrMsg)
