@@ -7,6 +7,7 @@ using BELRALIN.WBDT.CCServer;
 using BELRALIN.WBDT.Data;
 using BELRALIN.WBDT.KCSJCCServer;
 using BELRALIN.WBDT.NameServer;
+using BELRALIN.WBDT.SCServer;
 using EcaClientCSFramework;
 using KCSJ.Common;
 using Xunit;
@@ -101,6 +102,34 @@ namespace Tests.WBDT
                 Assert.False(cp.CancelLogoutCertificateInfo("2", corpCode, certID, out err));
                 Assert.Equal("用户名或密码错误！", err);
                 Assert.Equal("3", state());
+            }
+        }
+    
+        [Fact]
+        public void ApplicationAndPublicityStatesAreRecordedByTheScService()
+        {
+            int port = FreePort();
+            using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.SCServer).Assembly))
+            {
+                Db.Execute("UPDATE NS_ServiceUrl SET Url=@p0 WHERE ServiceName='SCServer'", "http://127.0.0.1:" + port + "/SCServer.asmx");
+                var ns = new NameServerProxy("http://127.0.0.1:" + port + "/NameServer.asmx", null);
+                var sc = new SCServerProxy(ns.getSCServiceURL("1", "11", ""), null);
+                string g = Guid.NewGuid().ToString();
+
+                // As frmBtchAccpt sends them: the state goes in ErrMsg, an unknown application is reported.
+                var list = new List<ConfirmDataPackage> { new ConfirmDataPackage { GUID = g, ErrMsg = "受理" } };
+                sc.updateSQInfo(ref list);
+                var ask = new List<ConfirmDataPackage> { new ConfirmDataPackage { GUID = g }, new ConfirmDataPackage { GUID = "x" + g } };
+                sc.ConfirmSQInfo(ref ask);
+                Assert.Equal(new[] { "受理", "申请不存在" }, ask.ConvertAll(p => p.ErrMsg).ToArray());
+
+                // As frmZZGSGGSP sets a publicity and frmZZGSList withdraws it.
+                var gs = new List<AnnounceDataPackage> { new AnnounceDataPackage { GUID = g, Advice = "同意", BeginDate = "2026-01-01", EndDate = "2026-01-10", State = "35" } };
+                sc.updateGSInfo(gs, 1);
+                Func<string, string> count = kind => Db.Query("SELECT count(*) FROM SC_AnnounceInfo WHERE Kind=@p0 AND GUID=@p1 AND State='35'", kind, g).Tables[0].Rows[0][0].ToString();
+                Assert.Equal(new[] { "1", "0" }, new[] { count("GS"), count("GG") });
+                sc.updateGSInfo(gs, 2);
+                Assert.Equal("0", count("GS"));
             }
         }
     }

@@ -136,11 +136,18 @@ namespace BELRALIN.WBDT.SCServer
     [WebServiceBinding(Name = "SCServerSoap", Namespace = "http://tempuri.org/")]
     public class SCServerWS : SoapHttpClientProtocol
     {
+        // These two answer success besides the list: Mono's XmlSerializer refuses a request and a response of the very same members.
         [SoapDocumentMethod("http://tempuri.org/ConfirmSQInfo")]
-        public void ConfirmSQInfo(ref ConfirmDataPackage[] SQList) { SQList = (ConfirmDataPackage[])Invoke("ConfirmSQInfo", new object[] { SQList })[0]; }
+        public bool ConfirmSQInfo(ref ConfirmDataPackage[] SQList) { return Answer(Invoke("ConfirmSQInfo", new object[] { SQList }), out SQList); }
 
         [SoapDocumentMethod("http://tempuri.org/updateSQInfo")]
-        public void updateSQInfo(ref ConfirmDataPackage[] SQList) { SQList = (ConfirmDataPackage[])Invoke("updateSQInfo", new object[] { SQList })[0]; }
+        public bool updateSQInfo(ref ConfirmDataPackage[] SQList) { return Answer(Invoke("updateSQInfo", new object[] { SQList }), out SQList); }
+
+        private static bool Answer(object[] results, out ConfirmDataPackage[] SQList)
+        {
+            SQList = (ConfirmDataPackage[])results[1];
+            return (bool)results[0];
+        }
 
         [SoapDocumentMethod("http://tempuri.org/updateGSInfo")]
         public void updateGSInfo(AnnounceDataPackage[] GSInfo, int iOperateType) { Invoke("updateGSInfo", new object[] { GSInfo, iOperateType }); }

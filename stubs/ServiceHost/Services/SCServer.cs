@@ -22,18 +22,19 @@ namespace ServiceHost.Services
     {
         /// <summary>Answers each application's recorded state in ErrMsg.</summary>
         [WebMethod]
-        public void ConfirmSQInfo(ref ConfirmDataPackage[] SQList)
+        public bool ConfirmSQInfo(ref ConfirmDataPackage[] SQList)
         {
             foreach (ConfirmDataPackage p in SQList ?? new ConfirmDataPackage[0])
             {
                 DataTable dt = Db.Query("SELECT State FROM SC_SQInfo WHERE GUID=@p0", p.GUID).Tables[0];
                 p.ErrMsg = dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "申请不存在";
             }
+            return true;
         }
 
         /// <summary>Records each application's state (sent in ErrMsg); ErrMsg comes back empty.</summary>
         [WebMethod]
-        public void updateSQInfo(ref ConfirmDataPackage[] SQList)
+        public bool updateSQInfo(ref ConfirmDataPackage[] SQList)
         {
             foreach (ConfirmDataPackage p in SQList ?? new ConfirmDataPackage[0])
             {
@@ -41,6 +42,7 @@ namespace ServiceHost.Services
                 Db.Execute("INSERT INTO SC_SQInfo (GUID, State, UpdateTime) VALUES (@p0, @p1, @p2)", p.GUID, p.ErrMsg ?? "", DateTime.Now);
                 p.ErrMsg = "";
             }
+            return true;
         }
 
         [WebMethod]
