@@ -1,0 +1,41 @@
+-- Part 003 (BELRALIN.MI.OperationLogic): the tables of the stand-in services that its business classes call.
+-- Each service keeps its records, a row a record of a kind, in one OL_ table (stubs/ServiceHost/Services).
+
+CREATE TABLE OL_AnHui (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_BeiJing (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_CaseCorpCert (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_HeNan (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_DynamicCheck (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_ProjectBulu (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_Cert (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_CsFile (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_GSGG (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_AptitudeAttach (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_Case (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_Info (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_GX (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_HN (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_RegPeople (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
+CREATE TABLE OL_SMS (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, row_guid nvarchar(50), SendContent nvarchar(500), Recipient nvarchar(200), RecipientPhone nvarchar(20), SMSType nvarchar(50), ManageOrganNum nvarchar(10), IsOK int, UpdateDate datetime)
+CREATE TABLE OL_Dictionary (DicType nvarchar(50), Code nvarchar(20), Name nvarchar(100))
+
+-- The AnHui first-record notebook of a corp (AnHuiOutProRecordManageClass.GetAnHuiNoteBookInfo).
+CREATE TABLE AH_FirstCaseCorpBasicInfo (CorpID nvarchar(50), CorpName nvarchar(200), NoteBookIssueDate datetime, IsPrint int)
+CREATE TABLE AH_FirstCaseRegUser (CorpID nvarchar(50), UserName nvarchar(50), IDCard nvarchar(20))
+CREATE TABLE AH_FirstCaseTechUser (CorpID nvarchar(50), UserName nvarchar(50), IDCard nvarchar(20))
+CREATE TABLE AH_FirstCaseOp (CorpID nvarchar(50), OpTypeName nvarchar(50), OpSize nvarchar(200), comdate datetime, bdate datetime, edate datetime, PutonDate datetime)
+CREATE TABLE AH_FirstCaseOp_KC (CorpID nvarchar(50), OpTypeName nvarchar(50), OpSize nvarchar(200), comdate datetime, bdate datetime, edate datetime, PutonDate datetime)
+CREATE TABLE AH_FirstAlterRecord (CorpID nvarchar(50), AlterContent nvarchar(500), AlterDate datetime)
+CREATE TABLE AH_FirstGoodRecord (CorpID nvarchar(50), Content nvarchar(500))
+CREATE TABLE AH_FirstBadRecord (CorpID nvarchar(50), Content nvarchar(500))
+
+-- Dictionaries: provinces, management organs, SMS types, application states.
+INSERT INTO OL_Dictionary (DicType, Code, Name) VALUES ('TBPUBLICSTATEDIC', '11', '北京')
+INSERT INTO OL_Dictionary (DicType, Code, Name) VALUES ('TBPUBLICSTATEDIC', '34', '安徽')
+INSERT INTO OL_Dictionary (DicType, Code, Name) VALUES ('TBPUBLICSTATEDIC', '41', '河南')
+INSERT INTO OL_Dictionary (DicType, Code, Name) VALUES ('TBPUBLICSTATEDIC', '45', '广西')
+INSERT INTO OL_Dictionary (DicType, Code, Name) VALUES ('TBPUBLICSTATEDIC', '46', '海南')
+INSERT INTO OL_Dictionary (DicType, Code, Name) VALUES ('TBMANAGEORGAN', '11', '北京市住房和城乡建设委员会')
+INSERT INTO OL_Dictionary (DicType, Code, Name) VALUES ('SMSType', '1', '资质证书到期提醒')
+INSERT INTO OL_Dictionary (DicType, Code, Name) VALUES ('ApplyStatus', '0', '未提交')
+INSERT INTO OL_Dictionary (DicType, Code, Name) VALUES ('ApplyStatus', '1', '已提交')
