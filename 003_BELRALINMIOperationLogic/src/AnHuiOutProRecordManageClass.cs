@@ -1546,7 +1546,7 @@ namespace BELRALIN.MI.OperationLogic
             {
                 if ((tempdt.Rows.Count + nCount) % nSize != 0)
                 {
-                    for (int i = 1; i <= nSize - (tempdt.Rows.Count + nCount) % nSize; i++)
+                    for (int i = 1; i <= (tempdt.Rows.Count + nCount) % nSize; i++)
                     {
                         dr = tempdt.NewRow();
                         tempdt.Rows.Add(dr);
@@ -1574,7 +1574,7 @@ namespace BELRALIN.MI.OperationLogic
             {
                 if (tempdt.Rows.Count % nSize != 0)
                 {
-                    for (int i = 1; i <= nSize - tempdt.Rows.Count % nSize; i++)
+                    for (int i = 1; i <= tempdt.Rows.Count % nSize; i++)
                     {
                         dr = tempdt.NewRow();
                         tempdt.Rows.Add(dr);

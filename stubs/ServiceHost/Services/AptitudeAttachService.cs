@@ -21,7 +21,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public string GetDataPackagePath(string strDataPackagePath, string strDataPackageFileName, string strPackagedDate, out string strErrMsg) { strErrMsg = ""; return First("SELECT Content FROM " + Table + " WHERE ID = @p0", strDataPackageFileName); }
         [WebMethod]
-        public bool DeleteDataPackage(string strDataPackagePath, string strDataPackageFileName, string strPackagedDate, out string strErrMsg) { return Delete(strDataPackagePath, out strErrMsg); }
+        public bool DeleteDataPackage(string strDataPackagePath, string strDataPackageFileName, string strPackagedDate, out string strErrMsg) { return Delete(strDataPackageFileName, out strErrMsg); }
         [WebMethod]
         public bool ReCreatePackage(string strDataPackagePath, string strDataPackageFileName, string strPackID, out string strErrMsg) { return Save("Package", out strErrMsg, strDataPackagePath, strDataPackageFileName, strPackID); }
     }

@@ -21,7 +21,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] GetBatchALLRegDataSet(string strBatchID, ref string strFirstCount, ref string strSecondCount, out string strErrMsg) { return View(strBatchID, out strErrMsg); }
         [WebMethod]
-        public bool DeleteBatchInfoDetail(byte[] byData, string strBatchID, string strGSGGType, out string strErrMsg) { return Delete(byData, out strErrMsg); }
+        public bool DeleteBatchInfoDetail(byte[] byData, string strBatchID, string strGSGGType, out string strErrMsg) { return Delete(strBatchID, out strErrMsg); }
         [WebMethod]
         public bool SaveBatchInfoDetail(byte[] byData, string strBatchID, string strGSGGType, out string strErrMsg) { return Save("Batch", Unpack(byData), out strErrMsg); }
         [WebMethod]

@@ -20,7 +20,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public int GenCsFilePackage(DataTable dt, out string strErrMsg) { return Save("CsFilePackage", dt, out strErrMsg) ? 1 : 0; }
         [WebMethod]
-        public bool DeleteDataPackage(string strDataPackagePath, string strDataPackageFileName, string strPackagedDate, out string strErrMsg) { return Delete(strDataPackagePath, out strErrMsg); }
+        public bool DeleteDataPackage(string strDataPackagePath, string strDataPackageFileName, string strPackagedDate, out string strErrMsg) { return Delete(strDataPackageFileName, out strErrMsg); }
         [WebMethod]
         public bool ReCreatePackage(string strDataPackagePath, string strDataPackageFileName, string strPackID, out string strErrMsg) { return Save("Package", out strErrMsg, strDataPackagePath, strDataPackageFileName, strPackID); }
         [WebMethod]

@@ -17,11 +17,11 @@ namespace ServiceHost.Services
         [WebMethod]
         public bool UpdateOutGXUserDynamicRegulationInfo(DataTable dt, bool IsAdd, out string strErrMsg) { return Save("UserDynamicRegulation", dt, out strErrMsg); }
         [WebMethod]
-        public bool DeleteGXUserAlterInfo(string strLoginUserName, string strServerUserNum, out string strErrMsg) { return Delete(strLoginUserName, out strErrMsg); }
+        public bool DeleteGXUserAlterInfo(string strLoginUserName, string strServerUserNum, out string strErrMsg) { return Delete(strServerUserNum, out strErrMsg); }
         [WebMethod]
-        public bool DeleteGXUserInfo(string strLoginName, string strServerUserNum, out string strErrMsg) { return Delete(strLoginName, out strErrMsg); }
+        public bool DeleteGXUserInfo(string strLoginName, string strServerUserNum, out string strErrMsg) { return Delete(strServerUserNum, out strErrMsg); }
         [WebMethod]
-        public bool DeleteGXCorpAlterInfo(string strLoginUserName, string strCorpAlterID, out string strErrMsg) { return Delete(strLoginUserName, out strErrMsg); }
+        public bool DeleteGXCorpAlterInfo(string strLoginUserName, string strCorpAlterID, out string strErrMsg) { return Delete(strCorpAlterID, out strErrMsg); }
         [WebMethod]
         public byte[] GetGXCorpCaseDayDetail(string strOwnerCity, string strEndDate, out string strErrMsg) { return View(strOwnerCity, out strErrMsg); }
         [WebMethod]
@@ -55,11 +55,11 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] ReadOutGXCorpCertCode(string strCorpId, out string strErrMsg) { return View(strCorpId, out strErrMsg); }
         [WebMethod]
-        public byte[] GetOutGXRegPeopleDataSet(string strFullCorpCode, out string strErrMsg) { return View(strFullCorpCode, out strErrMsg); }
+        public byte[] GetOutGXRegPeopleDataSet(string strFullCorpCode, out string strErrMsg) { return Pack(RegPeople(strFullCorpCode), out strErrMsg); }
         [WebMethod]
         public byte[] ReadOutGXRenewCorpCertCode(string strRecordNum, out string strErrMsg) { return View(strRecordNum, out strErrMsg); }
         [WebMethod]
-        public byte[] GetOutGXRenewRegPeopleDataSet(string strRecordNum, out string strErrMsg) { return View(strRecordNum, out strErrMsg); }
+        public byte[] GetOutGXRenewRegPeopleDataSet(string strRecordNum, out string strErrMsg) { return Pack(RegPeople(strRecordNum), out strErrMsg); }
         [WebMethod]
         public byte[] ReadOutGXRenewCorpInfoDetails(string strRecordNum, out string strErrMsg) { return View(strRecordNum, out strErrMsg); }
         [WebMethod]
@@ -151,7 +151,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public int CorpAlterGoBack(DataTable dt, string strCaseStatusNum, out string strErrMsg) { return State(dt, "CorpAlterGoBack", null, out strErrMsg); }
         [WebMethod]
-        public string CheckUserRepeat(string strUserName, string strIDCard, string strCorpName, out string strErrMsg) { strErrMsg = ""; return First("SELECT CorpName FROM " + Table + " WHERE IDCard = @p0 AND isnull(CorpName, '') <> @p1", strIDCard, strCorpName); }
+        public string CheckUserRepeat(string strUserName, string strIDCard, string strCorpName, out string strErrMsg) { strErrMsg = ""; return First("SELECT CorpName FROM " + Table + " WHERE IDCard = @p0 AND coalesce(CorpName, '') <> @p1", strIDCard, strCorpName); }
         [WebMethod]
         public int CensorGXCreditInfoData(string strTableName, DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out strErrMsg); }
         [WebMethod]
@@ -185,7 +185,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] GetGXCaseProjectBasicInfoManageDataSet_New(string strStateNum, string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, bool BlOut, out string strErrMsg) { return Page("CaseProjectBasic", strFilter, strOrder, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg); }
         [WebMethod]
-        public bool DeleteGXCreditData(string strTableName, int ServerId, out string strErrMsg) { return Delete(strTableName, out strErrMsg); }
+        public bool DeleteGXCreditData(string strTableName, int ServerId, out string strErrMsg) { return Delete(ServerId, out strErrMsg); }
         [WebMethod]
         public int HelpCheckOutGXCorpBasicInfoData(DataTable dt, string strCensorUserID, string strCensorAdvice, int iHelpCheckStatus, out DataTable outdt, out string strErrMsg) { return State(dt, "HelpCheckOut", strCensorAdvice, out outdt, out strErrMsg); }
         [WebMethod]

@@ -93,7 +93,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public int CensorHNUserLeaveData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg); }
         [WebMethod]
-        public string CheckUserRepeat(string strUserName, string strIDCard, string strCorpName, out string strErrMsg) { strErrMsg = ""; return First("SELECT CorpName FROM " + Table + " WHERE IDCard = @p0 AND isnull(CorpName, '') <> @p1", strIDCard, strCorpName); }
+        public string CheckUserRepeat(string strUserName, string strIDCard, string strCorpName, out string strErrMsg) { strErrMsg = ""; return First("SELECT CorpName FROM " + Table + " WHERE IDCard = @p0 AND coalesce(CorpName, '') <> @p1", strIDCard, strCorpName); }
         [WebMethod]
         public int CensorHNCreditInfoData(string strTableName, DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCaseAdvice, out strErrMsg); }
         [WebMethod]
@@ -119,11 +119,11 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] GetHNCaseCorpUserInfoBasicDetailsDataSet(string strCorpID, string strCorpName, string strFullCorpCode, out string strErrMsg) { return View(strCorpID, out strErrMsg); }
         [WebMethod]
-        public bool DeleteHNCreditData(string strTableName, int ServerId, out string strErrMsg) { return Delete(strTableName, out strErrMsg); }
+        public bool DeleteHNCreditData(string strTableName, int ServerId, out string strErrMsg) { return Delete(ServerId, out strErrMsg); }
         [WebMethod]
         public bool UpdateHNCreditInfo(DataTable dt, bool IsAdd, out string strErrMsg) { return Save("Credit", dt, out strErrMsg); }
         [WebMethod]
-        public bool DeleteHNUserInfo(string strLoginUserName, string strServerUserNum, out string strErrMsg) { return Delete(strLoginUserName, out strErrMsg); }
+        public bool DeleteHNUserInfo(string strLoginUserName, string strServerUserNum, out string strErrMsg) { return Delete(strServerUserNum, out strErrMsg); }
         [WebMethod]
         public bool SaveUserIDCardInfo(string strServerUserNum, DataTable dt, out string strErrMsg) { return Save("UserIDCard", out strErrMsg, strServerUserNum, dt.Rows.Count); }
     }

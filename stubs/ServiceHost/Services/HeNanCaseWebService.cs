@@ -17,7 +17,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] GetHeNanOutCorp(string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) { return Page("OutCorp", strFilter, strOrder, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg); }
         [WebMethod]
-        public bool DeleteHeNanUserInfo(string strLoginUserName, string strServerUserNum, out string strErrMsg) { return Delete(strLoginUserName, out strErrMsg); }
+        public bool DeleteHeNanUserInfo(string strLoginUserName, string strServerUserNum, out string strErrMsg) { return Delete(strServerUserNum, out strErrMsg); }
         [WebMethod]
         public byte[] ReadHeNanUserDicInfo(out string strErrMsg) { return Dic(out strErrMsg); }
         [WebMethod]
@@ -33,7 +33,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] ReadHNBargainImageInfo(string Row_GUID, out string strErrMsg) { return View(Row_GUID, out strErrMsg); }
         [WebMethod]
-        public byte[] GetRegPeopleDataSet(string strRecordNum, out string strErrMsg) { return View(strRecordNum, out strErrMsg); }
+        public byte[] GetRegPeopleDataSet(string strRecordNum, out string strErrMsg) { return Pack(RegPeople(strRecordNum), out strErrMsg); }
         [WebMethod]
         public byte[] GetHeNanOutCorpDetail(string stroutapp, out string strErrMsg) { return View(stroutapp, out strErrMsg); }
         [WebMethod]

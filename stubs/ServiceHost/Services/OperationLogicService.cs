@@ -100,7 +100,7 @@ namespace ServiceHost.Services
 
         protected int SetState(string key, string state, string advice)
         {
-            return Db.Execute("UPDATE " + Table + " SET State = @p0, Advice = isnull(@p1, Advice), UpdateDate = getdate() WHERE ID = @p2 OR CorpID = @p2", state, advice, key);
+            return Db.Execute("UPDATE " + Table + " SET State = @p0, Advice = coalesce(@p1, Advice), UpdateDate = @p2 WHERE ID = @p3 OR CorpID = @p3", state, advice, DateTime.Now, key);
         }
 
         /// <summary>Save: each row replaces the record with its ID (a new ID where it has none), in the columns the table has.</summary>
@@ -134,8 +134,8 @@ namespace ServiceHost.Services
         {
             strErrMsg = "";
             string content = string.Join("|", values);
-            if (Db.Execute("UPDATE " + Table + " SET Content = @p0, UpdateDate = getdate() WHERE ID = @p1", content, id) == 0)
-                Db.Execute("INSERT INTO " + Table + " (Kind, ID, Content, UpdateDate) VALUES (@p0, @p1, @p2, getdate())", kind, id, content);
+            if (Db.Execute("UPDATE " + Table + " SET Content = @p0, UpdateDate = @p1 WHERE ID = @p2", content, DateTime.Now, id) == 0)
+                Db.Execute("INSERT INTO " + Table + " (Kind, ID, Content, UpdateDate) VALUES (@p0, @p1, @p2, @p3)", kind, id, content, DateTime.Now);
             return true;
         }
 
@@ -173,6 +173,14 @@ namespace ServiceHost.Services
             return ds;
         }
 
+        /// <summary>The registered people of a record (kind RegPeople, CorpID the record), as tbCheckRegPeople.</summary>
+        protected DataSet RegPeople(string strRecordNum)
+        {
+            DataSet ds = Db.Query("SELECT * FROM " + Table + " WHERE Kind = @p0 AND CorpID = @p1", "RegPeople", strRecordNum);
+            ds.Tables[0].TableName = "tbCheckRegPeople";
+            return ds;
+        }
+
         /// <summary>Registered-people check: each row (by IDCard) gets RegResult 1 when the person is registered.</summary>
         protected static DataSet CheckRegPeople(DataSet ds)
         {
@@ -186,7 +194,7 @@ namespace ServiceHost.Services
         /// <summary>The SMS gateway's stand-in: the message is recorded, not sent.</summary>
         protected static string Send(string strMobile, string strContent)
         {
-            Db.Execute("INSERT INTO OL_SMS (Kind, ID, RecipientPhone, SendContent, IsOK, UpdateDate) VALUES (@p0, @p1, @p2, @p3, 1, getdate())", "Sent", Guid.NewGuid().ToString(), strMobile, strContent);
+            Db.Execute("INSERT INTO OL_SMS (Kind, ID, RecipientPhone, SendContent, IsOK, UpdateDate) VALUES (@p0, @p1, @p2, @p3, 1, @p4)", "Sent", Guid.NewGuid().ToString(), strMobile, strContent, DateTime.Now);
             return "发送成功";
         }
 
