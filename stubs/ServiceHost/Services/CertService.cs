@@ -28,7 +28,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] OpenSQL(string strSQL, string strKey, out string strErrMsg) { return Pack(Db.Query(strSQL), out strErrMsg); }
         [WebMethod]
-        public bool ExecSQL(string strSQL, string strKey, out string strErrMsg) { strErrMsg = ""; return Db.Execute(strSQL) > 0; }
+        public bool ExecSQL(string strSQL, string strKey, out string strErrMsg) { strErrMsg = ""; Db.Execute(strSQL); return true; }
         [WebMethod]
         public byte[] GetSMSType(string strFilter, out string strErrMsg) { return Pack(Db.Query("SELECT Code, Name FROM OL_Dictionary WHERE DicType = @p0", "SMSType"), out strErrMsg); }
         [WebMethod]
