@@ -17,6 +17,7 @@ CREATE TABLE OL_GX (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarc
 CREATE TABLE OL_HN (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
 CREATE TABLE OL_RegPeople (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, CorpID nvarchar(50), CorpName nvarchar(200), UserName nvarchar(50), IDCard nvarchar(20), CertCode nvarchar(50), CertEffectDate datetime, EndWorkDay int, LinkManMobile nvarchar(20), State nvarchar(50), Advice nvarchar(500), UpdateDate datetime, Content ntext)
 CREATE TABLE OL_SMS (Kind nvarchar(50), ID nvarchar(50) PRIMARY KEY, row_guid nvarchar(50), SendContent nvarchar(500), Recipient nvarchar(200), RecipientPhone nvarchar(20), SMSType nvarchar(50), ManageOrganNum nvarchar(10), IsOK int, UpdateDate datetime)
+CREATE TABLE OL_Image (ID nvarchar(50) PRIMARY KEY, Image image)
 CREATE TABLE OL_Dictionary (DicType nvarchar(50), Code nvarchar(20), Name nvarchar(100))
 
 -- The AnHui first-record notebook of a corp (AnHuiOutProRecordManageClass.GetAnHuiNoteBookInfo).

@@ -25,9 +25,9 @@ namespace ServiceHost.Services
         [WebMethod]
         public bool SaveBatchInfoDetail(byte[] byData, string strBatchID, string strGSGGType, out string strErrMsg) { return Save("Batch", Unpack(byData), out strErrMsg); }
         [WebMethod]
-        public byte[] GetBatchInfoDetailDataSet_Center(string strFilter, string strSort, string strGSGGType, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) { return Page("Batch", strSort, strGSGGType, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg); }
+        public byte[] GetBatchInfoDetailDataSet_Center(string strFilter, string strSort, string strGSGGType, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) { return Page("Batch", strFilter, strSort, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg); }
         [WebMethod]
-        public byte[] GetDeclareInfoDataSet_Center(string strFilter, string strStateNum, string strSort, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) { return Page("Declare", strStateNum, strSort, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg); }
+        public byte[] GetDeclareInfoDataSet_Center(string strFilter, string strStateNum, string strSort, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) { return Page("Declare", strFilter, strSort, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg); }
         [WebMethod]
         public bool SaveBatchOpinion(string strResult, string strOpinion, string strAptitudeNum, string strBatchId, string strAptitudeId, string strGSGGType, out string strErrMsg) { return Save("BatchOpinion", out strErrMsg, strResult, strOpinion, strAptitudeNum, strBatchId, strAptitudeId, strGSGGType); }
     }

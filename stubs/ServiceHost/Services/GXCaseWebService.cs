@@ -51,7 +51,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] ReadGXUserInfoDetails_New(string strServerUserNum, out string strErrMsg) { return View(strServerUserNum, out strErrMsg); }
         [WebMethod]
-        public byte[] ReadGXUserImageInfo(string ServerUserImageNum, out string strErrMsg) { return View(ServerUserImageNum, out strErrMsg); }
+        public byte[] ReadGXUserImageInfo(string ServerUserImageNum, out string strErrMsg) { return Image(ServerUserImageNum, "UserImage", out strErrMsg); }
         [WebMethod]
         public byte[] ReadOutGXCorpCertCode(string strCorpId, out string strErrMsg) { return View(strCorpId, out strErrMsg); }
         [WebMethod]
@@ -63,9 +63,9 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] ReadOutGXRenewCorpInfoDetails(string strRecordNum, out string strErrMsg) { return View(strRecordNum, out strErrMsg); }
         [WebMethod]
-        public byte[] ReadGXCorpImageInfo(string ServerCorpImageNum, out string strErrMsg) { return View(ServerCorpImageNum, out strErrMsg); }
+        public byte[] ReadGXCorpImageInfo(string ServerCorpImageNum, out string strErrMsg) { return Image(ServerCorpImageNum, "CorpImage", out strErrMsg); }
         [WebMethod]
-        public byte[] ReadGXCorpImageInfo_Alter(string ServerCorpImageNum, out string strErrMsg) { return View(ServerCorpImageNum, out strErrMsg); }
+        public byte[] ReadGXCorpImageInfo_Alter(string ServerCorpImageNum, out string strErrMsg) { return Image(ServerCorpImageNum, "CorpImage", out strErrMsg); }
         [WebMethod]
         public byte[] ReadOutGXCorpInfoDetails(string strCorpId, out string strErrMsg) { return View(strCorpId, out strErrMsg); }
         [WebMethod]
@@ -73,7 +73,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] ReadGXUserAlterInfoDetails(string _strServerUserNum, out string strErrMsg) { return View(_strServerUserNum, out strErrMsg); }
         [WebMethod]
-        public byte[] ReadGXUserImageInfoAlter(string ServerUserImageNum, out string strErrMsg) { return View(ServerUserImageNum, out strErrMsg); }
+        public byte[] ReadGXUserImageInfoAlter(string ServerUserImageNum, out string strErrMsg) { return Image(ServerUserImageNum, "UserImage", out strErrMsg); }
         [WebMethod]
         public byte[] GetProjectDetailInfo(string strPrjNum, out string strErrMsg) { return View(strPrjNum, out strErrMsg); }
         [WebMethod]

@@ -15,7 +15,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] ReadHNCreditDetails(string strTableName, string strServerId, out string strErrMsg) { return View(strTableName, out strErrMsg); }
         [WebMethod]
-        public byte[] ReadHNPrjImageInfo(string sTateNum, string ServerPrjImageNum, out string strErrMsg) { return View(sTateNum, out strErrMsg); }
+        public byte[] ReadHNPrjImageInfo(string sTateNum, string ServerPrjImageNum, out string strErrMsg) { return Image(ServerPrjImageNum, "PrjImage", out strErrMsg); }
         [WebMethod]
         public byte[] ReadUserIDCard(string strUserName, string strIDCard, out string strErrMsg) { return View(strUserName, out strErrMsg); }
         [WebMethod]
@@ -23,9 +23,9 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] ReadHNUserInfoDetails_New(string strServerUserNum, out string strErrMsg) { return View(strServerUserNum, out strErrMsg); }
         [WebMethod]
-        public byte[] ReadHNUserImageInfo(string ServerUserImageNum, out string strErrMsg) { return View(ServerUserImageNum, out strErrMsg); }
+        public byte[] ReadHNUserImageInfo(string ServerUserImageNum, out string strErrMsg) { return Image(ServerUserImageNum, "UserImage", out strErrMsg); }
         [WebMethod]
-        public byte[] ReadHNCorpImageInfo(string ServerCorpImageNum, out string strErrMsg) { return View(ServerCorpImageNum, out strErrMsg); }
+        public byte[] ReadHNCorpImageInfo(string ServerCorpImageNum, out string strErrMsg) { return Image(ServerCorpImageNum, "CorpImage", out strErrMsg); }
         [WebMethod]
         public byte[] ReadHNCorpInfoDetails(string strCorpId, out string strErrMsg) { return View(strCorpId, out strErrMsg); }
         [WebMethod]

@@ -27,11 +27,11 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] ReadHeNanUserInfoDetails(string strServerUserNum, out string strErrMsg) { return View(strServerUserNum, out strErrMsg); }
         [WebMethod]
-        public byte[] ReadHeNanUserImageInfo(string ServerUserImageNum, out string strErrMsg) { return View(ServerUserImageNum, out strErrMsg); }
+        public byte[] ReadHeNanUserImageInfo(string ServerUserImageNum, out string strErrMsg) { return Image(ServerUserImageNum, "UserImage", out strErrMsg); }
         [WebMethod]
         public byte[] GetHeNanDanXiangViewDataSet(string strRecordNum, out string strErrMsg) { return View(strRecordNum, out strErrMsg); }
         [WebMethod]
-        public byte[] ReadHNBargainImageInfo(string Row_GUID, out string strErrMsg) { return View(Row_GUID, out strErrMsg); }
+        public byte[] ReadHNBargainImageInfo(string Row_GUID, out string strErrMsg) { return Image(Row_GUID, "BarGainImage", out strErrMsg); }
         [WebMethod]
         public byte[] GetRegPeopleDataSet(string strRecordNum, out string strErrMsg) { return Pack(RegPeople(strRecordNum), out strErrMsg); }
         [WebMethod]

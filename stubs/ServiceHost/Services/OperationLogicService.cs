@@ -81,6 +81,12 @@ namespace ServiceHost.Services
             return Pack(Rows(key), out strErrMsg);
         }
 
+        /// <summary>An image by its ID (OL_Image), in a column of the name the client reads.</summary>
+        protected static byte[] Image(string key, string column, out string strErrMsg)
+        {
+            return Pack(Db.Query("SELECT Image AS " + column + " FROM OL_Image WHERE ID = @p0", key), out strErrMsg);
+        }
+
         /// <summary>Review, report or return: the records named by the rows' ID take the new state and advice.</summary>
         protected int State(DataTable dt, string state, string advice, out string strErrMsg)
         {

@@ -25,9 +25,9 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] ReadCensorPrjInfo002(string strID, out string strErrMsg) { return View(strID, out strErrMsg); }
         [WebMethod]
-        public byte[] ReadGXPrjImageInfo(string ServerPrjImageNum, out string strErrMsg) { return View(ServerPrjImageNum, out strErrMsg); }
+        public byte[] ReadGXPrjImageInfo(string ServerPrjImageNum, out string strErrMsg) { return Image(ServerPrjImageNum, "PrjImage", out strErrMsg); }
         [WebMethod]
-        public byte[] ReadZJPrjImageInfo(string ServerPrjImageNum, out string strErrMsg) { return View(ServerPrjImageNum, out strErrMsg); }
+        public byte[] ReadZJPrjImageInfo(string ServerPrjImageNum, out string strErrMsg) { return Image(ServerPrjImageNum, "PrjImage", out strErrMsg); }
         [WebMethod]
         public byte[] ReadCensorPrjInfo003(string strID, out string strErrMsg) { return View(strID, out strErrMsg); }
         [WebMethod]
