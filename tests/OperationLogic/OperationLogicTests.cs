@@ -247,6 +247,20 @@ namespace Tests.OperationLogic
         }
 
         [Fact]
+        public void GXQueryTravelsInItsSymmetricFormToOpenSQL()
+        {
+            // GetCertInfo's path: the query is sent encrypted through NewManageService.OpenSQL and run on the server.
+            string sql = "SELECT Name FROM OL_Dictionary WHERE DicType = 'SMSType'", strErrMsg = "";
+            BELRALIN.MI.OperationLogic.NewManageService.NewManageService service;
+            UserInfo.CreateInstance().GetCertPrintManageService(out service);
+            using (service)
+            {
+                byte[] packed = service.OpenSQL("YOUR_APP_ID", "YOUR_APP_KEY", new GXCaseManageClass().EncryptSymmetricString(sql), out strErrMsg);
+                Assert.Equal("资质证书到期提醒", Common.Belralin.DecompressDataSet(packed, ref strErrMsg).Tables[0].Rows[0]["Name"]);
+            }
+        }
+
+        [Fact]
         public void HNCorpReviewGivesBackTheReviewedRows()
         {
             string id = NewID(), strErrMsg;
