@@ -124,12 +124,17 @@ namespace Tests.OperationLogic
         [Fact]
         public void CertExpiryReminderIsSentAndLogged()
         {
-            string id = NewID(), strErrMsg;
-            Record("OL_Cert", "CertExpiredQuery", id, corpName: "北京设计院");
-            Db.Execute("UPDATE OL_Cert SET CertCode = @p0, LinkManMobile = @p1, EndWorkDay = 0 WHERE ID = @p2", id, "13800000000", id);
+            string id, corp = NewID(), strErrMsg;
+            foreach (int days in new[] { -1, 30 })
+            {
+                Record("OL_Cert", "Cert", id = NewID(), corpName: corp);
+                Db.Execute("UPDATE OL_Cert SET CertCode = @p0, LinkManMobile = @p1, EndWorkDay = 0, CertEffectDate = @p2 WHERE ID = @p0", id, "13800000000", DateTime.Today.AddDays(days));
+            }
             var logic = new CertManageClass();
             int index = 1, count = 0, pages = 0;
-            DataTable list = logic.GetCertExpiredQueryManageDataSet("ID = '" + id + "'", "", 10, ref index, ref count, ref pages, out strErrMsg).Tables[0];
+            DataTable list = logic.GetCertExpiredQueryManageDataSet("CorpName = '" + corp + "'", "", 10, ref index, ref count, ref pages, out strErrMsg).Tables[0];
+            Assert.Equal(1, count);
+            id = (string)list.Rows[0]["ID"];
             list.Columns.Add("Result");
             Assert.True(logic.SendMSG_BeiJing(list.Rows.Cast<DataRow>().ToList(), list, out strErrMsg));
             Assert.Equal("发送成功", list.Rows[0]["Result"]);

@@ -68,6 +68,12 @@ namespace ServiceHost.Services
             return Pack(ds, out strErrMsg);
         }
 
+        /// <summary>The caller's filter, and a condition of the service's own.</summary>
+        protected static string And(string strFilter, string condition)
+        {
+            return string.IsNullOrEmpty(strFilter) ? condition : "(" + strFilter + ") AND " + condition;
+        }
+
         /// <summary>The records whose ID or CorpID is the key.</summary>
         protected DataSet Rows(string key)
         {
