@@ -7,7 +7,8 @@ using System.Xml.Linq;
 
 namespace EcaClientCSFramework
 {
-    /// <summary>The business model: every Model/*.xml beside the program (one file per part), read once. Root
+    /// <summary>The business model: every Model/*.xml beside the program (one file per part), read again when the files
+    /// change. Root
     /// &lt;Model&gt; holds:
     /// &lt;BizType ID Code Name Table Key Sql Filter OrderBy WinFrmFullName FormType AddFormID AddFormName EditFormID
     /// EditFormName&gt; with &lt;Col Field Alias Caption Width Visible LookUp Query/&gt; and the layouts &lt;FormControls&gt;,
@@ -16,6 +17,7 @@ namespace EcaClientCSFramework
     public static class ModelStore
     {
         private static List<XElement> _items;
+        private static string _files;
 
         public static string Folder
         {
@@ -24,9 +26,13 @@ namespace EcaClientCSFramework
 
         private static IEnumerable<XElement> Items(string kind)
         {
-            if (_items == null)
-                _items = Directory.GetFiles(Folder, "*.xml").OrderBy(f => f, StringComparer.Ordinal)
-                    .SelectMany(f => XDocument.Load(f).Root.Elements()).ToList();
+            string[] files = Directory.GetFiles(Folder, "*.xml").OrderBy(f => f, StringComparer.Ordinal).ToArray();
+            string stamp = string.Join("|", files.Select(f => f + File.GetLastWriteTimeUtc(f).Ticks));
+            if (stamp != _files)
+            {
+                _items = files.SelectMany(f => XDocument.Load(f).Root.Elements()).ToList();
+                _files = stamp;
+            }
             return _items.Where(e => e.Name.LocalName == kind);
         }
 
