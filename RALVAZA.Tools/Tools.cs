@@ -23,6 +23,7 @@ namespace RALVAZA.Tools.Reflection
             {
                 try { if ((t = System.Reflection.Assembly.LoadFrom(file).GetType(name)) != null) return t; }
                 catch (BadImageFormatException) { }
+                catch (FileLoadException) { }
             }
             return null;
         }

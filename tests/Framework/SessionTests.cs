@@ -42,10 +42,8 @@ namespace Tests.Framework
         static void WriteModel()
         {
             string dir = ModelStore.Folder, file = Path.Combine(dir, "ZZ_Tests.xml");
-            if (File.Exists(file)) return;
             File.WriteAllText(Path.Combine(dir, "ZZ_Tests.txt"), "模板");
-            string tmp = file + ".tmp";
-            File.WriteAllText(tmp, @"<Model>
+            string model = @"<Model>
   <BizType ID='" + ItemType + @"' Code='T1' Name='条目' Table='tbTestItem' Key='ItemGuid' OrderBy='ItemName'
       WinFrmFullName='EcaClientCSFramework.CSForm.frmList'>
     <Col Field='tbTestItem.ItemName' Caption='名称' Query='1' />
@@ -58,12 +56,18 @@ namespace Tests.Framework
     <EditFormControls><Control Type='TextBox' Name='txtItemName' Field='ItemName' Label='名称' /></EditFormControls>
   </BizType>
   <LookupTable ID='{0A0B0C0D-0000-4000-8000-000000000003}' Sql=""select 'A' as K, '甲类' as T union select 'B', '乙类'"" ValueField='K' TextField='T' />
-  <BizType ID='" + StaffType.ToLower() + @"' AddFormName='Tests.StaffAdd' />
+  <BizType ID='" + StaffType.ToLower() + @"' AddFormName='Tests.StaffAdd' WinFrmFullName='KCSJ.Forms.List.frmUserManageList'>
+    <FormControls><ToolStrip><Button Name='btnRestoreInitPass' Text='恢复初始密码' /></ToolStrip></FormControls>
+  </BizType>
+  <Nav ID='{0A0B0C0D-0000-4000-8000-000000000005}' Name='用户管理' BizType='" + StaffType + @"' />
   <Nav ID='{0A0B0C0D-0000-4000-8000-000000000004}' Name='测试' />
   <Nav ID='" + ItemNav + @"' Name='条目' Parent='{0A0B0C0D-0000-4000-8000-000000000004}' BizType='" + ItemType + @"' />
   <Resource Name='TestTemplate' Kind='Files' File='ZZ_Tests.txt' />
-</Model>");
-            File.Move(tmp, file);
+</Model>";
+            if (File.Exists(file) && File.ReadAllText(file) == model) return;
+            File.WriteAllText(file + ".tmp", model);
+            File.Delete(file);
+            File.Move(file + ".tmp", file);
         }
 
         internal static int Count(IECAPublic p, string sql)
