@@ -81,6 +81,7 @@ namespace EcaClientCSFramework.CSForm
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            if (bizType == null) return;
             ECACSFormTools.IniToolstrip(bizTypeNode.FormControls, toolStrip1, this);
             InitCols();
             InitQuery();

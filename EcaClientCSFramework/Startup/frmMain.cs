@@ -25,6 +25,7 @@ namespace EcaClientCSFramework.Startup
         {
             EcaPublic = ecaPublic;
             IsMdiContainer = true;
+            Size = new System.Drawing.Size(1024, 720);
             WindowState = FormWindowState.Maximized;
             Text = "客户端";
             var update = new ToolStripButton("在线升级") { Name = "btnUpdateOnline" };
