@@ -55,6 +55,9 @@ namespace Tests.Framework
     </AddFormControls>
     <EditFormControls><Control Type='TextBox' Name='txtItemName' Field='ItemName' Label='名称' /></EditFormControls>
   </BizType>
+  <BizType ID='{0A0B0C0D-0000-4000-8000-000000000006}' Code='T2' Name='同类条目' Table='tbTestItem' Key='ItemGuid'>
+    <Col Field='ItemName' Caption='名称' /><Col Field='Kind' Caption='类别' />
+  </BizType>
   <LookupTable ID='{0A0B0C0D-0000-4000-8000-000000000003}' Sql=""select 'A' as K, '甲类' as T union select 'B', '乙类'"" ValueField='K' TextField='T' />
   <BizType ID='" + StaffType.ToLower() + @"' AddFormName='Tests.StaffAdd' WinFrmFullName='KCSJ.Forms.List.frmUserManageList'>
     <FormControls><ToolStrip><Button Name='btnRestoreInitPass' Text='恢复初始密码' /></ToolStrip></FormControls>
