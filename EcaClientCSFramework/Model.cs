@@ -13,7 +13,7 @@ namespace EcaClientCSFramework
     /// &lt;BizType ID Code Name Table Key Sql Filter OrderBy WinFrmFullName FormType AddFormID AddFormName EditFormID
     /// EditFormName&gt; with &lt;Col Field Alias Caption Width Visible LookUp Query/&gt; and the layouts &lt;FormControls&gt;,
     /// &lt;AddFormControls&gt;, &lt;EditFormControls&gt;; &lt;LookupTable ID Sql ValueField TextField/&gt;;
-    /// &lt;Nav ID Code Name Parent BizType/&gt;; &lt;Resource Name Kind File/&gt; (File relative to Model/).</summary>
+    /// &lt;Nav ID Code Name Parent BizType WinFrmFullName/&gt;; &lt;Resource Name Kind File/&gt; (File relative to Model/).</summary>
     public static class ModelStore
     {
         private static List<XElement> _items;
@@ -181,13 +181,27 @@ namespace EcaClientCSFramework
     /// <summary>A navigation node: the node itself (BizNav) and the business type it opens, if any.</summary>
     public class NavNode
     {
+        private readonly XElement _e;
+
         internal NavNode(XElement e)
         {
+            _e = e;
             BizNav = new ObjectBaseInfo { ID = ModelStore.Attr(e, "ID"), Code = ModelStore.Attr(e, "Code"), Name = ModelStore.Attr(e, "Name") };
             ParentID = ModelStore.Attr(e, "Parent");
-            string biz = ModelStore.Attr(e, "BizType");
-            if (biz != null) BizType = ModelStore.GetBizType(biz);
+            BizType = NewBizType();
             Children = new List<NavNode>();
+        }
+
+        /// <summary>A fresh copy of the node's business type, with the node's own Code and WinFrmFullName (when it has
+        /// them) on its BizNode; null when the node opens nothing.</summary>
+        internal BizTypeInfo NewBizType()
+        {
+            string biz = ModelStore.Attr(_e, "BizType");
+            BizTypeInfo t = biz == null ? null : ModelStore.GetBizType(biz);
+            if (t == null) return null;
+            t.BizNode.Code = BizNav.Code ?? t.BizNode.Code;
+            t.BizNode.WinFrmFullName = ModelStore.Attr(_e, "WinFrmFullName") ?? t.BizNode.WinFrmFullName;
+            return t;
         }
 
         public ObjectBaseInfo BizNav { get; private set; }

@@ -59,12 +59,12 @@ namespace EcaClientCSFramework.Startup
             box.Show();
         }
 
-        /// <summary>Opens the node's screen (its business type's WinFrmFullName; by default a list or an editor) with
+        /// <summary>Opens the node's screen (its own or its business type's WinFrmFullName; by default a list or an editor) with
         /// the constructor (IECAPublic, BizTypeInfo) or (), as a maximized child with Tag = FormMan.</summary>
         public Form OpenForm(NavNode node)
         {
             if (node.BizType == null) return null;
-            BizTypeInfo bizType = ModelStore.GetBizType(node.BizType.ID);
+            BizTypeInfo bizType = node.NewBizType();
             Type type = bizType.BizNode.WinFrmFullName != null ? AssemblyTool.AssemblyType(bizType.BizNode.WinFrmFullName)
                 : bizType.BizNode.FormType == FormType.ftList ? typeof(frmList) : typeof(frmECAEditForm);
             ConstructorInfo ctor = type.GetConstructor(new[] { typeof(IECAPublic), typeof(BizTypeInfo) });

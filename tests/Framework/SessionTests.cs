@@ -64,7 +64,8 @@ namespace Tests.Framework
   </BizType>
   <Nav ID='{0A0B0C0D-0000-4000-8000-000000000005}' Name='用户管理' BizType='" + StaffType + @"' />
   <Nav ID='{0A0B0C0D-0000-4000-8000-000000000004}' Name='测试' />
-  <Nav ID='" + ItemNav + @"' Name='条目' Parent='{0A0B0C0D-0000-4000-8000-000000000004}' BizType='" + ItemType + @"' />
+  <Nav ID='" + ItemNav + @"' Name='条目' Code='88' Parent='{0A0B0C0D-0000-4000-8000-000000000004}' BizType='" + ItemType + @"'
+      WinFrmFullName='Tests.Framework.CheckedItemList' />
   <Resource Name='TestTemplate' Kind='Files' File='ZZ_Tests.txt' />
 </Model>";
             if (File.Exists(file) && File.ReadAllText(file) == model) return;
