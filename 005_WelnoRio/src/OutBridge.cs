@@ -521,8 +521,8 @@ namespace WelnoRio
             string strServerIP = xmlDoc.DocumentElement["Setup"].GetAttribute("ServerIP");
             tempML.CurrentUserInfo.ServerIP = strServerIP;
             tempML.CurrentUserInfo.UserType = strType;
-            tempML.CurrentUserInfo.DataType = strDataType == "2" ? DatabaseType.MSSQL : DatabaseType.Access;
-            if (tempML.CurrentUserInfo.DataType == DatabaseType.MSSQL)
+            tempML.CurrentUserInfo.DataType = strDataType == "2" ? DatabaseType.MSSQL : strDataType == "3" ? DatabaseType.SQLite : DatabaseType.Access;
+            if (tempML.CurrentUserInfo.DataType != DatabaseType.Access)
                 tempML.CurrentUserInfo.ConnectionString = strConn;
             else
                 tempML.CurrentUserInfo.CreatAccessConnectionString(strConn);
@@ -533,7 +533,7 @@ namespace WelnoRio
             if (tempML.CurrentUserInfo.DataType == DatabaseType.Access)
                 xmlDoc.DocumentElement.SetAttribute("DataType", "1");
             else
-                xmlDoc.DocumentElement.SetAttribute("DataType", "2");
+                xmlDoc.DocumentElement.SetAttribute("DataType", strDataType);
             xmlDoc.DocumentElement["Setup"].SetAttribute("ServerIP", strServerIP);
             if (strDataType == "1")
                 xmlDoc.DocumentElement["AccessDataLink"].InnerText = strConn;
@@ -613,8 +613,8 @@ namespace WelnoRio
         {
             MainLogic tempML = MainLogic.CreateInstance();
             tempML.CurrentUserInfo.UserType = strType;
-            tempML.CurrentUserInfo.DataType = strDataType == "2" ? DatabaseType.MSSQL : DatabaseType.Access;
-            if (tempML.CurrentUserInfo.DataType == DatabaseType.MSSQL)
+            tempML.CurrentUserInfo.DataType = strDataType == "2" ? DatabaseType.MSSQL : strDataType == "3" ? DatabaseType.SQLite : DatabaseType.Access;
+            if (tempML.CurrentUserInfo.DataType != DatabaseType.Access)
                 tempML.CurrentUserInfo.ConnectionString = strConn;
             else
                 tempML.CurrentUserInfo.CreatAccessConnectionString(strConn);
@@ -636,8 +636,8 @@ namespace WelnoRio
         {
             MainLogic tempML = MainLogic.CreateInstance();
             tempML.CurrentUserInfo.UserType = strType;
-            tempML.CurrentUserInfo.DataType = strDataType == "2" ? DatabaseType.MSSQL : DatabaseType.Access;
-            if (tempML.CurrentUserInfo.DataType == DatabaseType.MSSQL)
+            tempML.CurrentUserInfo.DataType = strDataType == "2" ? DatabaseType.MSSQL : strDataType == "3" ? DatabaseType.SQLite : DatabaseType.Access;
+            if (tempML.CurrentUserInfo.DataType != DatabaseType.Access)
                 tempML.CurrentUserInfo.ConnectionString = strConn;
             else
                 tempML.CurrentUserInfo.CreatAccessConnectionString(strConn);
@@ -657,8 +657,8 @@ namespace WelnoRio
         {
             MainLogic tempML = MainLogic.CreateInstance();
             tempML.CurrentUserInfo.UserType = strType;
-            tempML.CurrentUserInfo.DataType = strDataType == "2" ? DatabaseType.MSSQL : DatabaseType.Access;
-            if (tempML.CurrentUserInfo.DataType == DatabaseType.MSSQL)
+            tempML.CurrentUserInfo.DataType = strDataType == "2" ? DatabaseType.MSSQL : strDataType == "3" ? DatabaseType.SQLite : DatabaseType.Access;
+            if (tempML.CurrentUserInfo.DataType != DatabaseType.Access)
                 tempML.CurrentUserInfo.ConnectionString = strConn;
             else
                 tempML.CurrentUserInfo.CreatAccessConnectionString(strConn);

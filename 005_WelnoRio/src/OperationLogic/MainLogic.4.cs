@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using Excel = Microsoft.Office.Interop.Excel;
-using Outlook = Microsoft.Office.Interop.Outlook; 
 using System.Data.SQLite;
 using WelnoRio.ClientService;
 

@@ -4,8 +4,6 @@ using System.Net;
 using System.Windows.Forms;
 using System.Data;
 
-using WelnoRio.Common.P2pClientSQLite;
-using WelnoRio.DataAccess;
 
 namespace WelnoRio.OperationLogic
 {

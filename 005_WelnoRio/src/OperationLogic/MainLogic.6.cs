@@ -4,20 +4,9 @@ using System.Data.OleDb;
 using System.Net;
 using System.Web;
 using System.Windows.Forms;
-using Belralin.BaseForm.MyControl;
-using ADODB;
-using DbOperations;
-using SqlAdapter;
-using WelnoRio.GetConnection;
 
-using DataBaseSurrogate;
-using ICSharpCode.SharpZipLib.Core;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Data.SQLite;
 using System.Security.Cryptography;
-using WelnoRio.BelralinPubTempHistory;
-using Belralin.Tool.Info;
-using Belralin.BaseForm.MyForm;
 using System.Data.SqlClient;
 
 namespace WelnoRio.OperationLogic
@@ -137,7 +126,7 @@ namespace WelnoRio.OperationLogic
             DataTable objDataTable = null;
 
             string strSql = "delete from tbP2pCommonShortMessageGroupDic where ID=@ID";
-            if (m_UserInfo.DataType == DbOperations.DatabaseType.MSSQL)
+            if (m_UserInfo.DataType == DatabaseType.MSSQL)
                 strSql = "delete tbP2pCommonShortMessageGroupDic where ID=@ID";
 
             if (!m_UserInfo.InitConnection(out strErrMsg))
@@ -453,7 +442,7 @@ namespace WelnoRio.OperationLogic
                 return DeleteCommonShortMessageManageInfoForService(strID, out strErrMsg);
             BelralinCommand objCmd = null;
             string strSql = "delete from tbP2pCommonShortMessageManage where ID=@ID";
-            if (m_UserInfo.DataType == DbOperations.DatabaseType.MSSQL)
+            if (m_UserInfo.DataType == DatabaseType.MSSQL)
                 strSql = "delete tbP2pCommonShortMessageManage where ID=@ID";
             if (!m_UserInfo.InitConnection(out strErrMsg))
             {

@@ -3,7 +3,6 @@ using System.Data;
 using System.IO.Compression;
 using System.Web.Services.Protocols;
 using WelnoRio.ClientService;
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace WelnoRio.OperationLogic
 {

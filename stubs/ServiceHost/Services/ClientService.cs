@@ -1,0 +1,150 @@
+// Stand-in for the information service platform's ClientService (the platform's server can't be had): the web methods
+// that 005 WelnoRio calls and that its jobs need, on the central database. The SOAP header carries the caller's
+// registration code (Password), which is its mailbox. Activation and the licence check are a licence server: they
+// always refuse.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+
+namespace ServiceHost.Platform
+{
+    public class AuthenticationHeader : SoapHeader
+    {
+        public string UserName;
+        public string Password;
+    }
+
+    [WebService(Namespace = "http://tempuri.org/ClientService/")]
+    public class ClientService : WebService
+    {
+        public AuthenticationHeader AuthenticationHeaderValue;
+
+        private string RegCode
+        {
+            get { return AuthenticationHeaderValue == null ? "" : AuthenticationHeaderValue.Password ?? ""; }
+        }
+
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool ActivateProduct(string strRegInfo, string strUserType, DataSet ds, out string strCorpId, out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)
+        {
+            strCorpId = strBeginDate = strEndDate = strBeginDate2 = strEndDate2 = strHPhoneCount = "";
+            strErrMsg = "注册码无效，激活失败！";
+            return false;
+        }
+
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool AutoActivateProduct(string strUserType, DataSet ds, out string strRegInfo, out string strCorpId, out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)
+        {
+            strRegInfo = "";
+            return ActivateProduct("", strUserType, ds, out strCorpId, out strBeginDate, out strEndDate, out strBeginDate2, out strEndDate2, out strHPhoneCount, out strErrMsg);
+        }
+
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public int NewTestIsViald(string strCorpCode, string strRegCode, string strFullCorpCode, out string strList, out string strErrMsg)
+        {
+            strList = "";
+            strErrMsg = "注册码无效！";
+            return -1;
+        }
+
+        /// <summary>
+        /// The messages waiting for the caller, less those it already has (IDs "1,2,3"), as table tbP2pMessageManage.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] GetReceiveMessageManageDataSet2(string strMsgIDList, out string strErrMsg)
+        {
+            strErrMsg = "";
+            HashSet<string> have = new HashSet<string>((strMsgIDList ?? "").Split(','));
+            DataSet ds = Db.Query("select ID,Title,Mark,SendUserName,SendDate,AffixName from tbP2pMessageManage where RecvRegCode=@p0", RegCode);
+            DataTable dt = ds.Tables[0];
+            dt.TableName = "tbP2pMessageManage";
+            foreach (DataRow dr in dt.Select().Where(r => have.Contains(r["ID"].ToString())))
+                dt.Rows.Remove(dr);
+            return Common.Belralin.CompressionDataSet(ds, ref strErrMsg);
+        }
+
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool UpdateReceiveMessageStatus(string strLists, string strUserName, out string strErrMsg)
+        {
+            strErrMsg = "";
+            foreach (string id in strLists.Split(','))
+                Db.Execute("update tbP2pMessageManage set IsReceive=1, ReceiveDate=@p0 where ID=@p1 and RecvRegCode=@p2", DateTime.Now, int.Parse(id), RegCode);
+            return true;
+        }
+
+        /// <summary>
+        /// Sends a message to the registered clients of a kind (strCorpType ""/"0": management departments, "1"/"2":
+        /// firms, "100": nobody), one row per receiver.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool SendMessage2(string strUserType, string strCorpType, string strRecvFilter, string strFilter, string strGroupNo, string strSignName, string strHPhoneMark, string strMark, string strUserID, string strUserName, int IsHandShortMessage, int IsMsg, int IsColorMsg, string strFileName, byte[] buf, out string strErrMsg)
+        {
+            strErrMsg = "";
+            if (RegCode == "")
+            {
+                strErrMsg = "产品未激活！";
+                return false;
+            }
+            string strTitle = strMark.Split('\n')[0].Trim();
+            if (strTitle.Length > 50)
+                strTitle = strTitle.Substring(0, 50);
+            string strKind = strCorpType == "1" || strCorpType == "2" ? "1" : "2";
+            DataTable receivers = Db.Query("select RegCode from tbP2pRegInfo where UserType=@p0 and RegCode<>@p1", strKind, RegCode).Tables[0];
+            if (strCorpType == "100")
+                receivers.Clear();
+            foreach (DataRow dr in receivers.Rows)
+            {
+                object id = Db.Query("select max(ID) from tbP2pMessageManage").Tables[0].Rows[0][0];
+                Db.Execute("insert into tbP2pMessageManage(ID,RecvRegCode,SendRegCode,Title,Mark,SendUserName,SendDate,AffixName,HPhoneMark,IsReceive) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,0)",
+                    id == DBNull.Value ? 1 : Convert.ToInt32(id) + 1, dr["RegCode"], RegCode, strTitle, strMark, strSignName == "" ? strUserName : strSignName, DateTime.Now, strFileName, strHPhoneMark);
+            }
+            return true;
+        }
+
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool SendMessage(string strUserType, string strCorpType, string strRecvFilter, string strFilter, string strGroupID, string strSignName, string strHPhoneMark, string strMark, string strUserID, string strUserName, int IsHandShortMessage, int IsMsg, int IsColorMsg, string strFileName, byte[] buf, out string strErrMsg)
+        {
+            return SendMessage2(strUserType, strCorpType, strRecvFilter, strFilter, strGroupID, strSignName, strHPhoneMark, strMark, strUserID, strUserName, IsHandShortMessage, IsMsg, IsColorMsg, strFileName, buf, out strErrMsg);
+        }
+
+        /// <summary>
+        /// Queues handset messages (LinkManName, HPhone, Mark) under a sequence number. The stand-in has no SMS
+        /// gateway: a queued message counts as handed on (Status 2) at once.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool SendHPhoneMessageInfo(DataSet ds, string strSequenceID, string strUserType, string strUserID, string strUserName, string strHPhoneMark, string IsPlanSend, string strPlanDate, out string strErrMsg)
+        {
+            strErrMsg = "";
+            if (RegCode == "")
+            {
+                strErrMsg = "产品未激活！";
+                return false;
+            }
+            foreach (DataRow dr in ds.Tables[0].Rows)
+            {
+                object id = Db.Query("select max(ID) from tbP2pHPhoneMessage").Tables[0].Rows[0][0];
+                Db.Execute("insert into tbP2pHPhoneMessage(ID,SequenceID,RegCode,UserID,UserName,LinkManName,HPhone,Mark,HPhoneMark,IsPlanSend,PlanSendDate,SendDate,Status) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,2)",
+                    id == DBNull.Value ? 1 : Convert.ToInt32(id) + 1, strSequenceID, RegCode, strUserID, strUserName, dr["LinkManName"], dr["HPhone"], dr["Mark"], strHPhoneMark,
+                    IsPlanSend == "1" ? 1 : 0, strPlanDate == "" ? (object)DBNull.Value : DateTime.Parse(strPlanDate), DateTime.Now);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The state of the caller's handset messages of the sequence numbers "'a','b'".
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] GetSendShortMessageStatus(string strSequenceIDs, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataSet ds = Db.Query("select SequenceID,HPhone,Status,SendDate from tbP2pHPhoneMessage where RegCode=@p0", RegCode);
+            HashSet<string> ids = new HashSet<string>(strSequenceIDs.Split(',').Select(s => s.Trim().Trim('\'')));
+            foreach (DataRow dr in ds.Tables[0].Select().Where(r => !ids.Contains(r["SequenceID"].ToString())))
+                ds.Tables[0].Rows.Remove(dr);
+            return Common.Belralin.CompressionDataSet(ds, ref strErrMsg);
+        }
+    }
+}

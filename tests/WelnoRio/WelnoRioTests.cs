@@ -1,0 +1,198 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using WelnoRio;
+using WelnoRio.OperationLogic;
+using Xunit;
+
+namespace Tests.WelnoRio
+{
+    /// <summary>
+    /// The messaging client (005) on its local SQLite database. One class: the core logic is a single instance.
+    /// </summary>
+    public class WelnoRioTests
+    {
+        static WelnoRioTests()
+        {
+            // xunit runs a shadow copy of the assemblies; the native SQLite library has to sit beside that copy.
+            string strCopy = Path.Combine(Path.GetDirectoryName(typeof(SQLiteConnection).Assembly.Location), "SQLite.Interop.dll");
+            if (!File.Exists(strCopy))
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SQLite.Interop.dll"), strCopy);
+        }
+
+        /// <summary>A fresh program folder with the schema, and the operator admin logged in through OutBridge.</summary>
+        internal static MainLogic Login(string strType, out string strDir)
+        {
+            strDir = Path.Combine(Path.GetTempPath(), "welnorio-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(strDir, "Database"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "005_WelnoRio.sql"), Path.Combine(strDir, "Database", "005_WelnoRio.sql"));
+            MainLogic ml = MainLogic.CreateInstance();
+            ml.CurrentUserInfo = new UserInfo { ApplicationPath = strDir };
+            string strErrMsg;
+            Assert.True(new OutBridge().ValidityUser(null, strType, "3", Conn(strDir), "admin", "admin", out strErrMsg), strErrMsg);
+            return ml;
+        }
+
+        internal static string Conn(string strDir)
+        {
+            return "Data Source=" + Path.Combine(strDir, "local.db");
+        }
+
+        internal static void Execute(string strDir, string strSql)
+        {
+            using (SQLiteConnection conn = new SQLiteConnection(Conn(strDir)))
+            {
+                conn.Open();
+                using (SQLiteCommand cmd = new SQLiteCommand(strSql, conn))
+                    cmd.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void LoginChecksTheOperatorOnTheLocalDatabaseAndRemembersTheAccount()
+        {
+            string strDir, strErrMsg;
+            MainLogic ml = Login("1", out strDir);
+            Assert.Equal("管理员", ml.CurrentUserInfo.UserShowName);
+            Assert.True(ml.CurrentUserInfo.IsSystemUser);
+            Assert.Equal(DatabaseType.SQLite, ml.CurrentUserInfo.DataType);
+            Assert.Equal(1, ml.CurrentUserInfo.DidscDS.Tables["tbP2pMenuManage"].Rows.Count);
+            Assert.Equal(2, ml.CurrentUserInfo.DidscDS.Tables["TBP2PSEX"].Rows.Count);
+
+            XmlDocument xml = new XmlDocument();
+            xml.Load(Path.Combine(strDir, "WelnoRio.xml"));
+            Assert.Equal("3", xml.DocumentElement.GetAttribute("DataType"));
+            Assert.Equal(Conn(strDir), xml.DocumentElement["MSSQLDataLink"].InnerText);
+            Assert.Equal("1", xml.DocumentElement["UserInfo"].FirstChild.Attributes["IsDefault"].Value);
+
+            OutBridge bridge = new OutBridge();
+            Assert.False(bridge.ValidityUser(null, "1", "3", Conn(strDir), "admin", "wrong", out strErrMsg));
+            Assert.Equal("密码错误！", strErrMsg);
+            Assert.False(bridge.ValidityUser(null, "1", "3", Conn(strDir), "nobody", "admin", out strErrMsg));
+            Assert.Equal("操作人员不存在！", strErrMsg);
+            Assert.False(bridge.ValidityUser(null, "1", "9", Conn(strDir), "admin", "admin", out strErrMsg));
+            Assert.Equal("数据库类型参数有误！", strErrMsg);
+        }
+
+        [Fact]
+        public void MenuOpensItsScreensByReflectionOnceEach()
+        {
+            string strDir, strErrMsg;
+            MainLogic ml = Login("3", out strDir);
+            Execute(strDir, "insert into tbP2pMenuManage(ID,Name,ClassName,Paramter1,Paramter2,ItemType,FileName,AssemblyName) values(2,'单位信息','WelnoRio.RegisterInfo.CorpBasicEditForm','','','1','','')");
+            Assert.True(ml.ReadUserDefaultData(out strErrMsg), strErrMsg);
+            using (Panel panel = new Panel())
+            {
+                OutBridge bridge = new OutBridge();
+                bridge.ToolBoxItemClick(panel, "1");
+                Assert.IsType<global::WelnoRio.RegisterInfo.CorpPeopleInfoEditForm>(panel.Controls[0]);
+                bridge.ToolBoxItemClick(panel, "1");
+                Assert.Equal(1, panel.Controls.Count);
+                bridge.ToolBoxItemClick(panel, "2");
+                Assert.Equal(2, panel.Controls.Count);
+                Assert.IsType<global::WelnoRio.RegisterInfo.CorpBasicEditForm>(panel.Controls[0]);
+            }
+        }
+    
+        [Fact]
+        public void RegistrationIsKeptLocallyAndNeedsActivationForTheServer()
+        {
+            string strDir, strErrMsg;
+            MainLogic ml = Login("1", out strDir);
+            DataSet ds = new DataSet();
+            DataTable dt = ds.Tables.Add("tbP2pCorpBasicInfo");
+            dt.Columns.Add("CorpName");
+            dt.Columns.Add("HPhone");
+            dt.Rows.Add("北京设计院", "13800000000");
+            Assert.True(ml.UpdateCorpBasicInfoInfo("1", ds, out strErrMsg), strErrMsg);
+            DataTable back = ml.ReadRegisterInfo(out strErrMsg);
+            Assert.Equal("北京设计院", back.Rows[0]["CorpName"]);
+            Assert.Equal(1, Convert.ToInt32(back.Rows[0]["ID"]));
+
+            Assert.False(ml.RegisterInfoForServer(ds, out strErrMsg));
+            Assert.Equal("产品未激活！", strErrMsg);
+            Assert.Equal("", new OutBridge().ReadRegInfo());
+        }
+
+        [Fact]
+        public void AddressBookGroupsAndContactsRejectDuplicates()
+        {
+            string strDir, strErrMsg;
+            MainLogic ml = Login("1", out strDir);
+            string strGroupID = "";
+            Assert.True(ml.UpdateHandMessageGroupInfo(ref strGroupID, "客户", "0", 0, out strErrMsg), strErrMsg);
+            Assert.Equal("1", strGroupID);
+            string strOther = "";
+            Assert.False(ml.UpdateHandMessageGroupInfo(ref strOther, "客户", "0", 0, out strErrMsg));
+            Assert.Equal("分组名称在已经存在！", strErrMsg);
+
+            DataTable dt = new DataTable();
+            foreach (string c in "Name,SEXIDname,CORPNAME,APPELLATION,PHONE,MOBILETELEPHONE,HOMEPHONE,EMAIL,AVOCATION,KeHuDeptName,KeHuDuty,MARK,QQ,MSN,FAX,ADDRESS,ErrMsg".Split(','))
+                dt.Columns.Add(c);
+            dt.Columns.Add("BIRTHDAY", typeof(DateTime));
+            dt.Columns.Add("CREATEDATETIME", typeof(DateTime));
+            dt.Rows.Add("张三", "男", "设计院", "", "010-1234", "13900000000");
+            dt.Rows.Add("李四", "女", "设计院", "", "", "13700000000");
+            dt.Rows.Add("", "", "", "", "", "13600000000");
+            Assert.True(ml.BatchSaveKeHuLinkManInfo(dt, strGroupID + ",0", out strErrMsg), strErrMsg);
+            Assert.Equal("保存到数据库成功！", dt.Rows[0]["ErrMsg"]);
+            Assert.Equal("联系人姓名不能为空！", dt.Rows[2]["ErrMsg"]);
+
+            dt.Rows.RemoveAt(2);
+            dt.Rows[1]["PHONE"] = "13900000000";
+            dt.Rows[1]["Name"] = "张三";
+            dt.Rows[1]["MOBILETELEPHONE"] = "";
+            dt.Rows.RemoveAt(0);
+            Assert.True(ml.BatchSaveKeHuLinkManInfo(dt, strGroupID + ",0", out strErrMsg), strErrMsg);
+            Assert.Equal("联系人：张三 已经存在！", dt.Rows[0]["ErrMsg"]);
+
+            DataTable men = ml.GetLinkManManageManageDataSet(strGroupID, "", 0, out strErrMsg);
+            Assert.Equal(2, men.Rows.Count);
+            Assert.Contains(men.Rows.Cast<DataRow>(), r => r["Name"].ToString() == "李四" && Convert.ToInt32(r["SexID"]) == 2);
+        }
+
+        [Fact]
+        public void OperatorsManagedByTheHostProgramCanLogIn()
+        {
+            string strDir, strErrMsg;
+            Login("1", out strDir);
+            OutBridge bridge = new OutBridge();
+            Assert.True(bridge.UpdateUserInfo("1", "3", Conn(strDir), "K7", "wang", "王工", true, "pw", 0, out strErrMsg), strErrMsg);
+            Assert.True(bridge.UpdateUserShowName("1", "3", Conn(strDir), "K7", "王工程师", out strErrMsg), strErrMsg);
+            Assert.True(bridge.ValidityUser(null, "1", "3", Conn(strDir), "wang", "pw", out strErrMsg), strErrMsg);
+            Assert.Equal("王工程师", MainLogic.CreateInstance().CurrentUserInfo.UserShowName);
+            Assert.False(MainLogic.CreateInstance().CurrentUserInfo.IsSystemUser);
+
+            Assert.True(bridge.UpdateUserInfo("1", "3", Conn(strDir), "K7", "wang", "王工", false, "other", 0, out strErrMsg), strErrMsg);
+            Assert.True(bridge.ValidityUser(null, "1", "3", Conn(strDir), "wang", "pw", out strErrMsg), strErrMsg);
+            Assert.True(bridge.DeleteUserInfo("1", "3", Conn(strDir), "K7", out strErrMsg), strErrMsg);
+            Assert.False(bridge.ValidityUser(null, "1", "3", Conn(strDir), "wang", "pw", out strErrMsg));
+        }
+
+        [Fact]
+        public void DuplicateCheckResultsAreSavedListedAndCleared()
+        {
+            string strDir, strErrMsg;
+            MainLogic ml = Login("1", out strDir);
+            ml.CurrentUserInfo.RowID = "REG-1";
+            DataSet ds = new DataSet();
+            DataTable dt = ds.Tables.Add();
+            foreach (string c in "UserName,IDCard,CorpName,ErrMsg".Split(','))
+                dt.Columns.Add(c);
+            dt.Rows.Add("张三", "110101199001010011", "设计院", "没有重复");
+            dt.Rows.Add("李四", "110101199001010022", "设计院", "重复（甲公司）");
+            Assert.True(ml.UpdateCheckUserResultInfo(ds, 1, out strErrMsg), strErrMsg);
+            DataTable back = ml.ReadCheckUserResultInfo(out strErrMsg);
+            Assert.Equal(2, back.Rows.Count);
+            Assert.Equal("注册人员查重", back.Rows[0]["IsRegUserCheckName"]);
+            Assert.True(ml.DeleteCheckUserResultInfo(back.Rows[0]["ID"].ToString(), out strErrMsg), strErrMsg);
+            Assert.Equal(1, ml.ReadCheckUserResultInfo(out strErrMsg).Rows.Count);
+            Assert.True(ml.ClearCheckUserResultInfo(out strErrMsg), strErrMsg);
+            Assert.Equal(0, ml.ReadCheckUserResultInfo(out strErrMsg).Rows.Count);
+        }
+    }
+}
