@@ -194,5 +194,67 @@ namespace Tests.WelnoRio
             Assert.True(ml.ClearCheckUserResultInfo(out strErrMsg), strErrMsg);
             Assert.Equal(0, ml.ReadCheckUserResultInfo(out strErrMsg).Rows.Count);
         }
+    
+        [Fact]
+        public void InboxAlertsOnceAMinuteThenShowsAndMarksTheMessageRead()
+        {
+            string strDir, strErrMsg;
+            MainLogic ml = Login("1", out strDir);
+            ml.CurrentUserInfo.RowID = "REG-1";
+            Execute(strDir, "insert into tbP2pRecvMessageManage(ID,RegCode,Title,Mark,ReceiveDate,ShowType,frequency) values(7,'REG-1','年检通知','请于月底前报送。','2026-01-02',1,7)");
+            Execute(strDir, "insert into tbP2pRecvMessageManage(ID,RegCode,Title,Mark,ReceiveDate,IsLook,LastRemainDate) values(8,'REG-1','旧消息','','2026-01-01',1,'2026-01-01')");
+            Assert.True(ml.ReadUserDefaultData(out strErrMsg), strErrMsg);
+
+            int nPageIndex = 1, nRecordSetCount = 0, nPageCount = 0;
+            DataTable inbox = ml.ReadRecvMessageDataTable("", "", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg);
+            Assert.Equal(2, nRecordSetCount);
+            Assert.Equal("年检通知", inbox.Rows[0]["Title"]);
+
+            using (ToolStrip strip = new ToolStrip())
+            {
+                ToolStripLabel label = new ToolStripLabel();
+                strip.Items.Add(label);
+                ml.AlterToolStripLabel = label;
+                OutBridge bridge = new OutBridge();
+                bridge.TimeAlert();
+                Assert.Null(label.Text);
+                bridge.TimeAlert();
+                Assert.Equal("年检通知", label.Text);
+                Assert.Equal("7", label.Tag);
+                Assert.Equal(0, ml.CurrentUserInfo.AlertDT.Rows.Count);
+            }
+            DataTable detail = ml.ReadRecvMessageDataDetailsTable("7", out strErrMsg);
+            Assert.Equal("每周", detail.Rows[0]["FrequencyName"]);
+            Assert.NotEqual(DBNull.Value, detail.Rows[0]["LastRemainDate"]);
+
+            Assert.True(ml.UpdateRecvMessageIsLook("7", out strErrMsg), strErrMsg);
+            Assert.True(ml.DeleteRecvMessageInfo("8", out strErrMsg), strErrMsg);
+            inbox = ml.ReadRecvMessageDataTable("", "", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg);
+            Assert.Equal(1, nRecordSetCount);
+            Assert.Equal(1, Convert.ToInt32(inbox.Rows[0]["IsLook"]));
+        }
+
+        [Fact]
+        public void ShortMessageTemplatesAreKeptInGroups()
+        {
+            string strDir, strErrMsg;
+            MainLogic ml = Login("1", out strDir);
+            ml.CurrentUserInfo.RowID = "REG-1";
+            string strGroupID = "";
+            Assert.True(ml.UpdateShortMessageGroupInfo(ref strGroupID, "节日问候", "0", out strErrMsg), strErrMsg);
+            DataTable dt = ml.GetCommonShortMessageManageDataSet(strGroupID, "", out strErrMsg);
+            DataRow dr = dt.NewRow();
+            dr["GroupID"] = strGroupID;
+            dr["Mark"] = "新年快乐！";
+            dt.Rows.Add(dr);
+            Assert.True(ml.UpdateCommonShortMessageManageInfo(dr, out strErrMsg), strErrMsg);
+            dr["Mark"] = "春节快乐！";
+            dr.AcceptChanges();
+            dr.SetModified();
+            Assert.True(ml.UpdateCommonShortMessageManageInfo(dr, out strErrMsg), strErrMsg);
+            dt = ml.GetCommonShortMessageManageDataSet(strGroupID, "", out strErrMsg);
+            Assert.Equal("春节快乐！", Assert.Single(dt.Rows.Cast<DataRow>())["Mark"]);
+            Assert.Equal("节日问候", ml.GetShortMessageGroupManageDataSet(out strErrMsg).Rows[0]["Name"]);
+        }
     }
 }
