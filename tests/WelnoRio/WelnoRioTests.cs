@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -14,16 +13,8 @@ namespace Tests.WelnoRio
     /// <summary>
     /// The messaging client (005) on its local SQLite database. One class: the core logic is a single instance.
     /// </summary>
-    public class WelnoRioTests
+    public partial class WelnoRioTests
     {
-        static WelnoRioTests()
-        {
-            // xunit runs a shadow copy of the assemblies; the native SQLite library has to sit beside that copy.
-            string strCopy = Path.Combine(Path.GetDirectoryName(typeof(SQLiteConnection).Assembly.Location), "SQLite.Interop.dll");
-            if (!File.Exists(strCopy))
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SQLite.Interop.dll"), strCopy);
-        }
-
         /// <summary>A fresh program folder with the schema, and the operator admin logged in through OutBridge.</summary>
         internal static MainLogic Login(string strType, out string strDir)
         {
@@ -42,13 +33,22 @@ namespace Tests.WelnoRio
             return "Data Source=" + Path.Combine(strDir, "local.db");
         }
 
-        internal static void Execute(string strDir, string strSql)
+        internal static void Execute(string strSql)
         {
-            using (SQLiteConnection conn = new SQLiteConnection(Conn(strDir)))
+            UserInfo ui = MainLogic.CreateInstance().CurrentUserInfo;
+            string strErrMsg;
+            Assert.True(ui.InitConnection(out strErrMsg), strErrMsg);
+            try
             {
-                conn.Open();
-                using (SQLiteCommand cmd = new SQLiteCommand(strSql, conn))
+                using (BelralinCommand cmd = ui.CreateCommand())
+                {
+                    cmd.CommandText = strSql;
                     cmd.ExecuteNonQuery();
+                }
+            }
+            finally
+            {
+                ui.CloseConnection();
             }
         }
 
@@ -83,7 +83,7 @@ namespace Tests.WelnoRio
         {
             string strDir, strErrMsg;
             MainLogic ml = Login("3", out strDir);
-            Execute(strDir, "insert into tbP2pMenuManage(ID,Name,ClassName,Paramter1,Paramter2,ItemType,FileName,AssemblyName) values(2,'单位信息','WelnoRio.RegisterInfo.CorpBasicEditForm','','','1','','')");
+            Execute("insert into tbP2pMenuManage(ID,Name,ClassName,Paramter1,Paramter2,ItemType,FileName,AssemblyName) values(2,'单位信息','WelnoRio.RegisterInfo.CorpBasicEditForm','','','1','','')");
             Assert.True(ml.ReadUserDefaultData(out strErrMsg), strErrMsg);
             using (Panel panel = new Panel())
             {
@@ -201,8 +201,8 @@ namespace Tests.WelnoRio
             string strDir, strErrMsg;
             MainLogic ml = Login("1", out strDir);
             ml.CurrentUserInfo.RowID = "REG-1";
-            Execute(strDir, "insert into tbP2pRecvMessageManage(ID,RegCode,Title,Mark,ReceiveDate,ShowType,frequency) values(7,'REG-1','年检通知','请于月底前报送。','2026-01-02',1,7)");
-            Execute(strDir, "insert into tbP2pRecvMessageManage(ID,RegCode,Title,Mark,ReceiveDate,IsLook,LastRemainDate) values(8,'REG-1','旧消息','','2026-01-01',1,'2026-01-01')");
+            Execute("insert into tbP2pRecvMessageManage(ID,RegCode,Title,Mark,ReceiveDate,ShowType,frequency) values(7,'REG-1','年检通知','请于月底前报送。','2026-01-02',1,7)");
+            Execute("insert into tbP2pRecvMessageManage(ID,RegCode,Title,Mark,ReceiveDate,IsLook,LastRemainDate) values(8,'REG-1','旧消息','','2026-01-01',1,'2026-01-01')");
             Assert.True(ml.ReadUserDefaultData(out strErrMsg), strErrMsg);
 
             int nPageIndex = 1, nRecordSetCount = 0, nPageCount = 0;

@@ -764,7 +764,6 @@ namespace WelnoRio.OperationLogic
             {
             string strErrMsg ="";
                 DataSet tempds = DecompressDataSet(e.Result ,out strErrMsg);
-                tempQEIDownLoadDataState.IsEnd = true;
                 tempQEIDownLoadDataState.Result = tempds!=null;
                 if (tempds != null)
                 {
@@ -782,6 +781,7 @@ namespace WelnoRio.OperationLogic
                 {
                     tempQEIDownLoadDataState.SetDUpdateText("读取短信发送状态失败！" + e.strErrMsg + "\r\n");
                 }
+                tempQEIDownLoadDataState.IsEnd = true;
             }
         }
 
@@ -970,7 +970,6 @@ namespace WelnoRio.OperationLogic
             }
             else
             {
-                tempQEIDownLoadDataState.IsEnd = true;
                 tempQEIDownLoadDataState.Result = e.Result;
                 tempQEIDownLoadDataState.ErrMsg = e.strErrMsg;
                 if (e.Result)
@@ -982,6 +981,7 @@ namespace WelnoRio.OperationLogic
                     if (!bl)
                         tempQEIDownLoadDataState.ErrMsg = strErrMsg;
                 }
+                tempQEIDownLoadDataState.IsEnd = true;
             }
         }
 

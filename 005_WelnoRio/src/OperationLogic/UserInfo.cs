@@ -153,7 +153,6 @@ namespace WelnoRio.OperationLogic
             catch (Exception)
             {
                 CloseAll();
-                SQLiteConnection.ClearAllPools();
                 File.Delete(strFileName);
                 throw;
             }

@@ -63,6 +63,9 @@ namespace ServiceHost.Platform
             dt.TableName = "tbP2pMessageManage";
             foreach (DataRow dr in dt.Select().Where(r => have.Contains(r["ID"].ToString())))
                 dt.Rows.Remove(dr);
+            dt.Columns.Add("ReceiveDate", typeof(DateTime));
+            foreach (DataRow dr in dt.Rows)
+                dr["ReceiveDate"] = DateTime.Now;
             return Common.Belralin.CompressionDataSet(ds, ref strErrMsg);
         }
 
