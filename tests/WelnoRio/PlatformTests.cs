@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
+using System.Linq;
+using System.Threading;
+using WelnoRio;
+using WelnoRio.OperationLogic;
+using Xunit;
+
+namespace Tests.WelnoRio
+{
+    /// <summary>
+    /// The client with the platform's stand-in services. The registration code is set by the test: activation is a
+    /// licence server that always refuses, so these tries begin behind it.
+    /// </summary>
+    public partial class WelnoRioTests
+    {
+        static MainLogic LoginWithPlatform(out global::ServiceHost.Host host, out string strRegCode)
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            host = global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Platform.ClientService).Assembly);
+            string strDir;
+            MainLogic ml = Login("1", out strDir);
+            ml.CurrentUserInfo.ServerIP = "http://127.0.0.1:" + port + "/";
+            ml.CurrentUserInfo.ServerIP2 = ml.CurrentUserInfo.ServerIP;
+            strRegCode = Guid.NewGuid().ToString("N");
+            global::ServiceHost.Db.Execute("insert into tbP2pRegInfo(RegCode,UserType) values(@p0,'1')", strRegCode);
+            ml.CurrentUserInfo.RowID = strRegCode;
+            return ml;
+        }
+
+        static void WaitEnd(QEIDownLoadDataState state)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!state.IsEnd && sw.Elapsed.TotalSeconds < 20)
+                Thread.Sleep(50);
+            Assert.True(state.IsEnd);
+        }
+
+        [Fact]
+        public void ActivationIsRefusedByTheLicenceServer()
+        {
+            global::ServiceHost.Host host;
+            string strRegCode, strErrMsg;
+            MainLogic ml = LoginWithPlatform(out host, out strRegCode);
+            using (host)
+            {
+                ml.CurrentUserInfo.RowID = "";
+                OutBridge bridge = new OutBridge();
+                DataSet ds = new DataSet();
+                ds.Tables.Add("tbP2pCorpBasicInfo").Columns.Add("CorpName");
+                ds.Tables[0].Rows.Add("北京设计院");
+                Assert.False(bridge.ActivateProduct("1234-5678-9012-3456", ds, out strErrMsg));
+                Assert.Equal("注册码无效，激活失败！", strErrMsg);
+                Assert.False(bridge.AutoActivateProduct(ds, out strErrMsg));
+                Assert.Equal("", bridge.ReadRegInfo());
+                Assert.Equal(-1, bridge.TestIsViald("1", "1234-5678-9012-3456", "1", out strErrMsg));
+            }
+        }
+
+        [Fact]
+        public void MessageSentToFirmsIsReceivedIntoTheInboxOnce()
+        {
+            global::ServiceHost.Host host;
+            string strSender, strErrMsg;
+            MainLogic ml = LoginWithPlatform(out host, out strSender);
+            using (host)
+            {
+                string strReceiver = Guid.NewGuid().ToString("N");
+                global::ServiceHost.Db.Execute("insert into tbP2pRegInfo(RegCode,UserType) values(@p0,'1')", strReceiver);
+                Assert.True(new OutBridge().SendMessage2("1", "", "", "", "1", "年检通知\n请各单位于月底前报送。", 0, 0, 0, "", null, out strErrMsg), strErrMsg);
+
+                ml.CurrentUserInfo.RowID = strReceiver;
+                for (int i = 0; i < 2; i++)
+                {
+                    QEIDownLoadDataState state = new QEIDownLoadDataState();
+                    Assert.True(ml.ReadRecvMessageDataForServer(state, out strErrMsg), strErrMsg);
+                    WaitEnd(state);
+                    Assert.Equal(i == 0, state.Result);
+                }
+                int nPageIndex = 1, nRecordSetCount = 0, nPageCount = 0;
+                DataTable inbox = ml.ReadRecvMessageDataTable("", "", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg);
+                DataRow dr = Assert.Single(inbox.Rows.Cast<DataRow>());
+                Assert.Equal("年检通知", dr["Title"]);
+                Assert.Equal(1, ml.CurrentUserInfo.MessageCount);
+                Assert.Equal(1, Convert.ToInt32(global::ServiceHost.Db.Query("select IsReceive from tbP2pMessageManage where RecvRegCode=@p0", strReceiver).Tables[0].Rows[0][0]));
+            }
+        }
+
+        [Fact]
+        public void HandsetMessagesAreQueuedAndTheirStateIsFetched()
+        {
+            global::ServiceHost.Host host;
+            string strRegCode, strErrMsg;
+            MainLogic ml = LoginWithPlatform(out host, out strRegCode);
+            using (host)
+            {
+                DataSet ds = new DataSet();
+                DataTable dt = ds.Tables.Add();
+                dt.Columns.Add("LinkManName");
+                dt.Columns.Add("HPhone");
+                dt.Columns.Add("Mark");
+                dt.Rows.Add("张三", "13900000000", "明天上午开会。");
+                QEIDownLoadDataState state = new QEIDownLoadDataState { ds = ds, SequenceID = "S1", HPhoneMark = "2", IsPlanSend = "0", PlanSendDate = "" };
+                Assert.True(ml.SendHPhoneMessageInfo(ds, "S1", "2", "0", "", state, out strErrMsg), strErrMsg);
+                WaitEnd(state);
+                Assert.True(state.Result, state.ErrMsg);
+
+                int nPageIndex = 1, nRecordSetCount = 0, nPageCount = 0;
+                Assert.Single(ml.GetSendHphoneManageDataSet("0", "1", "", "ID", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg).Tables[0].Rows);
+                state = new QEIDownLoadDataState();
+                Assert.True(ml.UpdateSendShortMessageStatus(state, out strErrMsg), strErrMsg);
+                WaitEnd(state);
+                DataTable sent = ml.GetSendHphoneManageDataSet("0", "2", "", "ID", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg).Tables[0];
+                Assert.Equal("13900000000", Assert.Single(sent.Rows.Cast<DataRow>())["HPhone"]);
+            }
+        }
+    }
+}
