@@ -29,7 +29,8 @@ namespace Tests.WelnoRio
             ml.CurrentUserInfo.ServerIP = "http://127.0.0.1:" + port + "/";
             ml.CurrentUserInfo.ServerIP2 = ml.CurrentUserInfo.ServerIP;
             strRegCode = Guid.NewGuid().ToString("N");
-            global::ServiceHost.Db.Execute("insert into tbP2pRegInfo(RegCode,UserType) values(@p0,'1')", strRegCode);
+            global::ServiceHost.Db.Execute("insert into tbP2pRegInfo(ID,RegCode,UserType,BeginDate,EndDate,ShortMsgCount,ConsumeShortMsgCount,HPhoneCount) values(@p0,@p1,'1','2026-01-01','2027-12-31',500,0,1)",
+                new Random().Next(1000, int.MaxValue), strRegCode);
             ml.CurrentUserInfo.RowID = strRegCode;
             return ml;
         }
@@ -118,6 +119,37 @@ namespace Tests.WelnoRio
                 WaitEnd(state);
                 DataTable sent = ml.GetSendHphoneManageDataSet("0", "2", "", "ID", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg).Tables[0];
                 Assert.Equal("13900000000", Assert.Single(sent.Rows.Cast<DataRow>())["HPhone"]);
+            }
+        }
+    
+        [Fact]
+        public void RegisteredFirmGetsItsQuotasAndHandsetAlerts()
+        {
+            global::ServiceHost.Host host;
+            string strRegCode, strErrMsg;
+            MainLogic ml = LoginWithPlatform(out host, out strRegCode);
+            using (host)
+            {
+                Execute("insert into tbP2pRegInfo(ID,RegCode) values(1,'" + strRegCode + "')");
+                string strCorpCode = Guid.NewGuid().ToString("N").Substring(0, 12);
+                DataSet ds = new DataSet();
+                DataTable dt = ds.Tables.Add("tbP2pCorpBasicInfo");
+                dt.Columns.Add("CorpName");
+                dt.Columns.Add("CorpCode");
+                dt.Columns.Add("HPhone");
+                dt.Rows.Add("北京设计院", strCorpCode, "13900000000");
+                Assert.True(ml.RegisterInfoForServer(ds, out strErrMsg), strErrMsg);
+                Assert.Equal("2027-12-31", ml.CurrentUserInfo.EndDate);
+                Assert.Equal(500, new OutBridge().ShortMsgCount);
+                DataTable local = ml.ReadRegisterInfo(out strErrMsg);
+                Assert.Equal(ml.CurrentUserInfo.CorpID, local.Rows[0]["ID"].ToString());
+                Assert.Equal("2027-12-31", ml.CurrentUserInfo.EndDate);
+
+                OutBridge bridge = new OutBridge();
+                Assert.True(bridge.TestCorpBasicInfoHPhoneIsValid("北京设计院", strCorpCode, "", 1, "1", out strErrMsg), strErrMsg);
+                Assert.False(bridge.TestCorpBasicInfoHPhoneIsValid("无名单位", "none", "", 1, "1", out strErrMsg));
+                Assert.True(bridge.SendCorpBasicInfoHPhone("管理员", "北京设计院", strCorpCode, "", 1, "1", "请更新单位信息。", out strErrMsg), strErrMsg);
+                Assert.Equal(1, global::ServiceHost.Db.Query("select ID from tbP2pHPhoneMessage where RegCode=@p0 and HPhone='13900000000'", strRegCode).Tables[0].Rows.Count);
             }
         }
     }

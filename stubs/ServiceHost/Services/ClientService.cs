@@ -51,6 +51,104 @@ namespace ServiceHost.Platform
         }
 
         /// <summary>
+        /// Keeps the caller's identity (firm, management department or person: the row of ds, with ROW_GUID) under its
+        /// registration, and answers the registration's number, validity dates and message quotas.
+        /// </summary>
+        private bool UpdateIdentity(string strTable, DataSet ds, out string strCorpId, out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)
+        {
+            strCorpId = strBeginDate = strEndDate = strBeginDate2 = strEndDate2 = strErrMsg = "";
+            strHPhoneCount = "0";
+            DataTable reg = Db.Query("select ID,BeginDate,EndDate,ShortMsgCount,ConsumeShortMsgCount,HPhoneCount from tbP2pRegInfo where RegCode=@p0", RegCode).Tables[0];
+            if (RegCode == "" || reg.Rows.Count == 0)
+            {
+                strErrMsg = "注册码无效！";
+                return false;
+            }
+            DataRow r = reg.Rows[0];
+            strCorpId = r["ID"].ToString();
+            strBeginDate = r["BeginDate"] == DBNull.Value ? "" : Convert.ToDateTime(r["BeginDate"]).ToString("yyyy-MM-dd");
+            strEndDate = r["EndDate"] == DBNull.Value ? "" : Convert.ToDateTime(r["EndDate"]).ToString("yyyy-MM-dd");
+            strBeginDate2 = r["ShortMsgCount"].ToString();
+            strEndDate2 = r["ConsumeShortMsgCount"].ToString();
+            strHPhoneCount = r["HPhoneCount"] == DBNull.Value ? "0" : r["HPhoneCount"].ToString();
+            DataColumnCollection columns = Db.Query("select * from " + strTable + " where 1=0").Tables[0].Columns;
+            DataRow dr = ds.Tables[0].Rows[0];
+            string[] names = ds.Tables[0].Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(n => columns.Contains(n) && string.Compare(n, "ID", true) != 0).ToArray();
+            Db.Execute("delete from " + strTable + " where ID=@p0", Convert.ToInt32(strCorpId));
+            Db.Execute(string.Format("insert into {0}(ID{1}) values(@p0{2})", strTable, string.Concat(names.Select(n => "," + n)), string.Concat(names.Select((n, i) => ",@p" + (i + 1)))),
+                new object[] { Convert.ToInt32(strCorpId) }.Concat(names.Select(n => dr[n])).ToArray());
+            return true;
+        }
+
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool UpdateManageDepartInfo(DataSet ds, out string strCorpId, out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)
+        {
+            return UpdateIdentity("tbP2pManageDepartInfo", ds, out strCorpId, out strBeginDate, out strEndDate, out strBeginDate2, out strEndDate2, out strHPhoneCount, out strErrMsg);
+        }
+
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool UpdateCorpBasicInfoInfo(DataSet ds, out string strCorpId, out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)
+        {
+            return UpdateIdentity("tbP2pCorpBasicInfo", ds, out strCorpId, out strBeginDate, out strEndDate, out strBeginDate2, out strEndDate2, out strHPhoneCount, out strErrMsg);
+        }
+
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool UpdateCorpPeopleInfo(DataSet ds, out string strCorpId, out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)
+        {
+            return UpdateIdentity("tbP2pCorpPeopleInfo", ds, out strCorpId, out strBeginDate, out strEndDate, out strBeginDate2, out strEndDate2, out strHPhoneCount, out strErrMsg);
+        }
+
+        /// <summary>
+        /// Whether a registered firm (by code or full code) has a handset number for alerts.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool TestCorpBasicInfoHPhoneIsValid(string strCorpName, string strCorpCode, string strFullCorpCode, int nCorpBasicInfoTypeNum, string strMsgNum, out string strErrMsg)
+        {
+            strErrMsg = "";
+            if (CorpHPhone(strCorpCode, strFullCorpCode) != "")
+                return true;
+            strErrMsg = "单位" + strCorpName + "没有登记有效的手机号码！";
+            return false;
+        }
+
+        private static string CorpHPhone(string strCorpCode, string strFullCorpCode)
+        {
+            DataTable dt = Db.Query("select HPhone from tbP2pCorpBasicInfo where (CorpCode=@p0 or FullCorpCode=@p1) and HPhone<>''", strCorpCode, strFullCorpCode).Tables[0];
+            return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
+        }
+
+        /// <summary>
+        /// An alert about a firm's basic information, queued as a handset message to the firm's number.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool SendCorpBasicInfoHPhone(string strSendUserName, string strCorpName, string strCorpCode, string strFullCorpCode, int nCorpBasicInfoTypeNum, string strMsgNum, string strPHoneMark, out string strErrMsg)
+        {
+            if (!TestCorpBasicInfoHPhoneIsValid(strCorpName, strCorpCode, strFullCorpCode, nCorpBasicInfoTypeNum, strMsgNum, out strErrMsg))
+                return false;
+            return QueueAlert(strSendUserName, strCorpName, CorpHPhone(strCorpCode, strFullCorpCode), strPHoneMark, out strErrMsg);
+        }
+
+        /// <summary>
+        /// An alert about a person's record, queued as a handset message to the person's number.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool SendRePeopleHPhone(string strSendUserName, string strPeopleName, string strIDCard, string strPhone, string strMsgNum, string strPHoneMark, out string strErrMsg)
+        {
+            return QueueAlert(strSendUserName, strPeopleName, strPhone, strPHoneMark, out strErrMsg);
+        }
+
+        private bool QueueAlert(string strSendUserName, string strName, string strPhone, string strMark, out string strErrMsg)
+        {
+            DataSet ds = new DataSet();
+            DataTable dt = ds.Tables.Add();
+            dt.Columns.Add("LinkManName");
+            dt.Columns.Add("HPhone");
+            dt.Columns.Add("Mark");
+            dt.Rows.Add(strName, strPhone, strMark);
+            return SendHPhoneMessageInfo(ds, Guid.NewGuid().ToString("N"), "", "", strSendUserName, "1", "0", "", out strErrMsg);
+        }
+
+        /// <summary>
         /// The messages waiting for the caller, less those it already has (IDs "1,2,3"), as table tbP2pMessageManage.
         /// </summary>
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
