@@ -123,7 +123,7 @@ namespace Tests.WelnoRio
         }
     
         [Fact]
-        public void RegisteredFirmGetsItsQuotasAndHandsetAlerts()
+        public void RegisteredFirmGetsItsQuotasHandsetAlertsAndIsListed()
         {
             global::ServiceHost.Host host;
             string strRegCode, strErrMsg;
@@ -150,6 +150,11 @@ namespace Tests.WelnoRio
                 Assert.False(bridge.TestCorpBasicInfoHPhoneIsValid("无名单位", "none", "", 1, "1", out strErrMsg));
                 Assert.True(bridge.SendCorpBasicInfoHPhone("管理员", "北京设计院", strCorpCode, "", 1, "1", "请更新单位信息。", out strErrMsg), strErrMsg);
                 Assert.Equal(1, global::ServiceHost.Db.Query("select ID from tbP2pHPhoneMessage where RegCode=@p0 and HPhone='13900000000'", strRegCode).Tables[0].Rows.Count);
+
+                int nPageIndex = 1, nRecordSetCount = 0, nPageCount = 0;
+                DataSet firms = ml.GetCorpBasicInfoManageDataSet("", "", 1000, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg);
+                Assert.Contains(firms.Tables["tbP2pCorpBasicInfo"].Rows.Cast<DataRow>(), r => r["CorpCode"].ToString() == strCorpCode);
+                Assert.Equal(nRecordSetCount, firms.Tables[0].Rows.Count);
             }
         }
     }

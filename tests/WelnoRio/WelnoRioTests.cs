@@ -156,7 +156,7 @@ namespace Tests.WelnoRio
         }
 
         [Fact]
-        public void OperatorsManagedByTheHostProgramCanLogIn()
+        public void OperatorsManagedByTheHostProgramCanLogInWithTheirPermissions()
         {
             string strDir, strErrMsg;
             Login("1", out strDir);
@@ -166,6 +166,14 @@ namespace Tests.WelnoRio
             Assert.True(bridge.ValidityUser(null, "1", "3", Conn(strDir), "wang", "pw", out strErrMsg), strErrMsg);
             Assert.Equal("王工程师", MainLogic.CreateInstance().CurrentUserInfo.UserShowName);
             Assert.False(MainLogic.CreateInstance().CurrentUserInfo.IsSystemUser);
+            MainLogic ml = MainLogic.CreateInstance();
+            string strUserID = ml.CurrentUserInfo.UserID;
+            bool IsAdmin;
+            Assert.True(ml.UpdatePowerInfo(strUserID, "11,12", 0, out strErrMsg), strErrMsg);
+            Assert.True(ml.UpdatePowerInfo(strUserID, "12,13,", 0, out strErrMsg), strErrMsg);
+            DataSet powers = ml.GetUserPowerManageDataSet(strUserID, out IsAdmin, out strErrMsg);
+            Assert.False(IsAdmin);
+            Assert.Equal(new[] { "12", "13" }, powers.Tables["tbp2pUserPowerManage"].Rows.Cast<DataRow>().Select(r => r["PowerID"].ToString()).OrderBy(x => x));
 
             Assert.True(bridge.UpdateUserInfo("1", "3", Conn(strDir), "K7", "wang", "王工", false, "other", 0, out strErrMsg), strErrMsg);
             Assert.True(bridge.ValidityUser(null, "1", "3", Conn(strDir), "wang", "pw", out strErrMsg), strErrMsg);

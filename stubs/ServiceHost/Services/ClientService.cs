@@ -149,6 +149,47 @@ namespace ServiceHost.Platform
         }
 
         /// <summary>
+        /// The dictionaries of the management departments' information.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] GetManageDepartInfoDiscDataSet(out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataSet ds = new DataSet();
+            foreach (string strTable in new[] { "tbP2PManageDepartLevelDic", "TBP2PSTATEDIC", "TBP2PCITYDIC", "tbP2pManageDepartSoftTypeDic" })
+            {
+                DataTable dt = Db.Query("select * from " + strTable).Tables[0].Copy();
+                dt.TableName = strTable;
+                ds.Tables.Add(dt);
+            }
+            return Common.Belralin.CompressionDataSet(ds, ref strErrMsg);
+        }
+
+        /// <summary>
+        /// The registered management departments (the screens' filter and order are not applied).
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] GettbP2pManageDepartInfoManageDataSet(string strFilter, string strSort, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataSet ds = Db.Query("select * from tbP2pManageDepartInfo order by ID");
+            ds.Tables[0].TableName = "tbP2pManageDepartInfo";
+            return Common.Belralin.CompressionDataSet(ds, ref strErrMsg);
+        }
+
+        /// <summary>
+        /// One page of the registered firms (the screens' filter and order are not applied).
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] GetCorpBasicInfoManageDataSet(string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataTable dt = Db.Query("select * from tbP2pCorpBasicInfo order by ID").Tables[0];
+            dt.TableName = "tbP2pCorpBasicInfo";
+            return MessageInfoService.Page(dt, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, ref strErrMsg);
+        }
+
+        /// <summary>
         /// The messages waiting for the caller, less those it already has (IDs "1,2,3"), as table tbP2pMessageManage.
         /// </summary>
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]

@@ -46,8 +46,15 @@ namespace ServiceHost.Platform
         public byte[] ReadRecvMessageDataTable(string strRowID, bool IsSystemUser, string strUserID, string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
         {
             strErrMsg = "";
-            DataSet all = Db.Query("select ID,Title,Mark,SendUserName,SendDate,ReceiveDate,AffixName,IsLook " + Inbox + " order by IsLook, SendDate desc", strRowID);
-            DataTable dt = all.Tables[0];
+            DataTable dt = Db.Query("select ID,Title,Mark,SendUserName,SendDate,ReceiveDate,AffixName,IsLook " + Inbox + " order by IsLook, SendDate desc", strRowID).Tables[0];
+            return Page(dt, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, ref strErrMsg);
+        }
+
+        /// <summary>
+        /// One page (1-based nPageIndex, kept in range) of the rows, packed.
+        /// </summary>
+        internal static byte[] Page(DataTable dt, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, ref string strErrMsg)
+        {
             nRecordSetCount = dt.Rows.Count;
             nPageCount = nPageSize <= 0 ? 1 : Math.Max(1, (nRecordSetCount + nPageSize - 1) / nPageSize);
             nPageIndex = Math.Max(1, Math.Min(nPageIndex, nPageCount));
