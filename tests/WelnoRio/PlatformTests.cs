@@ -17,7 +17,7 @@ namespace Tests.WelnoRio
     /// </summary>
     public partial class WelnoRioTests
     {
-        static MainLogic LoginWithPlatform(out global::ServiceHost.Host host, out string strRegCode)
+        static MainLogic LoginWithPlatform(out global::ServiceHost.Host host, out string strRegCode, string strType = "1")
         {
             TcpListener l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
@@ -25,7 +25,7 @@ namespace Tests.WelnoRio
             l.Stop();
             host = global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Platform.ClientService).Assembly);
             string strDir;
-            MainLogic ml = Login("1", out strDir);
+            MainLogic ml = Login(strType, out strDir);
             ml.CurrentUserInfo.ServerIP = "http://127.0.0.1:" + port + "/";
             ml.CurrentUserInfo.ServerIP2 = ml.CurrentUserInfo.ServerIP;
             strRegCode = Guid.NewGuid().ToString("N");
@@ -155,6 +155,45 @@ namespace Tests.WelnoRio
                 DataSet firms = ml.GetCorpBasicInfoManageDataSet("", "", 1000, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg);
                 Assert.Contains(firms.Tables["tbP2pCorpBasicInfo"].Rows.Cast<DataRow>(), r => r["CorpCode"].ToString() == strCorpCode);
                 Assert.Equal(nRecordSetCount, firms.Tables[0].Rows.Count);
+            }
+        }
+    
+        [Fact]
+        public void ManagementDepartmentKeepsItsAddressBookOnTheServer()
+        {
+            global::ServiceHost.Host host;
+            string strRegCode, strErrMsg;
+            MainLogic ml = LoginWithPlatform(out host, out strRegCode, "2");
+            using (host)
+            {
+                string strGroupID = "";
+                Assert.True(ml.UpdateHandMessageGroupInfo(ref strGroupID, "下属单位", "0", 1, out strErrMsg), strErrMsg);
+                string strOther = "";
+                Assert.False(ml.UpdateHandMessageGroupInfo(ref strOther, "下属单位", "0", 1, out strErrMsg));
+                Assert.Equal("分组名称在已经存在！", strErrMsg);
+                Assert.Equal("下属单位", Assert.Single(ml.GetHandMessageGroupManageDataSet(out strErrMsg).Rows.Cast<DataRow>())["Name"]);
+
+                DataTable men = ml.GetLinkManManageManageDataSet(strGroupID, "", 1, out strErrMsg);
+                DataRow dr = men.NewRow();
+                dr["Name"] = "王五";
+                dr["MobileTelephone"] = "13800000000";
+                dr["GroupID"] = strGroupID;
+                dr["IsPublic"] = 1;
+                men.Rows.Add(dr);
+                DataTable spec = new DataTable();
+                spec.Columns.Add("SpecDate", typeof(DateTime));
+                spec.Columns.Add("Mark");
+                spec.Rows.Add(new DateTime(2026, 5, 1), "生日");
+                Assert.True(ml.UpdateKeHuLinkManInfo(dr, spec, out strErrMsg), strErrMsg);
+                men = ml.GetLinkManManageManageDataSet(strGroupID, "", 1, out strErrMsg);
+                string strID = Assert.Single(men.Rows.Cast<DataRow>())["ID"].ToString();
+                Assert.Equal("生日", Assert.Single(ml.GetLinkManSpecDateDataSet(strID, out strErrMsg).Rows.Cast<DataRow>())["Mark"]);
+
+                Assert.False(ml.DeleteHandMessageGroupInfo(strGroupID, out strErrMsg));
+                Assert.Equal("当前分组已经在系统中使用，不能被删除！", strErrMsg);
+                Assert.True(ml.DeleteKeHuLinkManInfo(strID, out strErrMsg), strErrMsg);
+                Assert.True(ml.DeleteHandMessageGroupInfo(strGroupID, out strErrMsg), strErrMsg);
+                Assert.Empty(ml.GetHandMessageGroupManageDataSet(out strErrMsg).Rows);
             }
         }
     }

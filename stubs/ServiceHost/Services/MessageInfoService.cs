@@ -3,6 +3,7 @@
 // code comes as an argument. Activation is a licence server: it always refuses.
 using System;
 using System.Data;
+using System.Linq;
 using System.Web.Services;
 
 namespace ServiceHost.Platform
@@ -84,6 +85,113 @@ namespace ServiceHost.Platform
         {
             strErrMsg = "";
             return Db.Execute("update tbP2pMessageManage set IsDelete=1 where RecvRegCode=@p0 and ID=@p1", strRowID, int.Parse(strID)) > 0;
+        }
+    
+        /// <summary>
+        /// The address-book groups of a registration.
+        /// </summary>
+        [WebMethod]
+        public byte[] GetHandMessageGroupManageDataSet(string strRowID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            return Common.Belralin.CompressionDataSet(Db.Query("select * from tbP2pHandMessageGroupDic where RegCode=@p0 order by ParentID,SortNum", strRowID), ref strErrMsg);
+        }
+
+        /// <summary>
+        /// Adds a group (strID "": the next number, last in its parent) or renames one; names are unique under a parent.
+        /// </summary>
+        [WebMethod]
+        public bool UpdateHandMessageGroupInfo(string strRowID, ref string strID, string strName, string strParentID, int IsPublic, string strUserID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataTable same = Db.Query("select ID from tbP2pHandMessageGroupDic where RegCode=@p0 and ParentID=@p1 and Name=@p2 and IsPublic=@p3", strRowID, int.Parse(strParentID), strName, IsPublic).Tables[0];
+            if (same.Rows.Count > 0 && same.Rows[0][0].ToString() != strID)
+            {
+                strErrMsg = "分组名称在已经存在！";
+                return false;
+            }
+            if (strID != "")
+                return Db.Execute("update tbP2pHandMessageGroupDic set Name=@p0 where ID=@p1", strName, int.Parse(strID)) > 0;
+            strID = (Max("ID", "1=1") + 1).ToString();
+            int nSort = Max("SortNum", "RegCode=@p0 and ParentID=@p1", strRowID, int.Parse(strParentID)) + 1;
+            Db.Execute("insert into tbP2pHandMessageGroupDic(ID,Name,ParentID,SortNum,IsPublic,UserID,RegCode) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6)",
+                int.Parse(strID), strName, int.Parse(strParentID), nSort, IsPublic, int.Parse(strUserID), strRowID);
+            return true;
+        }
+
+        private static int Max(string strColumn, string strWhere, params object[] values)
+        {
+            object max = Db.Query("select max(" + strColumn + ") from tbP2pHandMessageGroupDic where " + strWhere, values).Tables[0].Rows[0][0];
+            return max == DBNull.Value ? 0 : Convert.ToInt32(max);
+        }
+
+        [WebMethod]
+        public bool DeleteHandMessageGroupInfo(string strID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            if (Db.Query("select ID from tbP2pLinkManManage where GroupID=@p0", int.Parse(strID)).Tables[0].Rows.Count > 0)
+            {
+                strErrMsg = "当前分组已经在系统中使用，不能被删除！";
+                return false;
+            }
+            if (Db.Query("select ID from tbP2pHandMessageGroupDic where ParentID=@p0", int.Parse(strID)).Tables[0].Rows.Count > 0)
+            {
+                strErrMsg = "当前分组下面还存在有子分组，请先删除所有子分组，才能删除当前分组节点！";
+                return false;
+            }
+            return Db.Execute("delete from tbP2pHandMessageGroupDic where ID=@p0", int.Parse(strID)) > 0;
+        }
+
+        /// <summary>
+        /// The contacts of a group (the screens' filter is not applied).
+        /// </summary>
+        [WebMethod]
+        public byte[] GetLinkManManageManageDataSet(string strRowID, string strGroupID, string strFilter, int IsPublic, string strUserID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            return Common.Belralin.CompressionDataSet(Db.Query("select * from tbP2pLinkManManage where RegCode=@p0 and GroupID=@p1 and IsPublic=@p2 order by ID", strRowID, int.Parse(strGroupID), IsPublic), ref strErrMsg);
+        }
+
+        /// <summary>
+        /// Adds (bInsert, strKeyID gets the new number) or changes a contact from the row of ds, with its special dates.
+        /// </summary>
+        [WebMethod]
+        public bool UpdateKeHuLinkManInfo(string strRowID, ref string strKeyID, DataSet ds, DataSet specds, string strUserID, bool bInsert, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataColumnCollection columns = Db.Query("select * from tbP2pLinkManManage where 1=0").Tables[0].Columns;
+            DataRow dr = ds.Tables[0].Rows[0];
+            string[] names = ds.Tables[0].Columns.Cast<DataColumn>().Select(c => c.ColumnName)
+                .Where(n => columns.Contains(n) && dr[n] != DBNull.Value && !new[] { "ID", "RegCode", "UserID" }.Contains(n, StringComparer.OrdinalIgnoreCase)).ToArray();
+            if (bInsert)
+            {
+                object max = Db.Query("select max(ID) from tbP2pLinkManManage").Tables[0].Rows[0][0];
+                strKeyID = (max == DBNull.Value ? 1 : Convert.ToInt32(max) + 1).ToString();
+                Db.Execute("insert into tbP2pLinkManManage(ID,RegCode,UserID) values(@p0,@p1,@p2)", int.Parse(strKeyID), strRowID, int.Parse(strUserID));
+            }
+            if (names.Length > 0)
+                Db.Execute("update tbP2pLinkManManage set " + string.Join(",", names.Select((n, i) => n + "=@p" + (i + 1))) + " where ID=@p0",
+                    new object[] { int.Parse(strKeyID) }.Concat(names.Select(n => dr[n])).ToArray());
+            Db.Execute("delete from tbp2pspecDateManage where LinkManID=@p0", int.Parse(strKeyID));
+            if (specds != null)
+                foreach (DataRow spec in specds.Tables[0].Rows)
+                    Db.Execute("insert into tbp2pspecDateManage(LinkManID,SpecDate,Mark) values(@p0,@p1,@p2)", int.Parse(strKeyID), spec["SpecDate"], spec["Mark"]);
+            return true;
+        }
+
+        [WebMethod]
+        public byte[] GetLinkManSpecDateDataSet(string strID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            return Common.Belralin.CompressionDataSet(Db.Query("select * from tbp2pspecDateManage where LinkManID=@p0 order by SpecDate", int.Parse(strID)), ref strErrMsg);
+        }
+
+        [WebMethod]
+        public bool DeleteKeHuLinkManInfo(string strID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            Db.Execute("delete from tbp2pspecDateManage where LinkManID=@p0", int.Parse(strID));
+            return Db.Execute("delete from tbP2pLinkManManage where ID=@p0", int.Parse(strID)) > 0;
         }
     }
 }
