@@ -8,6 +8,10 @@ using WelnoRio;
 using WelnoRio.OperationLogic;
 using Xunit;
 
+// Mono's Windows Forms and its SQLite start up unsafely when test classes run at once on several threads (the test
+// host crashes now and then): the whole test assembly runs one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests.WelnoRio
 {
     /// <summary>
