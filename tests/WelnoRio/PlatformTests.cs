@@ -196,5 +196,39 @@ namespace Tests.WelnoRio
                 Assert.Empty(ml.GetHandMessageGroupManageDataSet(out strErrMsg).Rows);
             }
         }
+    
+        [Fact]
+        public void ManagementDepartmentKeepsTemplatesAndHandsetQueueOnTheServer()
+        {
+            global::ServiceHost.Host host;
+            string strRegCode, strErrMsg;
+            MainLogic ml = LoginWithPlatform(out host, out strRegCode, "2");
+            using (host)
+            {
+                string strGroupID = "";
+                Assert.True(ml.UpdateShortMessageGroupInfo(ref strGroupID, "会议通知", "0", out strErrMsg), strErrMsg);
+                DataTable dt = ml.GetCommonShortMessageManageDataSet(strGroupID, "", out strErrMsg);
+                DataRow dr = dt.NewRow();
+                dr["GroupID"] = strGroupID;
+                dr["Mark"] = "请准时参会。";
+                dt.Rows.Add(dr);
+                Assert.True(ml.UpdateCommonShortMessageManageInfo(dr, out strErrMsg), strErrMsg);
+                Assert.Equal("请准时参会。", Assert.Single(ml.GetCommonShortMessageManageDataSet("-1", "", out strErrMsg).Rows.Cast<DataRow>())["Mark"]);
+                Assert.False(ml.DeleteShortMessageGroupInfo(strGroupID, out strErrMsg));
+
+                DataSet ds = new DataSet();
+                DataTable sms = ds.Tables.Add();
+                sms.Columns.Add("LinkManName");
+                sms.Columns.Add("HPhone");
+                sms.Columns.Add("Mark");
+                sms.Rows.Add("赵六", "13700000000", dr["Mark"]);
+                QEIDownLoadDataState state = new QEIDownLoadDataState { ds = ds, SequenceID = "S2", HPhoneMark = "1", IsPlanSend = "0", PlanSendDate = "" };
+                Assert.True(ml.SendHPhoneMessageInfo(ds, "S2", "1", "0", "", state, out strErrMsg), strErrMsg);
+                WaitEnd(state);
+                int nPageIndex = 1, nRecordSetCount = 0, nPageCount = 0;
+                DataSet sent = ml.GetSendHphoneManageDataSet("0", "2", "", "", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg);
+                Assert.Equal("13700000000", Assert.Single(sent.Tables[0].Rows.Cast<DataRow>())["HPhone"]);
+            }
+        }
     }
 }

@@ -157,11 +157,14 @@ namespace WelnoRio.OperationLogic
         }
 
         /// <summary>
-        /// 读入登录后需要的数据：代理设置、注册信息、字典、功能菜单和待提醒的消息。
+        /// 读入登录后需要的数据：代理设置、平台地址、注册信息、字典、功能菜单和待提醒的消息。
         /// </summary>
         public bool ReadUserDefaultData(out string strErrMsg)
         {
             ReadProxyInfo();
+            // 还不知道政企服务平台的地址时，向名称服务器查询（查不到时只是不能使用平台的功能）。
+            if (m_UserInfo.ServerIP == "")
+                GetServerUrl(out strErrMsg);
             DataTable dt = ReadRegisterInfo(out strErrMsg);
             if (dt == null)
                 return false;

@@ -11,7 +11,9 @@ namespace WelnoRio.BelralinService
     {
         public NameServer()
         {
-            Url = ConfigurationManager.AppSettings["WelnoRio_BelralinService_NameServer"];
+            string strUrl = ConfigurationManager.AppSettings["WelnoRio_BelralinService_NameServer"];
+            if (strUrl != null)
+                Url = strUrl;
         }
 
         [SoapDocumentMethod]

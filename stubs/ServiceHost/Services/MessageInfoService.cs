@@ -193,5 +193,96 @@ namespace ServiceHost.Platform
             Db.Execute("delete from tbp2pspecDateManage where LinkManID=@p0", int.Parse(strID));
             return Db.Execute("delete from tbP2pLinkManManage where ID=@p0", int.Parse(strID)) > 0;
         }
+    
+        /// <summary>
+        /// The groups of short-message templates of a registration.
+        /// </summary>
+        [WebMethod]
+        public byte[] GetShortMessageGroupManageDataSet(string strRowID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            return Common.Belralin.CompressionDataSet(Db.Query("select * from tbP2pCommonShortMessageGroupDic where RegCode=@p0 order by ParentID,SortNum", strRowID), ref strErrMsg);
+        }
+
+        [WebMethod]
+        public bool UpdateShortMessageGroupInfo(string strRowID, ref string strID, string strUserID, string strName, string strParentID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataTable same = Db.Query("select ID from tbP2pCommonShortMessageGroupDic where RegCode=@p0 and ParentID=@p1 and Name=@p2", strRowID, int.Parse(strParentID), strName).Tables[0];
+            if (same.Rows.Count > 0 && same.Rows[0][0].ToString() != strID)
+            {
+                strErrMsg = "分组名称在已经存在！";
+                return false;
+            }
+            if (strID != "")
+                return Db.Execute("update tbP2pCommonShortMessageGroupDic set Name=@p0 where ID=@p1", strName, int.Parse(strID)) > 0;
+            strID = (NextID("tbP2pCommonShortMessageGroupDic")).ToString();
+            Db.Execute("insert into tbP2pCommonShortMessageGroupDic(ID,Name,ParentID,SortNum,UserID,RegCode) values(@p0,@p1,@p2,@p0,@p3,@p4)",
+                int.Parse(strID), strName, int.Parse(strParentID), int.Parse(strUserID), strRowID);
+            return true;
+        }
+
+        private static int NextID(string strTable)
+        {
+            object max = Db.Query("select max(ID) from " + strTable).Tables[0].Rows[0][0];
+            return max == DBNull.Value ? 1 : Convert.ToInt32(max) + 1;
+        }
+
+        [WebMethod]
+        public bool DeleteShortMessageGroupInfo(string strID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            if (Db.Query("select ID from tbP2pCommonShortMessageManage where GroupID=@p0", int.Parse(strID)).Tables[0].Rows.Count > 0)
+            {
+                strErrMsg = "当前分组已经在系统中使用，不能被删除！";
+                return false;
+            }
+            return Db.Execute("delete from tbP2pCommonShortMessageGroupDic where ID=@p0", int.Parse(strID)) > 0;
+        }
+
+        /// <summary>
+        /// The templates of the groups "1,2" ("-1": all) of a registration (the screens' filter is not applied).
+        /// </summary>
+        [WebMethod]
+        public byte[] GetCommonShortMessageManageDataSet(string strRowID, string strUserID, string strGroupID, string strFilter, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataSet ds = Db.Query("select * from tbP2pCommonShortMessageManage where RegCode=@p0 order by ID desc", strRowID);
+            string[] groups = strGroupID.Split(',');
+            foreach (DataRow dr in ds.Tables[0].Select().Where(r => strGroupID != "-1" && !groups.Contains(r["GroupID"].ToString())))
+                ds.Tables[0].Rows.Remove(dr);
+            return Common.Belralin.CompressionDataSet(ds, ref strErrMsg);
+        }
+
+        [WebMethod]
+        public bool UpdateCommonShortMessageManageInfo(string strRowID, ref string strID, string strUserID, string strGroupID, string strMark, bool IsNew, out string strErrMsg)
+        {
+            strErrMsg = "";
+            if (!IsNew)
+                return Db.Execute("update tbP2pCommonShortMessageManage set Mark=@p0,GroupID=@p1 where ID=@p2", strMark, int.Parse(strGroupID), int.Parse(strID)) > 0;
+            strID = NextID("tbP2pCommonShortMessageManage").ToString();
+            Db.Execute("insert into tbP2pCommonShortMessageManage(ID,GroupID,Mark,UserID,RegCode) values(@p0,@p1,@p2,@p3,@p4)", int.Parse(strID), int.Parse(strGroupID), strMark, int.Parse(strUserID), strRowID);
+            return true;
+        }
+
+        [WebMethod]
+        public bool DeleteCommonShortMessageManageInfo(string strID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            return Db.Execute("delete from tbP2pCommonShortMessageManage where ID=@p0", int.Parse(strID)) > 0;
+        }
+
+        /// <summary>
+        /// The registration's handset messages of a state, one page (the screens' filter and order are not applied).
+        /// </summary>
+        [WebMethod]
+        public byte[] GetSendHphoneManageDataSet(string strRowID, string strUserID, string IsPlanSend, string strStatus, string strFilter, string strSort, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataTable dt = Db.Query("select LinkManName,HPhone,SendDate,Mark from tbP2pHPhoneMessage where RegCode=@p0 and UserID=@p1 and IsPlanSend=@p2 and Status=@p3 order by ID",
+                strRowID, strUserID, int.Parse(IsPlanSend), int.Parse(strStatus)).Tables[0];
+            dt.TableName = "tbP2pMessageDetails";
+            return Page(dt, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, ref strErrMsg);
+        }
     }
 }
