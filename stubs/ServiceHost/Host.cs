@@ -146,10 +146,12 @@ namespace ServiceHost
                     if (!p.IsOut) ins.Add(Member(p.Name, t, new XmlAttributes(p)));
                     if (p.ParameterType.IsByRef) outs.Add(Member(p.Name, t, new XmlAttributes(p)));
                 }
+                // One serializer at a time: Mono refuses two members mappings of the same member types in one call
+                // (e.g. string in, string out).
                 XmlReflectionImporter importer = new XmlReflectionImporter();
-                pair = XmlSerializer.FromMappings(new XmlMapping[] {
-                    importer.ImportMembersMapping(method.Name, Namespace(method), ins.ToArray(), true),
-                    importer.ImportMembersMapping(method.Name + "Response", Namespace(method), outs.ToArray(), true) });
+                pair = new XmlSerializer[] {
+                    XmlSerializer.FromMappings(new XmlMapping[] { importer.ImportMembersMapping(method.Name, Namespace(method), ins.ToArray(), true) })[0],
+                    XmlSerializer.FromMappings(new XmlMapping[] { importer.ImportMembersMapping(method.Name + "Response", Namespace(method), outs.ToArray(), true) })[0] };
                 serializers[method] = pair;
                 return pair;
             }

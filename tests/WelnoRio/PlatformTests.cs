@@ -230,5 +230,35 @@ namespace Tests.WelnoRio
                 Assert.Equal("13700000000", Assert.Single(sent.Tables[0].Rows.Cast<DataRow>())["HPhone"]);
             }
         }
+    
+        [Fact]
+        public void SubscriptionsAndTheBillOfHandsetMessages()
+        {
+            global::ServiceHost.Host host;
+            string strRegCode, strErrMsg;
+            MainLogic ml = LoginWithPlatform(out host, out strRegCode);
+            using (host)
+            {
+                Execute("insert into tbP2pRegInfo(ID,RegCode) values(1,'" + strRegCode + "')");
+                DataSet ds = new DataSet();
+                DataTable dt = ds.Tables.Add();
+                dt.Columns.Add("MsgNum");
+                dt.Columns.Add("PhoneList");
+                dt.Rows.Add("1", "13900000000,13700000000");
+                Assert.True(ml.UpdatetbsubscribemanageInfo(ds, out strErrMsg), strErrMsg);
+                Assert.Equal("13900000000,13700000000", new OutBridge().GetPhoneListInfoByMsgNum("1", out strErrMsg));
+                int nHPhoneCount;
+                DataSet subs = ml.GetSubScibeManagerDataSet(out nHPhoneCount, out strErrMsg);
+                Assert.Single(subs.Tables[0].Rows);
+                Assert.Equal(1, nHPhoneCount);
+                Assert.Equal("2027-12-31", ml.CurrentUserInfo.EndDate);
+
+                Assert.True(new OutBridge().SendRePeopleHPhone("管理员", "张三", "110101199001010011", "13900000000", "1", "证书即将到期。", out strErrMsg), strErrMsg);
+                int nPageIndex = 1, nRecordSetCount = 0, nPageCount = 0;
+                DataSet bill = ml.ReadSearchEbillingDataTable("", "", "", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg);
+                Assert.Equal("证书即将到期。", Assert.Single(bill.Tables[0].Rows.Cast<DataRow>())["Mark"]);
+                Assert.Equal("500", ml.CurrentUserInfo.BeginDate2);
+            }
+        }
     }
 }

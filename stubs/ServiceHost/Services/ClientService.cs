@@ -56,21 +56,10 @@ namespace ServiceHost.Platform
         /// </summary>
         private bool UpdateIdentity(string strTable, DataSet ds, out string strCorpId, out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)
         {
-            strCorpId = strBeginDate = strEndDate = strBeginDate2 = strEndDate2 = strErrMsg = "";
-            strHPhoneCount = "0";
-            DataTable reg = Db.Query("select ID,BeginDate,EndDate,ShortMsgCount,ConsumeShortMsgCount,HPhoneCount from tbP2pRegInfo where RegCode=@p0", RegCode).Tables[0];
-            if (RegCode == "" || reg.Rows.Count == 0)
-            {
-                strErrMsg = "注册码无效！";
+            strCorpId = "";
+            if (!Quotas(out strBeginDate, out strEndDate, out strBeginDate2, out strEndDate2, out strHPhoneCount, out strErrMsg))
                 return false;
-            }
-            DataRow r = reg.Rows[0];
-            strCorpId = r["ID"].ToString();
-            strBeginDate = r["BeginDate"] == DBNull.Value ? "" : Convert.ToDateTime(r["BeginDate"]).ToString("yyyy-MM-dd");
-            strEndDate = r["EndDate"] == DBNull.Value ? "" : Convert.ToDateTime(r["EndDate"]).ToString("yyyy-MM-dd");
-            strBeginDate2 = r["ShortMsgCount"].ToString();
-            strEndDate2 = r["ConsumeShortMsgCount"].ToString();
-            strHPhoneCount = r["HPhoneCount"] == DBNull.Value ? "0" : r["HPhoneCount"].ToString();
+            strCorpId = Db.Query("select ID from tbP2pRegInfo where RegCode=@p0", RegCode).Tables[0].Rows[0][0].ToString();
             DataColumnCollection columns = Db.Query("select * from " + strTable + " where 1=0").Tables[0].Columns;
             DataRow dr = ds.Tables[0].Rows[0];
             string[] names = ds.Tables[0].Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(n => columns.Contains(n) && string.Compare(n, "ID", true) != 0).ToArray();
@@ -146,6 +135,94 @@ namespace ServiceHost.Platform
             dt.Columns.Add("Mark");
             dt.Rows.Add(strName, strPhone, strMark);
             return SendHPhoneMessageInfo(ds, Guid.NewGuid().ToString("N"), "", "", strSendUserName, "1", "0", "", out strErrMsg);
+        }
+
+        /// <summary>
+        /// The registration's validity dates and quotas (short messages bought and used, handsets).
+        /// </summary>
+        private bool Quotas(out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)
+        {
+            DataTable reg = Db.Query("select BeginDate,EndDate,ShortMsgCount,ConsumeShortMsgCount,HPhoneCount from tbP2pRegInfo where RegCode=@p0", RegCode).Tables[0];
+            strBeginDate = strEndDate = strBeginDate2 = strEndDate2 = strErrMsg = "";
+            strHPhoneCount = "0";
+            if (RegCode == "" || reg.Rows.Count == 0)
+            {
+                strErrMsg = "注册码无效！";
+                return false;
+            }
+            DataRow r = reg.Rows[0];
+            strBeginDate = r["BeginDate"] == DBNull.Value ? "" : Convert.ToDateTime(r["BeginDate"]).ToString("yyyy-MM-dd");
+            strEndDate = r["EndDate"] == DBNull.Value ? "" : Convert.ToDateTime(r["EndDate"]).ToString("yyyy-MM-dd");
+            strBeginDate2 = r["ShortMsgCount"].ToString();
+            strEndDate2 = r["ConsumeShortMsgCount"].ToString();
+            strHPhoneCount = r["HPhoneCount"] == DBNull.Value ? "0" : r["HPhoneCount"].ToString();
+            return true;
+        }
+
+        /// <summary>
+        /// The caller's subscriptions: which handsets get the alerts of a kind (MsgNum, PhoneList), with its quotas.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] GetSubScibeManagerDataSet(string strUserType, out int nHPhoneCount, out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strErrMsg)
+        {
+            string strHPhoneCount;
+            nHPhoneCount = 0;
+            if (!Quotas(out strBeginDate, out strEndDate, out strBeginDate2, out strEndDate2, out strHPhoneCount, out strErrMsg))
+                return null;
+            nHPhoneCount = int.Parse(strHPhoneCount);
+            DataSet ds = Db.Query("select MsgNum,PhoneList from tbP2pSubscribeManage where RegCode=@p0 order by MsgNum", RegCode);
+            ds.Tables[0].TableName = "tbP2pSubscribeManage";
+            return Common.Belralin.CompressionDataSet(ds, ref strErrMsg);
+        }
+
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public string GetPhoneListInfoByMsgNum(string strUserType, string strMsgNum, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataTable dt = Db.Query("select PhoneList from tbP2pSubscribeManage where RegCode=@p0 and MsgNum=@p1", RegCode, strMsgNum).Tables[0];
+            return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
+        }
+
+        /// <summary>
+        /// Replaces the caller's subscriptions with the rows (MsgNum, PhoneList) of ds.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool UpdatetbP2pSubscribeManageInfo(string strUserType, DataSet ds, out string strErrMsg)
+        {
+            strErrMsg = "";
+            Db.Execute("delete from tbP2pSubscribeManage where RegCode=@p0", RegCode);
+            foreach (DataRow dr in ds.Tables[0].Rows)
+                Db.Execute("insert into tbP2pSubscribeManage(RegCode,MsgNum,PhoneList) values(@p0,@p1,@p2)", RegCode, dr["MsgNum"], dr["PhoneList"]);
+            return true;
+        }
+
+        /// <summary>
+        /// The bill: one page of the caller's handset messages (of one kind, if strMsgType is given), with its quotas.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] ReadSearchEbillingDataTable(string strUserType, string strMsgType, string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)
+        {
+            if (!Quotas(out strBeginDate, out strEndDate, out strBeginDate2, out strEndDate2, out strHPhoneCount, out strErrMsg))
+                return null;
+            DataTable dt = Bill(strMsgType);
+            return MessageInfoService.Page(dt, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, ref strErrMsg);
+        }
+
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] ReadCorpDotCountDetailsDataSet(string strUserType, string strFilter, string strOrder, out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)
+        {
+            if (!Quotas(out strBeginDate, out strEndDate, out strBeginDate2, out strEndDate2, out strHPhoneCount, out strErrMsg))
+                return null;
+            DataSet ds = new DataSet();
+            ds.Tables.Add(Bill(""));
+            return Common.Belralin.CompressionDataSet(ds, ref strErrMsg);
+        }
+
+        private DataTable Bill(string strMsgType)
+        {
+            DataTable dt = Db.Query("select SequenceID,UserName,LinkManName,HPhone,Mark,HPhoneMark,SendDate,Status from tbP2pHPhoneMessage where RegCode=@p0 and (@p1='' or HPhoneMark=@p1) order by ID", RegCode, strMsgType ?? "").Tables[0];
+            dt.TableName = "tbP2pHPhoneMessage";
+            return dt;
         }
 
         /// <summary>
