@@ -33,11 +33,13 @@ CREATE TABLE tbP2pShowTypeDic (ID int, Name nvarchar(20));
 INSERT INTO tbP2pShowTypeDic (ID, Name) VALUES (0, '弹出窗口');
 INSERT INTO tbP2pShowTypeDic (ID, Name) VALUES (1, '状态栏');
 
--- Messages: received (client) and sent (platform, tbP2pMessageManage, one row per receiver)
+-- Messages: received (client) and sent (platform: tbP2pSendMessageManage, and tbP2pMessageManage one row per receiver)
 CREATE TABLE tbP2pRecvMessageManage (ID int, RegCode nvarchar(50), Title nvarchar(200), Mark nvarchar(4000), SendUserName nvarchar(50), SendDate datetime, ReceiveDate datetime, AffixName nvarchar(200), IsLook int, IsDelete int, GroupID int, frequency int, ShowType int, LastRemainDate datetime, IsRemained int);
 CREATE TABLE tbP2pRecvMessageInfoManage (GroupID int, UserID int, RegCode nvarchar(50));
 CREATE TABLE TP2PBRECVMESSAGEAFFIX (RECVMSGID int, FILECONTENT image);
-CREATE TABLE tbP2pMessageManage (ID int, RecvRegCode nvarchar(50), SendRegCode nvarchar(50), Title nvarchar(200), Mark nvarchar(4000), SendUserName nvarchar(50), SendDate datetime, ReceiveDate datetime, AffixName nvarchar(200), HPhoneMark nvarchar(10), IsReceive int, IsLook int, IsDelete int);
+CREATE TABLE tbP2pMessageAffix (FileName nvarchar(300), FileContent image);
+CREATE TABLE tbP2pSendMessageManage (ID int, SendRegCode nvarchar(50), CorpType nvarchar(10), Title nvarchar(200), Mark nvarchar(4000), SendUserName nvarchar(50), SendDate datetime, AffixName nvarchar(300), ReceiveCount int);
+CREATE TABLE tbP2pMessageManage (ID int, SendMessageID int, RecvRegCode nvarchar(50), SendRegCode nvarchar(50), Title nvarchar(200), Mark nvarchar(4000), SendUserName nvarchar(50), SendDate datetime, ReceiveDate datetime, AffixName nvarchar(200), HPhoneMark nvarchar(10), IsReceive int, IsLook int, IsDelete int);
 
 -- Handset SMS (client: tbP2pMessageDetails; platform: tbP2pHPhoneMessage)
 CREATE TABLE tbP2pMessageDetails (ID int, SequenceID nvarchar(50), SendMessageID int, LinkManName nvarchar(50), HPhone nvarchar(50), Mark nvarchar(1000), MsgType int, IsPlanSend int, PlanSendDate datetime, SendDate datetime, Status int, IsDelete int, UserID int, RegCode nvarchar(50));

@@ -65,7 +65,7 @@ namespace Tests.WelnoRio
         }
 
         [Fact]
-        public void MessageSentToFirmsIsReceivedIntoTheInboxOnce()
+        public void MessageSentToFirmsIsReceivedIntoTheInboxOnceWithItsAttachment()
         {
             global::ServiceHost.Host host;
             string strSender, strErrMsg;
@@ -74,7 +74,7 @@ namespace Tests.WelnoRio
             {
                 string strReceiver = Guid.NewGuid().ToString("N");
                 global::ServiceHost.Db.Execute("insert into tbP2pRegInfo(RegCode,UserType) values(@p0,'1')", strReceiver);
-                Assert.True(new OutBridge().SendMessage2("1", "", "", "", "1", "年检通知\n请各单位于月底前报送。", 0, 0, 0, "", null, out strErrMsg), strErrMsg);
+                Assert.True(new OutBridge().SendMessage2("1", "", "", "", "1", "年检通知\n请各单位于月底前报送。", 0, 0, 0, "表格.xls", new byte[] { 1, 2, 3 }, out strErrMsg), strErrMsg);
 
                 ml.CurrentUserInfo.RowID = strReceiver;
                 for (int i = 0; i < 2; i++)
@@ -88,8 +88,13 @@ namespace Tests.WelnoRio
                 DataTable inbox = ml.ReadRecvMessageDataTable("", "", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg);
                 DataRow dr = Assert.Single(inbox.Rows.Cast<DataRow>());
                 Assert.Equal("年检通知", dr["Title"]);
+                Assert.Equal(new byte[] { 1, 2, 3 }, ml.GetAffixDetails(dr["ID"].ToString(), dr["AffixName"].ToString(), out strErrMsg));
                 Assert.Equal(1, ml.CurrentUserInfo.MessageCount);
-                Assert.Equal(1, Convert.ToInt32(global::ServiceHost.Db.Query("select IsReceive from tbP2pMessageManage where RecvRegCode=@p0", strReceiver).Tables[0].Rows[0][0]));
+
+                ml.CurrentUserInfo.RowID = strSender;
+                DataRow sent = Assert.Single(ml.GetSendMessageManageDataSet("", "", "", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg).Tables[0].Rows.Cast<DataRow>());
+                DataTable receivers = ml.GetSendMessageDetailsManageDataSet(sent["ID"].ToString(), "", "", "", 1000, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg).Tables[0];
+                Assert.Equal(1, Convert.ToInt32(receivers.Select("RecvRegCode='" + strReceiver + "'")[0]["IsReceive"]));
             }
         }
 

@@ -296,7 +296,7 @@ namespace ServiceHost.Platform
 
         /// <summary>
         /// Sends a message to the registered clients of a kind (strCorpType ""/"0": management departments, "1"/"2":
-        /// firms, "100": nobody), one row per receiver.
+        /// firms, "100": nobody), one row per receiver; an attached file is kept under a name of its own (AffixName).
         /// </summary>
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
         public bool SendMessage2(string strUserType, string strCorpType, string strRecvFilter, string strFilter, string strGroupNo, string strSignName, string strHPhoneMark, string strMark, string strUserID, string strUserName, int IsHandShortMessage, int IsMsg, int IsColorMsg, string strFileName, byte[] buf, out string strErrMsg)
@@ -310,17 +310,66 @@ namespace ServiceHost.Platform
             string strTitle = strMark.Split('\n')[0].Trim();
             if (strTitle.Length > 50)
                 strTitle = strTitle.Substring(0, 50);
+            string strAffixName = "";
+            if (buf != null && strFileName != "")
+            {
+                strAffixName = Guid.NewGuid().ToString("N") + "_" + strFileName;
+                Db.Execute("insert into tbP2pMessageAffix(FileName,FileContent) values(@p0,@p1)", strAffixName, buf);
+            }
             string strKind = strCorpType == "1" || strCorpType == "2" ? "1" : "2";
             DataTable receivers = Db.Query("select RegCode from tbP2pRegInfo where UserType=@p0 and RegCode<>@p1", strKind, RegCode).Tables[0];
             if (strCorpType == "100")
                 receivers.Clear();
+            object sendID = Db.Query("select max(ID) from tbP2pSendMessageManage").Tables[0].Rows[0][0];
+            int nSendID = sendID == DBNull.Value ? 1 : Convert.ToInt32(sendID) + 1;
+            Db.Execute("insert into tbP2pSendMessageManage(ID,SendRegCode,CorpType,Title,Mark,SendUserName,SendDate,AffixName,ReceiveCount) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8)",
+                nSendID, RegCode, strCorpType, strTitle, strMark, strSignName == "" ? strUserName : strSignName, DateTime.Now, strAffixName, receivers.Rows.Count);
             foreach (DataRow dr in receivers.Rows)
             {
                 object id = Db.Query("select max(ID) from tbP2pMessageManage").Tables[0].Rows[0][0];
-                Db.Execute("insert into tbP2pMessageManage(ID,RecvRegCode,SendRegCode,Title,Mark,SendUserName,SendDate,AffixName,HPhoneMark,IsReceive) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,0)",
-                    id == DBNull.Value ? 1 : Convert.ToInt32(id) + 1, dr["RegCode"], RegCode, strTitle, strMark, strSignName == "" ? strUserName : strSignName, DateTime.Now, strFileName, strHPhoneMark);
+                Db.Execute("insert into tbP2pMessageManage(ID,SendMessageID,RecvRegCode,SendRegCode,Title,Mark,SendUserName,SendDate,AffixName,HPhoneMark,IsReceive) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,0)",
+                    id == DBNull.Value ? 1 : Convert.ToInt32(id) + 1, nSendID, dr["RegCode"], RegCode, strTitle, strMark, strSignName == "" ? strUserName : strSignName, DateTime.Now, strAffixName, strHPhoneMark);
             }
             return true;
+        }
+
+        /// <summary>
+        /// One page of the messages the caller has sent, newest first (the screens' filter and order are not applied).
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] GetSendMessageManageDataSet(string strUserType, string strReceiveType, string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataTable dt = Db.Query("select * from tbP2pSendMessageManage where SendRegCode=@p0 order by ID desc", RegCode).Tables[0];
+            dt.TableName = "tbP2pSendMessageManage";
+            return MessageInfoService.Page(dt, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, ref strErrMsg);
+        }
+
+        /// <summary>
+        /// One page of the receivers of a sent message: who, whether and when it was received.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] GetSendMessageDetailsManageDataSet(string strSendMessageID, string strReceiveType, string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataTable dt = Db.Query("select m.ID,m.RecvRegCode,r.CorpName,m.IsReceive,m.ReceiveDate from tbP2pMessageManage m left join tbP2pRegInfo r on r.RegCode=m.RecvRegCode where m.SendMessageID=@p0 and m.SendRegCode=@p1 order by m.ID",
+                int.Parse(strSendMessageID), RegCode).Tables[0];
+            dt.TableName = "tbP2pMessageManage";
+            return MessageInfoService.Page(dt, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, ref strErrMsg);
+        }
+
+        /// <summary>
+        /// The content of an attached file, by the name the message gives it.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] GetAffixDetails(string strFileName, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataTable dt = Db.Query("select FileContent from tbP2pMessageAffix where FileName=@p0", strFileName).Tables[0];
+            if (dt.Rows.Count > 0)
+                return (byte[])dt.Rows[0][0];
+            strErrMsg = "附件不存在！";
+            return null;
         }
 
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
