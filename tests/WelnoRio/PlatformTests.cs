@@ -126,7 +126,7 @@ namespace Tests.WelnoRio
                 Assert.Equal("13900000000", Assert.Single(sent.Rows.Cast<DataRow>())["HPhone"]);
             }
         }
-    
+
         [Fact]
         public void RegisteredFirmGetsItsQuotasHandsetAlertsAndIsListed()
         {
@@ -148,6 +148,10 @@ namespace Tests.WelnoRio
                 Assert.Equal(500, new OutBridge().ShortMsgCount);
                 DataTable local = ml.ReadRegisterInfo(out strErrMsg);
                 Assert.Equal(ml.CurrentUserInfo.CorpID, local.Rows[0]["ID"].ToString());
+                Execute("delete from tbP2pCorpBasicInfo");
+                DataTable downloaded = new OutBridge().DownloadRegisterInfo(out strErrMsg);
+                Assert.True(downloaded != null, strErrMsg);
+                Assert.Equal("北京设计院", ml.ReadRegisterInfo(out strErrMsg).Rows[0]["CorpName"]);
                 Assert.Equal("2027-12-31", ml.CurrentUserInfo.EndDate);
 
                 OutBridge bridge = new OutBridge();
@@ -162,7 +166,7 @@ namespace Tests.WelnoRio
                 Assert.Equal(nRecordSetCount, firms.Tables[0].Rows.Count);
             }
         }
-    
+
         [Fact]
         public void ManagementDepartmentKeepsItsAddressBookOnTheServer()
         {
@@ -201,7 +205,7 @@ namespace Tests.WelnoRio
                 Assert.Empty(ml.GetHandMessageGroupManageDataSet(out strErrMsg).Rows);
             }
         }
-    
+
         [Fact]
         public void ManagementDepartmentKeepsTemplatesAndHandsetQueueOnTheServer()
         {
@@ -235,7 +239,7 @@ namespace Tests.WelnoRio
                 Assert.Equal("13700000000", Assert.Single(sent.Tables[0].Rows.Cast<DataRow>())["HPhone"]);
             }
         }
-    
+
         [Fact]
         public void SubscriptionsAndTheBillOfHandsetMessages()
         {

@@ -101,7 +101,7 @@ namespace Tests.WelnoRio
                 Assert.IsType<global::WelnoRio.RegisterInfo.CorpBasicEditForm>(panel.Controls[0]);
             }
         }
-    
+
         [Fact]
         public void RegistrationIsKeptLocallyAndNeedsActivationForTheServer()
         {
@@ -206,7 +206,7 @@ namespace Tests.WelnoRio
             Assert.True(ml.ClearCheckUserResultInfo(out strErrMsg), strErrMsg);
             Assert.Equal(0, ml.ReadCheckUserResultInfo(out strErrMsg).Rows.Count);
         }
-    
+
         [Fact]
         public void InboxAlertsOnceAMinuteThenShowsAndMarksTheMessageRead()
         {

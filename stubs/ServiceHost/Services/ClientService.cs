@@ -88,6 +88,27 @@ namespace ServiceHost.Platform
         }
 
         /// <summary>
+        /// The caller's identity as the platform keeps it (header UserName: 1 firm, 2 management department, 3 person),
+        /// with its registration's dates and quotas.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public byte[] ReadRegisterInfo(out string strErrMsg)
+        {
+            strErrMsg = "";
+            string strUserType = AuthenticationHeaderValue == null ? "" : AuthenticationHeaderValue.UserName;
+            string strTable = strUserType == "2" ? "tbP2pManageDepartInfo" : strUserType == "3" ? "tbP2pCorpPeopleInfo" : "tbP2pCorpBasicInfo";
+            DataSet ds = Db.Query("select i.*,r.BeginDate,r.EndDate,r.ShortMsgCount,r.ConsumeShortMsgCount,r.HPhoneCount from " + strTable
+                + " i join tbP2pRegInfo r on r.ID=i.ID where r.RegCode=@p0", RegCode);
+            if (ds.Tables[0].Rows.Count == 0)
+            {
+                strErrMsg = "没有注册信息！";
+                return null;
+            }
+            ds.Tables[0].TableName = strTable;
+            return Common.Belralin.CompressionDataSet(ds, ref strErrMsg);
+        }
+
+        /// <summary>
         /// Whether a registered firm (by code or full code) has a handset number for alerts.
         /// </summary>
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]

@@ -86,7 +86,7 @@ namespace ServiceHost.Platform
             strErrMsg = "";
             return Db.Execute("update tbP2pMessageManage set IsDelete=1 where RecvRegCode=@p0 and ID=@p1", strRowID, int.Parse(strID)) > 0;
         }
-    
+
         /// <summary>
         /// The address-book groups of a registration.
         /// </summary>
@@ -193,7 +193,7 @@ namespace ServiceHost.Platform
             Db.Execute("delete from tbp2pspecDateManage where LinkManID=@p0", int.Parse(strID));
             return Db.Execute("delete from tbP2pLinkManManage where ID=@p0", int.Parse(strID)) > 0;
         }
-    
+
         /// <summary>
         /// The groups of short-message templates of a registration.
         /// </summary>
