@@ -168,7 +168,7 @@ namespace Tests.WelnoRio
         }
 
         [Fact]
-        public void ManagementDepartmentKeepsItsAddressBookOnTheServer()
+        public void ManagementDepartmentKeepsItsAddressBookAndCheckResultsOnTheServer()
         {
             global::ServiceHost.Host host;
             string strRegCode, strErrMsg;
@@ -203,6 +203,12 @@ namespace Tests.WelnoRio
                 Assert.True(ml.DeleteKeHuLinkManInfo(strID, out strErrMsg), strErrMsg);
                 Assert.True(ml.DeleteHandMessageGroupInfo(strGroupID, out strErrMsg), strErrMsg);
                 Assert.Empty(ml.GetHandMessageGroupManageDataSet(out strErrMsg).Rows);
+
+                global::ServiceHost.Db.Execute("insert into tbP2pCheckUserResultInfoManage(ID,RowID,UserName,ErrMsg,IsRegUserCheck,CreateDate) values(@p0,@p1,'张三','没有重复',1,'2026-01-01')", new Random().Next(1000, int.MaxValue), strRegCode);
+                DataRow result = Assert.Single(ml.ReadCheckUserResultInfo(out strErrMsg).Rows.Cast<DataRow>());
+                Assert.Equal("注册人员查重", result["IsRegUserCheckName"]);
+                Assert.True(ml.ClearCheckUserResultInfo(out strErrMsg), strErrMsg);
+                Assert.Empty(ml.ReadCheckUserResultInfo(out strErrMsg).Rows);
             }
         }
 

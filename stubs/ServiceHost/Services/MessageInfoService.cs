@@ -284,5 +284,30 @@ namespace ServiceHost.Platform
             dt.TableName = "tbP2pMessageDetails";
             return Page(dt, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, ref strErrMsg);
         }
+    
+        /// <summary>
+        /// The duplicate-check results of a registration, newest first.
+        /// </summary>
+        [WebMethod]
+        public byte[] ReadCheckUserResultInfo(string strRowID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            return Common.Belralin.CompressionDataSet(Db.Query("select *,case IsRegUserCheck when 1 then '注册人员查重' else '备案人员查重' end as IsRegUserCheckName from tbP2pCheckUserResultInfoManage where RowID=@p0 order by CreateDate desc", strRowID), ref strErrMsg);
+        }
+
+        [WebMethod]
+        public bool DeleteCheckUserResultInfo(string strID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            return Db.Execute("delete from tbP2pCheckUserResultInfoManage where ID=@p0", int.Parse(strID)) > 0;
+        }
+
+        [WebMethod]
+        public bool ClearCheckUserResultInfo(string strRowID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            Db.Execute("delete from tbP2pCheckUserResultInfoManage where RowID=@p0", strRowID);
+            return true;
+        }
     }
 }
