@@ -83,6 +83,24 @@ namespace Tests.WelnoRio
         }
 
         [Fact]
+        public void HostProgramStartsASessionWithItsOwnUser()
+        {
+            string strDir, strErrMsg;
+            Login("1", out strDir);
+            OutBridge bridge = new OutBridge();
+            Assert.False(bridge.InitUserLogin("1", "3", Conn(strDir), "", "北京设计院", "", "张三", "", "110000", true, out strErrMsg));
+            Assert.Equal("登录用户ID不能为空！", strErrMsg);
+            Assert.True(bridge.InitUserLogin("1", "3", Conn(strDir), "G1", "北京设计院", "8", "张三", "", "110000", false, out strErrMsg), strErrMsg);
+            bridge.SetRemoteServerInfo(2, "127.0.0.1", "9000");
+            UserInfo ui = MainLogic.CreateInstance().CurrentUserInfo;
+            Assert.Equal("8", ui.UserID);
+            Assert.Equal("G1", ui.CorpGuid);
+            Assert.Equal(SoftType.LinkMan, ui.SoftType);
+            Assert.NotNull(ui.DidscDS.Tables["tbP2pMenuManage"]);
+            Assert.Equal(0, bridge.ShortMsgCount);
+        }
+
+        [Fact]
         public void MenuOpensItsScreensByReflectionOnceEach()
         {
             string strDir, strErrMsg;
