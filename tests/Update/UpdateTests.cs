@@ -16,6 +16,14 @@ namespace Tests.Update
         public void ChangedFileIsDownloadedAndInstalledUnchangedIsNot()
         {
             string app = Application.StartupPath;
+            // The updater works beside the running program: under the test host that folder is shared by every test run
+            // of the machine, so runs take turns.
+            using (var turn = TakeTurn(Path.Combine(app, "update-test.lock")))
+                Run(app);
+        }
+
+        static void Run(string app)
+        {
             string root = Path.Combine(Path.GetTempPath(), "upd" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(root, "Update"));
             File.WriteAllText(Path.Combine(root, "Update", "changed.txt"), "new");
@@ -37,7 +45,7 @@ namespace Tests.Update
                 var list = (System.Data.DataTable)form.GetType().GetField("dt", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Assert.Equal(new[] { "changed.txt" }, list.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["FileName"]).ToArray());
 
-                // The install ends with a message box: close it from here as a user would.
+                // The install ends with a message box under the updater's caption: close it as a user would.
                 var closer = new Thread(() => CloseMessageBoxes(form));
                 closer.IsBackground = true;
                 closer.Start();
@@ -47,6 +55,15 @@ namespace Tests.Update
             Assert.Equal("local copy", File.ReadAllText(Path.Combine(app, "same.txt")));
             foreach (var f in new[] { "changed.txt", "same.txt", "version.xml", "CertificateManage.xml" })
                 File.Delete(Path.Combine(app, f));
+        }
+
+        static FileStream TakeTurn(string lockFile)
+        {
+            for (int i = 0; ; i++)
+            {
+                try { return new FileStream(lockFile, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None, 1, FileOptions.DeleteOnClose); }
+                catch (IOException) when (i < 600) { Thread.Sleep(100); }
+            }
         }
 
         static void Call(object target, string name, params object[] args)
@@ -60,7 +77,7 @@ namespace Tests.Update
             {
                 Thread.Sleep(100);
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f != owner && f.IsHandleCreated)
+                    if (f != owner && f.Text == owner.Text && f.IsHandleCreated)
                         f.BeginInvoke(new Action(f.Close));
             }
         }
