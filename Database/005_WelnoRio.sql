@@ -42,7 +42,7 @@ CREATE TABLE tbP2pSendMessageManage (ID int, SendRegCode nvarchar(50), CorpType 
 CREATE TABLE tbP2pMessageManage (ID int, SendMessageID int, RecvRegCode nvarchar(50), SendRegCode nvarchar(50), Title nvarchar(200), Mark nvarchar(4000), SendUserName nvarchar(50), SendDate datetime, ReceiveDate datetime, AffixName nvarchar(200), HPhoneMark nvarchar(10), IsReceive int, IsLook int, IsDelete int);
 
 -- Handset SMS (client: tbP2pMessageDetails; platform: tbP2pHPhoneMessage)
-CREATE TABLE tbP2pMessageDetails (ID int, SequenceID nvarchar(50), SendMessageID int, LinkManName nvarchar(50), HPhone nvarchar(50), Mark nvarchar(1000), MsgType int, IsPlanSend int, PlanSendDate datetime, SendDate datetime, Status int, IsDelete int, UserID int, RegCode nvarchar(50));
+CREATE TABLE tbP2pMessageDetails (ID int, SequenceID nvarchar(50), SendMessageID int, LinkManID int, LinkManName nvarchar(50), UserName nvarchar(50), IsTongShi int, HPhone nvarchar(50), Mark nvarchar(1000), MsgType int, IsPlanSend int, PlanSendDate datetime, SendDate datetime, Status int, IsDelete int, UserID int, RegCode nvarchar(50));
 CREATE TABLE tbP2pHPhoneMessage (ID int, SequenceID nvarchar(50), RegCode nvarchar(50), UserID nvarchar(50), UserName nvarchar(50), LinkManName nvarchar(50), HPhone nvarchar(50), Mark nvarchar(1000), HPhoneMark nvarchar(10), IsPlanSend int, PlanSendDate datetime, SendDate datetime, Status int);
 
 -- Address book

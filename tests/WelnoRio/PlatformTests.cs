@@ -124,6 +124,9 @@ namespace Tests.WelnoRio
                 WaitEnd(state);
                 DataTable sent = ml.GetSendHphoneManageDataSet("0", "2", "", "ID", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg).Tables[0];
                 Assert.Equal("13900000000", Assert.Single(sent.Rows.Cast<DataRow>())["HPhone"]);
+                Execute("update tbP2pMessageDetails set LinkManID=5");
+                DataRow detail = Assert.Single(ml.GetManageDetailDataSet("5", out strErrMsg).Tables[0].Rows.Cast<DataRow>());
+                Assert.Equal("发送成功", detail["StatusName"]);
             }
         }
 

@@ -325,7 +325,7 @@ namespace WelnoRio.OperationLogic
         }
 
         /// <summary>
-        /// 短信提交到服务器后，把每条短信记入本地的短信明细（Status 1：已提交，待取发送状态）。
+        /// 短信提交到服务器后，把每条短信（LinkManName, HPhone, Mark，可有 LinkManID）记入本地的短信明细（Status 1：已提交，待取发送状态）。
         /// </summary>
         public bool UpdateSendShortMsgInfo(DataSet ds, string strSequenceID, string strHPhoneMark, string IsPlanSend, string strPlanDate, out string strErrMsg)
         {
@@ -336,8 +336,9 @@ namespace WelnoRio.OperationLogic
             object planDate = strPlanDate == "" ? (object)DBNull.Value : DateTime.Parse(strPlanDate);
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
-                if (!ExecuteLocal("insert into tbP2pMessageDetails(ID,SequenceID,LinkManName,HPhone,Mark,MsgType,IsPlanSend,PlanSendDate,SendDate,Status,IsDelete,UserID,RegCode) values(@P0,@P1,@P2,@P3,@P4,@P5,@P6,@P7,@P8,1,0,@P9,@P10)",
-                    out strErrMsg, ++nID, strSequenceID, dr["LinkManName"], dr["HPhone"], dr["Mark"], strHPhoneMark, IsPlanSend == "1" ? 1 : 0, planDate, DateTime.Now, m_UserInfo.UserID, m_UserInfo.RowID))
+                if (!ExecuteLocal("insert into tbP2pMessageDetails(ID,SequenceID,LinkManID,LinkManName,HPhone,Mark,MsgType,IsPlanSend,PlanSendDate,SendDate,Status,IsDelete,UserID,UserName,RegCode) values(@P0,@P1,@P2,@P3,@P4,@P5,@P6,@P7,@P8,@P9,1,0,@P10,@P11,@P12)",
+                    out strErrMsg, ++nID, strSequenceID, ds.Tables[0].Columns.Contains("LinkManID") ? dr["LinkManID"] : DBNull.Value, dr["LinkManName"], dr["HPhone"], dr["Mark"], strHPhoneMark,
+                    IsPlanSend == "1" ? 1 : 0, planDate, DateTime.Now, m_UserInfo.UserID, m_UserInfo.UserShowName, m_UserInfo.RowID))
                     return false;
             }
             return true;
