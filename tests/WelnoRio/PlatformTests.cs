@@ -201,11 +201,16 @@ namespace Tests.WelnoRio
                 string strID = Assert.Single(men.Rows.Cast<DataRow>())["ID"].ToString();
                 Assert.Equal("生日", Assert.Single(ml.GetLinkManSpecDateDataSet(strID, out strErrMsg).Rows.Cast<DataRow>())["Mark"]);
 
+                string strOtherGroupID = "";
+                Assert.True(ml.UpdateHandMessageGroupInfo(ref strOtherGroupID, "客户", "0", 1, out strErrMsg), strErrMsg);
+                Assert.True(ml.ChangeKeHuLinkManGroupInfo(strID, strOtherGroupID, 1, out strErrMsg), strErrMsg);
+                Assert.Equal(strOtherGroupID, Assert.Single(ml.GetAllSendLinkManManageDataSet(out strErrMsg).Tables["tbP2pLinkManManage"].Rows.Cast<DataRow>())["GroupID"].ToString());
+                Assert.True(ml.ChangeKeHuLinkManGroupInfo(strID, strGroupID, 1, out strErrMsg), strErrMsg);
                 Assert.False(ml.DeleteHandMessageGroupInfo(strGroupID, out strErrMsg));
                 Assert.Equal("当前分组已经在系统中使用，不能被删除！", strErrMsg);
                 Assert.True(ml.DeleteKeHuLinkManInfo(strID, out strErrMsg), strErrMsg);
                 Assert.True(ml.DeleteHandMessageGroupInfo(strGroupID, out strErrMsg), strErrMsg);
-                Assert.Empty(ml.GetHandMessageGroupManageDataSet(out strErrMsg).Rows);
+                Assert.Single(ml.GetHandMessageGroupManageDataSet(out strErrMsg).Rows);
 
                 global::ServiceHost.Db.Execute("insert into tbP2pCheckUserResultInfoManage(ID,RowID,UserName,ErrMsg,IsRegUserCheck,CreateDate) values(@p0,@p1,'张三','没有重复',1,'2026-01-01')", new Random().Next(1000, int.MaxValue), strRegCode);
                 DataRow result = Assert.Single(ml.ReadCheckUserResultInfo(out strErrMsg).Rows.Cast<DataRow>());

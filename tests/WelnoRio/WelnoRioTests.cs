@@ -175,6 +175,9 @@ namespace Tests.WelnoRio
             DataTable men = ml.GetLinkManManageManageDataSet(strGroupID, "", 0, out strErrMsg);
             Assert.Equal(2, men.Rows.Count);
             Assert.Contains(men.Rows.Cast<DataRow>(), r => r["Name"].ToString() == "李四" && Convert.ToInt32(r["SexID"]) == 2);
+            DataSet receivers = ml.GetAllSendLinkManManageDataSet(out strErrMsg);
+            Assert.Equal(2, receivers.Tables["tbP2pLinkManManage"].Rows.Count);
+            Assert.Single(receivers.Tables["tbP2pHandMessageGroupDic"].Rows);
         }
 
         [Fact]

@@ -309,5 +309,80 @@ namespace ServiceHost.Platform
             Db.Execute("delete from tbP2pCheckUserResultInfoManage where RowID=@p0", strRowID);
             return true;
         }
+    
+        [WebMethod]
+        public bool UpdateHandMessageGroupIndex(string strID1, string strID2, string strName1, string strName2, out string strErrMsg)
+        {
+            return SwapSortNum("tbP2pHandMessageGroupDic", strID1, strID2, strName1, strName2, out strErrMsg);
+        }
+
+        [WebMethod]
+        public bool UpdateShortMessageGroupIndex(string strID1, string strID2, string strName1, string strName2, out string strErrMsg)
+        {
+            return SwapSortNum("tbP2pCommonShortMessageGroupDic", strID1, strID2, strName1, strName2, out strErrMsg);
+        }
+
+        /// <summary>
+        /// Two groups change places in their parent.
+        /// </summary>
+        private static bool SwapSortNum(string strTable, string strID1, string strID2, string strName1, string strName2, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataTable dt1 = Db.Query("select SortNum from " + strTable + " where ID=@p0", int.Parse(strID1)).Tables[0];
+            DataTable dt2 = Db.Query("select SortNum from " + strTable + " where ID=@p0", int.Parse(strID2)).Tables[0];
+            if (dt1.Rows.Count == 0 || dt2.Rows.Count == 0)
+            {
+                strErrMsg = "分组：" + (dt1.Rows.Count == 0 ? strName1 : strName2) + " 不存在存在！";
+                return false;
+            }
+            Db.Execute("update " + strTable + " set SortNum=@p0 where ID=@p1", dt2.Rows[0][0], int.Parse(strID1));
+            Db.Execute("update " + strTable + " set SortNum=@p0 where ID=@p1", dt1.Rows[0][0], int.Parse(strID2));
+            return true;
+        }
+
+        /// <summary>
+        /// Moves a contact to another group (nFlag 1: public, 0: private, else as it was).
+        /// </summary>
+        [WebMethod]
+        public bool ChangeKeHuLinkManGroupInfo(string strID, string strGroupID, int nFlag, out string strErrMsg)
+        {
+            strErrMsg = "";
+            if (nFlag == 0 || nFlag == 1)
+                return Db.Execute("update tbP2pLinkManManage set GroupID=@p0,IsPublic=@p1 where ID=@p2", int.Parse(strGroupID), nFlag, int.Parse(strID)) > 0;
+            return Db.Execute("update tbP2pLinkManManage set GroupID=@p0 where ID=@p1", int.Parse(strGroupID), int.Parse(strID)) > 0;
+        }
+
+        [WebMethod]
+        public bool ChangeCommonShortMessageManageGroupInfo(string strID, string strGroupID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            return Db.Execute("update tbP2pCommonShortMessageManage set GroupID=@p0 where ID=@p1", int.Parse(strGroupID), int.Parse(strID)) > 0;
+        }
+
+        [WebMethod]
+        public byte[] GetLinkManManageDictionaryDataSet(out string strErrMsg)
+        {
+            strErrMsg = "";
+            return Common.Belralin.CompressionDataSet(Db.Query("select * from tbp2psex order by ID"), ref strErrMsg);
+        }
+
+        /// <summary>
+        /// The receivers to choose from: the groups, and the contacts the user may see that have a number.
+        /// </summary>
+        [WebMethod]
+        public byte[] GetAllSendLinkManManageDataSet(string strRowID, string strUserID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataSet ds = new DataSet();
+            DataTable groups = Db.Query("select * from tbP2pHandMessageGroupDic where RegCode=@p0 order by ParentID,SortNum", strRowID).Tables[0].Copy();
+            groups.TableName = "tbP2pHandMessageGroupDic";
+            ds.Tables.Add(groups);
+            DataTable men = Db.Query("select ID,Name,MobileTelephone,Phone,HomePhone,Fax,GroupID from tbP2pLinkManManage where RegCode=@p0 and (IsPublic=1 or UserID=@p1)", strRowID, int.Parse(strUserID)).Tables[0].Copy();
+            men.TableName = "tbP2pLinkManManage";
+            foreach (DataRow dr in men.Select().Where(r => new[] { "MobileTelephone", "Phone", "HomePhone", "Fax" }.All(c => r[c].ToString() == "")))
+                men.Rows.Remove(dr);
+            ds.Tables.Add(men);
+            return Common.Belralin.CompressionDataSet(ds, ref strErrMsg);
+        }
     }
 }
