@@ -201,6 +201,15 @@ namespace Tests.WelnoRio
                 string strID = Assert.Single(men.Rows.Cast<DataRow>())["ID"].ToString();
                 Assert.Equal("生日", Assert.Single(ml.GetLinkManSpecDateDataSet(strID, out strErrMsg).Rows.Cast<DataRow>())["Mark"]);
 
+                DataTable batch = new DataTable();
+                foreach (string c in "Name,CorpName,Phone,MobileTelephone,HomePhone,Fax,Email,KeHuDeptName,KeHuDuty,Address,ErrMsg".Split(','))
+                    batch.Columns.Add(c);
+                batch.Columns.Add("Birthday", typeof(DateTime));
+                batch.Rows.Add("王五", "", "", "13800000000");
+                batch.Rows.Add("钱七", "", "010-5555");
+                Assert.True(ml.BatchSaveKeHuLinkManInfo(batch, strGroupID + ",1", out strErrMsg), strErrMsg);
+                Assert.Equal(new[] { "王五", "钱七" }, ml.GetLinkManManageManageDataSet(strGroupID, "", 1, out strErrMsg).Rows.Cast<DataRow>().Select(r => r["Name"].ToString()));
+                Assert.True(ml.DeleteKeHuLinkManInfo(ml.GetLinkManManageManageDataSet(strGroupID, "", 1, out strErrMsg).Rows[1]["ID"].ToString(), out strErrMsg), strErrMsg);
                 string strOtherGroupID = "";
                 Assert.True(ml.UpdateHandMessageGroupInfo(ref strOtherGroupID, "客户", "0", 1, out strErrMsg), strErrMsg);
                 Assert.True(ml.ChangeKeHuLinkManGroupInfo(strID, strOtherGroupID, 1, out strErrMsg), strErrMsg);

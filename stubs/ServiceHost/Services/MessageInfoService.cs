@@ -384,5 +384,53 @@ namespace ServiceHost.Platform
             ds.Tables.Add(men);
             return Common.Belralin.CompressionDataSet(ds, ref strErrMsg);
         }
+    
+        /// <summary>
+        /// Saves the rows of ds as contacts of the group ("groupID,isPublic"); each row's ErrMsg tells how it went. A
+        /// contact of the same name with one of the same numbers is not saved twice.
+        /// </summary>
+        [WebMethod]
+        public bool BatchSaveKeHuLinkManInfo(string strRowID, ref DataSet ds, string strGroupID, string strUserID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            DataTable dt = ds.Tables[0];
+            if (!dt.Columns.Contains("ErrMsg"))
+                dt.Columns.Add("ErrMsg");
+            foreach (DataRow dr in dt.Rows)
+                dr["ErrMsg"] = SaveContact(strRowID, strGroupID, strUserID, dr["Name"], dr["CorpName"], dr["Phone"], dr["MobileTelephone"], dr["HomePhone"], dr["Fax"], dr["Email"], dr["KeHuDeptName"], dr["KeHuDuty"], dr["Birthday"], dr["Address"]);
+            return true;
+        }
+
+        /// <summary>
+        /// Saves contacts read from Outlook (FullName, CompanyName, Department, JobTitle, Homephone, mail, ...).
+        /// </summary>
+        [WebMethod]
+        public bool UpdloadImportOutLookLinkManInfo(string strRowID, DataSet ds, string strGroupID, string strUserID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            foreach (DataRow dr in ds.Tables[0].Rows)
+                SaveContact(strRowID, strGroupID, strUserID, dr["FullName"], dr["CompanyName"], dr["Phone"], dr["MobileTelephone"], dr["Homephone"], dr["fax"], dr["mail"], dr["Department"], dr["JobTitle"], dr["Birthday"], dr["Address"]);
+            return true;
+        }
+
+        private static string SaveContact(string strRowID, string strGroupID, string strUserID, params object[] v)
+        {
+            string strName = v[0].ToString().Trim();
+            if (strName == "")
+                return "联系人姓名不能为空！";
+            string[] phones = new[] { v[2], v[3], v[4], v[5] }.Select(o => o.ToString()).Where(x => x != "").ToArray();
+            DataTable same = Db.Query("select Phone,MobileTelephone,HomePhone,Fax from tbP2pLinkManManage where RegCode=@p0 and UserID=@p1 and Name=@p2", strRowID, int.Parse(strUserID), strName).Tables[0];
+            foreach (DataRow old in same.Rows)
+            {
+                string[] oldPhones = new[] { "Phone", "MobileTelephone", "HomePhone", "Fax" }.Select(c => old[c].ToString()).Where(x => x != "").ToArray();
+                if (phones.Length == 0 ? oldPhones.Length == 0 : phones.Intersect(oldPhones).Any())
+                    return "联系人：" + strName + " 已经存在！";
+            }
+            string[] group = strGroupID.Split(',');
+            object max = Db.Query("select max(ID) from tbP2pLinkManManage").Tables[0].Rows[0][0];
+            Db.Execute("insert into tbP2pLinkManManage(ID,Name,CorpName,Phone,MobileTelephone,HomePhone,Fax,Email,KeHuDeptName,KeHuDuty,Birthday,Address,CreateDateTime,UserID,GroupID,IsPublic,RegCode) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16)",
+                max == DBNull.Value ? 1 : Convert.ToInt32(max) + 1, strName, v[1], v[2], v[3], v[4], v[5], v[6], v[7], v[8], v[9], v[10], DateTime.Now, int.Parse(strUserID), int.Parse(group[0]), int.Parse(group[1]), strRowID);
+            return "保存到数据库成功！";
+        }
     }
 }
