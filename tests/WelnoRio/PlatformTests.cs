@@ -247,6 +247,13 @@ namespace Tests.WelnoRio
                 Assert.True(ml.UpdateCommonShortMessageManageInfo(dr, out strErrMsg), strErrMsg);
                 Assert.Equal("请准时参会。", Assert.Single(ml.GetCommonShortMessageManageDataSet("-1", "", out strErrMsg).Rows.Cast<DataRow>())["Mark"]);
                 Assert.False(ml.DeleteShortMessageGroupInfo(strGroupID, out strErrMsg));
+                DataTable batch = new DataTable();
+                batch.Columns.Add("MARK");
+                batch.Columns.Add("ErrMsg");
+                batch.Rows.Add("会议改到下午三点。");
+                batch.Rows.Add(" ");
+                Assert.True(ml.BatchSaveCommonShortMessageManageInfo(batch, strGroupID, out strErrMsg), strErrMsg);
+                Assert.Equal(2, ml.GetCommonShortMessageManageDataSet(strGroupID, "", out strErrMsg).Rows.Count);
 
                 DataSet ds = new DataSet();
                 DataTable sms = ds.Tables.Add();
@@ -264,7 +271,7 @@ namespace Tests.WelnoRio
         }
 
         [Fact]
-        public void SubscriptionsAndTheBillOfHandsetMessages()
+        public void SubscribedHandsetsGetAlertsAndTheBillListsThem()
         {
             global::ServiceHost.Host host;
             string strRegCode, strErrMsg;
@@ -279,6 +286,8 @@ namespace Tests.WelnoRio
                 dt.Rows.Add("1", "13900000000,13700000000");
                 Assert.True(ml.UpdatetbsubscribemanageInfo(ds, out strErrMsg), strErrMsg);
                 Assert.Equal("13900000000,13700000000", new OutBridge().GetPhoneListInfoByMsgNum("1", out strErrMsg));
+                Assert.True(new OutBridge().SendHPhoneAlertMessageInfo(new DataSet(), "1", out strErrMsg), strErrMsg);
+                Assert.Equal(2, global::ServiceHost.Db.Query("select ID from tbP2pHPhoneMessage where RegCode=@p0 and Mark='报送成功'", strRegCode).Tables[0].Rows.Count);
                 int nHPhoneCount;
                 DataSet subs = ml.GetSubScibeManagerDataSet(out nHPhoneCount, out strErrMsg);
                 Assert.Single(subs.Tables[0].Rows);
@@ -288,7 +297,8 @@ namespace Tests.WelnoRio
                 Assert.True(new OutBridge().SendRePeopleHPhone("管理员", "张三", "110101199001010011", "13900000000", "1", "证书即将到期。", out strErrMsg), strErrMsg);
                 int nPageIndex = 1, nRecordSetCount = 0, nPageCount = 0;
                 DataSet bill = ml.ReadSearchEbillingDataTable("", "", "", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg);
-                Assert.Equal("证书即将到期。", Assert.Single(bill.Tables[0].Rows.Cast<DataRow>())["Mark"]);
+                Assert.Equal(3, nRecordSetCount);
+                Assert.Contains(bill.Tables[0].Rows.Cast<DataRow>(), r => r["Mark"].ToString() == "证书即将到期。");
                 Assert.Equal("500", ml.CurrentUserInfo.BeginDate2);
             }
         }

@@ -159,6 +159,26 @@ namespace ServiceHost.Platform
         }
 
         /// <summary>
+        /// Tells the handsets subscribed to alerts of a kind (strMsgNum 1: filed, 2: filing failed) about a snapshot:
+        /// one handset message each, with the Mark of ds's first row, if any.
+        /// </summary>
+        [WebMethod, SoapHeader("AuthenticationHeaderValue")]
+        public bool SendHPhoneAlertMessageInfo(DataSet ds, string strMsgNum, out string strErrMsg)
+        {
+            DataSet sms = new DataSet();
+            DataTable dt = sms.Tables.Add();
+            dt.Columns.Add("LinkManName");
+            dt.Columns.Add("HPhone");
+            dt.Columns.Add("Mark");
+            string strMark = ds != null && ds.Tables.Count > 0 && ds.Tables[0].Columns.Contains("Mark") && ds.Tables[0].Rows.Count > 0
+                ? ds.Tables[0].Rows[0]["Mark"].ToString() : strMsgNum == "1" ? "报送成功" : "报送失败";
+            foreach (string strPhone in GetPhoneListInfoByMsgNum("", strMsgNum, out strErrMsg).Split(','))
+                if (strPhone.Trim() != "")
+                    dt.Rows.Add("", strPhone.Trim(), strMark);
+            return SendHPhoneMessageInfo(sms, Guid.NewGuid().ToString("N"), "", "", "", "1", "0", "", out strErrMsg);
+        }
+
+        /// <summary>
         /// The registration's validity dates and quotas (short messages bought and used, handsets).
         /// </summary>
         private bool Quotas(out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)

@@ -432,5 +432,26 @@ namespace ServiceHost.Platform
                 max == DBNull.Value ? 1 : Convert.ToInt32(max) + 1, strName, v[1], v[2], v[3], v[4], v[5], v[6], v[7], v[8], v[9], v[10], DateTime.Now, int.Parse(strUserID), int.Parse(group[0]), int.Parse(group[1]), strRowID);
             return "保存到数据库成功！";
         }
+    
+        /// <summary>
+        /// Saves the rows of ds (MARK) as templates of a group; each row's ErrMsg tells how it went.
+        /// </summary>
+        [WebMethod]
+        public bool BatchSaveCommonShortMessageManageInfo(string strRowID, ref DataSet ds, string strGroupID, string strUserID, out string strErrMsg)
+        {
+            strErrMsg = "";
+            foreach (DataRow dr in ds.Tables[0].Rows)
+            {
+                if (dr["MARK"].ToString().Trim() == "")
+                {
+                    dr["ErrMsg"] = "短信内容不能为空！";
+                    continue;
+                }
+                Db.Execute("insert into tbP2pCommonShortMessageManage(ID,GroupID,Mark,UserID,RegCode) values(@p0,@p1,@p2,@p3,@p4)",
+                    NextID("tbP2pCommonShortMessageManage"), int.Parse(strGroupID), dr["MARK"], int.Parse(strUserID), strRowID);
+                dr["ErrMsg"] = "保存到数据库成功！";
+            }
+            return true;
+        }
     }
 }
