@@ -1,10 +1,10 @@
 using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Threading;
-using System.Windows.Forms;
+using Microsoft.CSharp;
 using Xunit;
 
 namespace Tests.Update
@@ -12,20 +12,36 @@ namespace Tests.Update
     /// <summary>Update's job: the online update of the certificate-print folder, against a folder served on 127.0.0.1.</summary>
     public class UpdateTests
     {
+        // The updater works on the folder of the program that runs it, so it runs here in a process of its own, started
+        // from a folder of its own: this driver takes the user's place (the list, then "安装", then the closing message).
+        const string Driver = @"
+using System; using System.Linq; using System.Reflection; using System.Threading; using System.Windows.Forms;
+static class Driver
+{
+    [STAThread]
+    static void Main()
+    {
+        var form = (Form)Activator.CreateInstance(Assembly.LoadFrom(Application.StartupPath + ""/Update.exe"").GetType(""Update.MainForm""), new object[] { new string[0] });
+        Call(form, ""InitDataShow"", (object)null);
+        var list = (System.Data.DataTable)form.GetType().GetField(""dt"", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        Console.WriteLine(string.Join("","", list.Rows.Cast<System.Data.DataRow>().Select(r => (string)r[""FileName""])));
+        new Thread(() => { for (;;) { Thread.Sleep(100); foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+            if (f != form && f.Text == form.Text && f.IsHandleCreated) f.BeginInvoke(new Action(f.Close)); } }) { IsBackground = true }.Start();
+        Call(form, ""DownLoadFileForServer"");
+    }
+    static void Call(object target, string name, params object[] args)
+    {
+        target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+    }
+}";
+
         [Fact]
         public void ChangedFileIsDownloadedAndInstalledUnchangedIsNot()
         {
-            string app = Application.StartupPath;
-            // The updater works beside the running program: under the test host that folder is shared by every test run
-            // of the machine, so runs take turns.
-            using (var turn = TakeTurn(Path.Combine(app, "update-test.lock")))
-                Run(app);
-        }
-
-        static void Run(string app)
-        {
             string root = Path.Combine(Path.GetTempPath(), "upd" + Guid.NewGuid().ToString("N"));
+            string app = Path.Combine(root, "app");
             Directory.CreateDirectory(Path.Combine(root, "Update"));
+            Directory.CreateDirectory(app);
             File.WriteAllText(Path.Combine(root, "Update", "changed.txt"), "new");
             File.WriteAllText(Path.Combine(root, "Update", "same.txt"), "server copy");
             File.WriteAllText(Path.Combine(root, "Update", "version.xml"),
@@ -38,48 +54,27 @@ namespace Tests.Update
             int port = FreePort();
             File.WriteAllText(Path.Combine(app, "CertificateManage.xml"),
                 "<root><Setup ServerIP=\"127.0.0.1:" + port + "\" ProxyServer=\"\" ProxyPort=\"\"/></root>");
-            using (var server = ServeFolder(root, port))
-            {
-                var form = new global::Update.MainForm(new string[0]);
-                Call(form, "InitDataShow", (object)null);
-                var list = (System.Data.DataTable)form.GetType().GetField("dt", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                Assert.Equal(new[] { "changed.txt" }, list.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["FileName"]).ToArray());
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string pattern in new[] { "Update.exe*", "System.*.dll" })
+                foreach (string file in Directory.GetFiles(bin, pattern))
+                    File.Copy(file, Path.Combine(app, Path.GetFileName(file)));
+            var options = new CompilerParameters(new[] { "System.dll", "System.Core.dll", "System.Data.dll", "System.Xml.dll", "System.Windows.Forms.dll" },
+                Path.Combine(app, "Driver.exe")) { GenerateExecutable = true };
+            CompilerResults built = new CSharpCodeProvider().CompileAssemblyFromSource(options, Driver);
+            Assert.Empty(built.Errors);
 
-                // The install ends with a message box under the updater's caption: close it as a user would.
-                var closer = new Thread(() => CloseMessageBoxes(form));
-                closer.IsBackground = true;
-                closer.Start();
-                Call(form, "DownLoadFileForServer");
+            string listed;
+            using (ServeFolder(root, port))
+            using (var run = Process.Start(new ProcessStartInfo("mono", "Driver.exe")
+                { WorkingDirectory = app, UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                listed = run.StandardOutput.ReadLine();
+                Assert.True(run.WaitForExit(60000));
             }
+            Assert.Equal("changed.txt", listed);
             Assert.Equal("new", File.ReadAllText(Path.Combine(app, "changed.txt")));
             Assert.Equal("local copy", File.ReadAllText(Path.Combine(app, "same.txt")));
-            foreach (var f in new[] { "changed.txt", "same.txt", "version.xml", "CertificateManage.xml" })
-                File.Delete(Path.Combine(app, f));
-        }
-
-        static FileStream TakeTurn(string lockFile)
-        {
-            for (int i = 0; ; i++)
-            {
-                try { return new FileStream(lockFile, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None, 1, FileOptions.DeleteOnClose); }
-                catch (IOException) when (i < 600) { Thread.Sleep(100); }
-            }
-        }
-
-        static void Call(object target, string name, params object[] args)
-        {
-            target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
-        }
-
-        static void CloseMessageBoxes(Form owner)
-        {
-            for (int i = 0; i < 200; i++)
-            {
-                Thread.Sleep(100);
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f != owner && f.Text == owner.Text && f.IsHandleCreated)
-                        f.BeginInvoke(new Action(f.Close));
-            }
+            Directory.Delete(root, true);
         }
 
         static int FreePort()
