@@ -759,7 +759,7 @@ namespace Report{
 				else if(node.Name == "ReportImage") nBottom = PrintImage(m_CurrentPrintPageInfo, node as XmlElement, nPageTop, IsPreView);
 				else if(node.Name == "ReportTextBox") nBottom = PrintReportTextBox(m_CurrentPrintPageInfo, node as XmlElement, nPageTop, IsPreView);
 				else if(node.Name == "DataFieldText"){
-					dataNode = ModifyOtherBandDataFieldNode(PrintDetailsNode, node);
+					dataNode = node as XmlElement;	//明细行已取本行数据
 					if(dataNode.Name == "ReportImage") nBottom = PrintImage(m_CurrentPrintPageInfo, dataNode, nPageTop, IsPreView);
 					else nBottom = PrintReportTextBox(m_CurrentPrintPageInfo, dataNode, nPageTop, IsPreView);
 				}

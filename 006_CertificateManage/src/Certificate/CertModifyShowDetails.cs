@@ -262,7 +262,7 @@ namespace CertificateManage.Certificate
                 }
                 ps = null;
 
-                bool IsOk = rp.PrepareReport(true, ref strErrMsg);
+                bool IsOk = rp.PrepareReport(true, out strErrMsg);
                 if (!IsOk)
                 {
                     if (m_strReportID == "3006")

@@ -366,7 +366,7 @@ namespace CertificateManage.Certificate
                         return;
                     }
 
-                    blResult = report.PrepareReport(true, ref strErrMsg);
+                    blResult = report.PrepareReport(true, out strErrMsg);
                     if (!blResult)
                     {
                         MessageBox.Show(this, strErrMsg, "证书正本打印", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
