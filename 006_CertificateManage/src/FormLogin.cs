@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml;
 using AxCoUsbkeypLib;
-using BELRALIN.Key;
+using EcaClientCSFramework.Startup;
 using CertificateManage.OperationLogic;
 
 namespace CertificateManage
@@ -140,7 +140,7 @@ namespace CertificateManage
                 if (_key == "")
                 {
                     //加密锁为EPass1000NDKey
-                    _key = EPass1000NDKey.GetKeyNum(ref _strErrMessage);
+                    _key = EPass1000NDKey.GetKeyNum(out _strErrMessage);
                 }
 
                 if (this.cmbUserName.Text.Trim().ToLower() != "zh" && _key == "")
