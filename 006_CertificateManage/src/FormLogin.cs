@@ -252,7 +252,7 @@ namespace CertificateManage
 		private void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			string _strMainPid = System.Diagnostics.Process.GetCurrentProcess().Id.ToString();
-			string _strExePath = System.Windows.Forms.Application.StartupPath + "\\Update.exe ";
+			string _strExePath = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Update.exe");
 
 			System.Diagnostics.ProcessStartInfo _obj = new System.Diagnostics.ProcessStartInfo();
 			_obj.FileName = _strExePath;
