@@ -7,15 +7,17 @@ using System.Xml.Linq;
 
 namespace EcaClientCSFramework
 {
-    /// <summary>The business model: every Model/*.xml beside the program (one file per part), read once. Root
+    /// <summary>The business model: every Model/*.xml beside the program (one file per part), read again when the files
+    /// change. Root
     /// &lt;Model&gt; holds:
     /// &lt;BizType ID Code Name Table Key Sql Filter OrderBy WinFrmFullName FormType AddFormID AddFormName EditFormID
     /// EditFormName&gt; with &lt;Col Field Alias Caption Width Visible LookUp Query/&gt; and the layouts &lt;FormControls&gt;,
     /// &lt;AddFormControls&gt;, &lt;EditFormControls&gt;; &lt;LookupTable ID Sql ValueField TextField/&gt;;
-    /// &lt;Nav ID Code Name Parent BizType/&gt;; &lt;Resource Name Kind File/&gt; (File relative to Model/).</summary>
+    /// &lt;Nav ID Code Name Parent BizType WinFrmFullName/&gt;; &lt;Resource Name Kind File/&gt; (File relative to Model/).</summary>
     public static class ModelStore
     {
         private static List<XElement> _items;
+        private static string _files;
 
         public static string Folder
         {
@@ -24,9 +26,13 @@ namespace EcaClientCSFramework
 
         private static IEnumerable<XElement> Items(string kind)
         {
-            if (_items == null)
-                _items = Directory.GetFiles(Folder, "*.xml").OrderBy(f => f, StringComparer.Ordinal)
-                    .SelectMany(f => XDocument.Load(f).Root.Elements()).ToList();
+            string[] files = Directory.GetFiles(Folder, "*.xml").OrderBy(f => f, StringComparer.Ordinal).ToArray();
+            string stamp = string.Join("|", files.Select(f => f + File.GetLastWriteTimeUtc(f).Ticks));
+            if (stamp != _files)
+            {
+                _items = files.SelectMany(f => XDocument.Load(f).Root.Elements()).ToList();
+                _files = stamp;
+            }
             return _items.Where(e => e.Name.LocalName == kind);
         }
 
@@ -175,13 +181,27 @@ namespace EcaClientCSFramework
     /// <summary>A navigation node: the node itself (BizNav) and the business type it opens, if any.</summary>
     public class NavNode
     {
+        private readonly XElement _e;
+
         internal NavNode(XElement e)
         {
+            _e = e;
             BizNav = new ObjectBaseInfo { ID = ModelStore.Attr(e, "ID"), Code = ModelStore.Attr(e, "Code"), Name = ModelStore.Attr(e, "Name") };
             ParentID = ModelStore.Attr(e, "Parent");
-            string biz = ModelStore.Attr(e, "BizType");
-            if (biz != null) BizType = ModelStore.GetBizType(biz);
+            BizType = NewBizType();
             Children = new List<NavNode>();
+        }
+
+        /// <summary>A fresh copy of the node's business type, with the node's own Code and WinFrmFullName (when it has
+        /// them) on its BizNode; null when the node opens nothing.</summary>
+        internal BizTypeInfo NewBizType()
+        {
+            string biz = ModelStore.Attr(_e, "BizType");
+            BizTypeInfo t = biz == null ? null : ModelStore.GetBizType(biz);
+            if (t == null) return null;
+            t.BizNode.Code = BizNav.Code ?? t.BizNode.Code;
+            t.BizNode.WinFrmFullName = ModelStore.Attr(_e, "WinFrmFullName") ?? t.BizNode.WinFrmFullName;
+            return t;
         }
 
         public ObjectBaseInfo BizNav { get; private set; }
