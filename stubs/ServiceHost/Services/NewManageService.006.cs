@@ -1,5 +1,6 @@
 // Stand-in for the certificate-print server's web service NewManageService (http://www.belralin.com.cn/), the methods
-// that 006 CertificateManage calls, working on the central database (Database/006_CertificateManage.sql).
+// that 006 CertificateManage calls (OpenSQL is 003's, in NewManageService.003.cs), working on the central database
+// (Database/006_CertificateManage.sql).
 using System;
 using System.Data;
 using System.Text;
@@ -138,12 +139,6 @@ namespace ServiceHost.Services
         public byte[] GetManageUserInfoDataSet(string strUserID, string strLoginInfo, out string strErrMsg)
         {
             return Pack(delegate { return Db.Query("select ST_ID, ST_NAME from tbManageUserInfo order by ST_ID"); }, out strErrMsg);
-        }
-
-        [WebMethod]
-        public byte[] OpenSQL(string strUserID, string strLoginInfo, string strSQL, out string strErrMsg)
-        {
-            return Pack(delegate { return Db.Query(strSQL); }, out strErrMsg);
         }
 
         /// <summary>Records the print of an original (no copy number) or a copy with its print number, which must not
