@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Text;
+using APCreaterContrl;
+using EcaClientCSFramework;
 using RALVAZA.BarCodeTools;
 using RALVAZA.PrintI;
 using Xunit;
@@ -67,6 +70,38 @@ namespace Tests.MakerLibs
             //                        *            A             1             *   (a narrow gap between characters)
             Assert.Equal("010010100" + "0" + "100001001" + "0" + "100100001" + "0" + "010010100", string.Join("", runs));
             Assert.Throws<ArgumentException>(() => new BarCode39Image("a_b", 49));
+        }
+    
+        [Fact]
+        public void AptitudeCheckCountsTheApplicationsStaffAgainstItsStandards()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "aptitude" + Guid.NewGuid().ToString("N") + ".db");
+            var db = new EcaDatabase("SqlServerStandIn.SqlStandInFactory, SqlServerStandIn", "Data Source=" + file);
+            ECAPublicModule.ECAPublic = new EcaPublic(db);
+            db.ExecuteNonQuery("create table tbAptitude (FullCorpCode varchar(20), AptitudeNum varchar(20), CertTypeNum varchar(10), Trade varchar(10), TradeBoundNum varchar(10), AppLevel varchar(10))");
+            db.ExecuteNonQuery("create table tbAptitudeTech (FullCorpCode varchar(20), AptitudeNum varchar(20), UserName nvarchar(20), SpecialityNum nvarchar(50))");
+            db.ExecuteNonQuery("insert into tbAptitude values ('c1', 'A1', '200', '5', '', '2'); insert into tbAptitude values ('c1', 'A1', '200', '5', '12', '2');"
+                + "insert into tbAptitude values ('c1', 'A2', '300', '6', '', '1')");
+            db.ExecuteNonQuery("insert into tbAptitudeTech values ('c1', 'A1', N'张三', N'结构'); insert into tbAptitudeTech values ('c1', 'A1', N'李四', N'结构');"
+                + "insert into tbAptitudeTech values ('c1', 'A2', N'王五', N'给排水')");
+            db.ExecuteNonQuery("insert into tbCheckAptitudePeople values ('1', '200-5-NULL-2', 1, N'甲', N'结构', 3);"
+                + "insert into tbCheckAptitudePeople values ('2', '200-5-12-2', 1, N'甲', N'给排水', 1);"
+                + "insert into tbCheckAptitudePeople values ('3', '200-5-12-2', 2, N'乙', N'暖通', 1);"
+                + "insert into tbCheckAptitudePeople values ('4', '300-6-NULL-1', 1, N'丙', N'电气', 2)");
+
+            CheckAptitudeI check = new CheckAptitudeKCSJ("A1");
+            string addGuid = check.GetAdd_GUID("c1", "id");
+            Assert.Equal("'200-5-NULL-2','200-5-12-2'", addGuid);
+            DataTable dt = new DataTable();
+            DataSet staff = null;
+            check.GetZdFzdUser(ref dt, ref staff, "c1", addGuid, 1);
+
+            // The leading specialities of both standards, with what the application has in each.
+            // Column 1 is the speciality that a double-clicked row is matched by.
+            Assert.Equal(new[] { "结构/3/2", "给排水/1/0" }.OrderBy(s => s), dt.Rows.Cast<DataRow>().Select(r => r[1] + "/" + r["PersonCount"] + "/" + r["PersonnelCount_RD"]).OrderBy(s => s));
+            DataTable people = staff.Tables.Cast<DataTable>().Single();
+            Assert.Equal(new[] { "张三/1", "李四/1" }, people.Rows.Cast<DataRow>().Select(r => r["UserName"] + "/" + r["Personneltype"]).OrderBy(s => s));
+            File.Delete(file);
         }
     }
 }
