@@ -103,5 +103,24 @@ namespace Tests.MakerLibs
             Assert.Equal(new[] { "张三/1", "李四/1" }, people.Rows.Cast<DataRow>().Select(r => r["UserName"] + "/" + r["Personneltype"]).OrderBy(s => s));
             File.Delete(file);
         }
+    
+        [Fact]
+        public void FinishedApplicationReachesTheZjtServiceAtTheSettingsUrl()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            string settings = Path.Combine(Path.GetTempPath(), "zjt" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(settings, "<configuration><appSettings><add key=\"EcaSysDBProvider\" value=\"SqlServerStandIn.SqlStandInFactory, SqlServerStandIn\"/>"
+                + "<add key=\"ZJTWebSrvUrl\" value=\"http://127.0.0.1:" + port + "/ZJTWebServices.asmx\"/></appSettings></configuration>");
+            ECAPublicModule.Init(settings);
+            string barCode = "T" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.ZJTWebServices).Assembly))
+                Assert.True(ZJTWebServicesInterface.ZJTWebServices.办结接口(barCode, "20240305", "同意", "02"));
+            DataRow row = global::ServiceHost.Db.Query("select FinishDate, Idea, Result from tbZJTBanJie where BarCode=@p0", barCode).Tables[0].Rows[0];
+            Assert.Equal("20240305/同意/02", row[0] + "/" + row[1] + "/" + row[2]);
+            File.Delete(settings);
+        }
     }
 }
