@@ -122,5 +122,32 @@ namespace Tests.MakerLibs
             Assert.Equal("20240305/同意/02", row[0] + "/" + row[1] + "/" + row[2]);
             File.Delete(settings);
         }
+    
+        [Fact]
+        public void ExportPackageReadsItsTablesWithTheFilterSetsConditionsAndRoundTrips()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "dpk" + Guid.NewGuid().ToString("N"));
+            File.WriteAllText(file + ".config", "<configuration><appSettings><add key=\"EcaSysDBProvider\" value=\"SqlServerStandIn.SqlStandInFactory, SqlServerStandIn\"/>"
+                + "<add key=\"EcaSysDBConnStr\" value=\"Data Source=" + file + ".db\"/></appSettings></configuration>");
+            ECAPublicModule.Init(file + ".config");
+            ECAPublicModule.ECAPublic.Database.ExecuteNonQuery("create table tbR (StateNum varchar(2), Name nvarchar(20)); insert into tbR values ('11', N'甲'); insert into tbR values ('12', N'乙')");
+            var info = new ExtendTool.Entitys.DBDeployInfo();
+            info.Tables.Add(new ExtendTool.Entitys.DPKTable { Name = "tbR", Filter = "StateNum='12'" });
+            var set = new ExtendTool.Entitys.DPKFilter();
+            set.filter.Add(string.Format("StateNum='{0}'", "11"));
+            info.MutiplePackFitler.Add(set);
+
+            string err = "";
+            ExtendTool.Entitys.DBDeployInfo[] packages = KCSJ.Common.dbTool.ReGetMultiData(ECAPublicModule.GlobalConfigMan.EcaSysDBConnStr, info, ref err);
+            Assert.True(KCSJ.Common.dbTool.SaveToDPKStream(file + ".dpk", packages[0]));
+            ExtendTool.Entitys.DBDeployInfo loaded = new ExtendTool.Lib.DBDeployTool().LoadFromDPK(file + ".dpk");
+            Assert.Equal("", err);
+            Assert.Equal(new[] { "甲" }, loaded.Data.Tables["tbR"].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()));
+
+            // Without a filter set, the tables' own conditions.
+            info.MutiplePackFitler.Clear();
+            Assert.Equal("乙", KCSJ.Common.dbTool.ReGetMultiData(ECAPublicModule.GlobalConfigMan.EcaSysDBConnStr, info, ref err)[0].Data.Tables["tbR"].Rows[0]["Name"]);
+            foreach (string f in Directory.GetFiles(Path.GetDirectoryName(file), Path.GetFileName(file) + ".*")) File.Delete(f);
+        }
     }
 }
