@@ -6,53 +6,7 @@ CREATE TABLE tbStateDic (
     StateNum int NOT NULL PRIMARY KEY,
     StateName nvarchar(50) NULL
 )
-CREATE TABLE tbManageUserInfo (
-    ST_ID int NOT NULL PRIMARY KEY,
-    ST_NAME nvarchar(50) NULL,
-    LoginName nvarchar(50) NOT NULL,
-    Password nvarchar(50) NULL,
-    SecretKey nvarchar(50) NULL,
-    ManageDepartID nvarchar(50) NULL,
-    ManageDepartName nvarchar(100) NULL,
-    ManageDepartType nvarchar(10) NULL,
-    StateNum int NULL,
-    StateIdentifier nvarchar(10) NULL,
-    CityNum nvarchar(10) NULL,
-    IsAdmin bit NOT NULL DEFAULT 0
-)
-CREATE TABLE tbCaseCorpBasicInfo (
-    CorpID int NOT NULL PRIMARY KEY,
-    CertTypeNum int NULL,
-    CorpCode nvarchar(50) NULL,
-    CorpName nvarchar(200) NULL,
-    Address nvarchar(200) NULL,
-    PostCode nvarchar(10) NULL,
-    LicenseNum nvarchar(50) NULL,
-    RegPrin decimal(18,4) NULL,
-    PrincipalUnitNum nvarchar(10) NULL,
-    PrincipalUnitName nvarchar(50) NULL,
-    EconomicPropertyID nvarchar(50) NULL,
-    EconomicPropertyName nvarchar(50) NULL,
-    LegalMan nvarchar(50) NULL,
-    ProvinceNum int NULL
-)
-CREATE TABLE tbCertificateInfo (
-    ID int NOT NULL PRIMARY KEY,
-    CertID nvarchar(50) NULL,
-    CorpID int NULL,
-    CertTypeNum int NULL,
-    OrganDate datetime NULL,
-    EndDate datetime NULL,
-    OldCreateCertDate datetime NULL,
-    AptitudeBoundPrint nvarchar(1000) NULL,
-    Mark nvarchar(500) NULL,
-    ModifyDetails nvarchar(1000) NULL,
-    QRCode nvarchar(100) NULL,
-    FBQRCode nvarchar(100) NULL,
-    PrintNumber nvarchar(20) NULL,
-    PrintDate datetime NULL,
-    CertStateID int NULL
-)
+-- tbManageUserInfo, tbCaseCorpBasicInfo and tbCertificateInfo are made by 001_CertServer.sql.
 CREATE TABLE tbCertificateCopyInfo (
     CertCopyID int NOT NULL PRIMARY KEY,
     CertNum int NOT NULL,

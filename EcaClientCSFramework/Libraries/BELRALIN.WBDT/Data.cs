@@ -27,10 +27,25 @@ namespace BELRALIN.WBDT.Data
             AddTable("tbCorpApplyDetail", "Row_GUID", "SQGUID", "zzhy", "zzzy", "zzdj", "zzlx", "zylx");
         }
 
-        private void AddTable(string name, params string[] columns)
+        /// <summary>The package to save: the data, the metadata tables and one row (table SQDataPackage) saying whose
+        /// application it is.</summary>
+        public RALVAZA.Data.DataPackage ToDataPackage()
         {
-            DataTable dt = MetaData.Tables.Add(name);
+            DataSet ds = Data == null ? new DataSet("Data") : Data.Copy();
+            if (MetaData != null)
+                foreach (DataTable t in MetaData.Tables) ds.Tables.Add(t.Copy());
+            DataTable sq = AddTable(ds, "SQDataPackage", "SQID", "QYBM", "QYGUID", "QYName", "SQType", "SQTypeName", "PackgeType", "PrivateKey");
+            sq.Rows.Add(SQID, QYBM, QYGUID, QYName, SQType, SQTypeName, PackgeType, PrivateKey);
+            return new RALVAZA.Data.DataPackage(ds);
+        }
+
+        private void AddTable(string name, params string[] columns) { AddTable(MetaData, name, columns); }
+
+        private static DataTable AddTable(DataSet ds, string name, params string[] columns)
+        {
+            DataTable dt = ds.Tables.Add(name);
             foreach (string c in columns) dt.Columns.Add(c, typeof(string));
+            return dt;
         }
     }
 
