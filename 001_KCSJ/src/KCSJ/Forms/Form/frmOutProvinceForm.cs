@@ -3,21 +3,15 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 
-using Renbetro.FormDesign;
-using EcaClientFramework.ObjectBase;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
-using EcaClientFramework.Common;
 using System.Data;
-using BelralinApForm;
 using System.Xml.Serialization;
 using BELRALIN.MI.OperationLogic;
 using System.IO;
 using KCSJ.Common;
 using KCSJ.Forms.KCSJUserForm;
-using BjgwCertPrint;
 using BELRALIN.WBDT.Data;
-using EcaClientCSFramework.Component;
 using EcaClientCSFramework.Controls;
 using RALVAZA.BarCodeTools;
 using RALVAZA.Data;
@@ -129,9 +123,8 @@ namespace KCSJ.Forms.Form
             this.comCensorStatus.DisplayMember = "CensorStatusName";
             this.comCensorStatus.ValueMember = "CensorStatusNum";
             this.comCensorStatus.DataSource = tb.DefaultView;
-            // SelectedValue is assigned a string while ValueMember is an int column; the selection
-            // is restored only when the binding matches the two.
-            this.comCensorStatus.SelectedValue = curCensorStatus;
+            // The stored status is selected again; ValueMember is an int column.
+            this.comCensorStatus.SelectedValue = int.Parse(curCensorStatus);
             // A blank reply title defaults to the certificate name so the title check in
             // DataValidating passes without typing.
             if (this.txtManageTitleName.Text.Trim() == "")
