@@ -81,3 +81,10 @@ CREATE TABLE AQ_QuestionAffix (
 CREATE TABLE tbSuperKeyInfo (
     SuperKeyDigestNum varchar(50) NOT NULL PRIMARY KEY
 );
+
+-- A company's qualification check (frmcropcheck through CheckCorpAptitude): the checked data, packed.
+CREATE TABLE tbCaseCorpAptitude (
+    AptitudeExperCensor varchar(50) NOT NULL,
+    FullCorpCode varchar(20) NULL,
+    AptitudeContent image NULL
+);

@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using EcaClientCSFramework;
+using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework.Startup;
 using KCSJ.Common;
 using Xunit;
@@ -25,10 +26,9 @@ namespace Tests.KCSJCommon
     [Collection("KCSJCommon")]
     public class KcsjCommonTests
     {
-        const string Staff = "{5E5C434C-279C-48A2-A40D-B6361D7833FB}";
-        const string SuperKey = "{E59380A6-233C-45F8-9B6C-38C2BDA9DD9C}";
-        const string Template = "{622E5189-26FA-4604-B2B5-158AFA7FE893}";
-        const string FirstReview = "{FC752BCD-38FD-4173-B943-2B51652B1B21}";
+        // Navigation nodes of Model/001_KCSJ_common.xml.
+        const string Staff = "{A3F1C2D4-5B6E-4F70-8192-A3B4C5D6E701}", SuperKey = "{A3F1C2D4-5B6E-4F70-8192-A3B4C5D6E702}",
+            Template = "{A3F1C2D4-5B6E-4F70-8192-A3B4C5D6E703}", FirstReview = "{A3F1C2D4-5B6E-4F70-8192-A3B4C5D6E705}";
 
         static readonly string Tag = Guid.NewGuid().ToString("N").Substring(0, 10);
 
@@ -45,11 +45,10 @@ namespace Tests.KCSJCommon
         {
             IECAPublic ecaPublic = Session();
             string login = "u" + Tag;
-            var list = Main(ecaPublic).OpenForm(ModelStore.GetNavigation().SelectMany(n => n.Children)
-                .First(n => n.BizType != null && n.BizType.ID == Staff));
+            var list = Screen(ecaPublic, Staff);
             Assert.Equal("KCSJ.Forms.List.frmUserManageList", list.GetType().FullName);
 
-            Form add = Answering(() => Click(list, "btnAddNew"), () => LastForm("KCSJ.Forms.Form.frmUserInfoAddForm"));
+            Form add = AddForm(ecaPublic, list, "KCSJ.Forms.Form.frmUserInfoAddForm");
             Combo(add, "comUserRole").SelectedValue = "3";
             Combo(add, "comManageDepNum").SelectedValue = "01";
             add.Controls.Find("txtLoginName", true)[0].Text = login;
@@ -65,7 +64,7 @@ namespace Tests.KCSJCommon
             Assert.NotEqual("", Row("select SecretKey from tbPersonSecretKey where ST_ID=@p0", id)[0].ToString());
 
             // The same login name again is refused.
-            add = Answering(() => Click(list, "btnAddNew"), () => LastForm("KCSJ.Forms.Form.frmUserInfoAddForm"));
+            add = AddForm(ecaPublic, list, "KCSJ.Forms.Form.frmUserInfoAddForm");
             Combo(add, "comUserRole").SelectedValue = "8";
             Combo(add, "comExpertNum").SelectedValue = "E001";
             add.Controls.Find("txtLoginName", true)[0].Text = login;
@@ -74,6 +73,7 @@ namespace Tests.KCSJCommon
             add.Close();
 
             // Edit: a new name and password.
+            Click(list, "btnRefrush");
             var grid = (DevExpress.XtraGrid.GridControl)list.Controls.Find("grdList", true)[0];
             ((DataView)grid.DataSource).RowFilter = "ST_ID=" + id;   // the focused row is then this one
             Form edit = Answering(() => Click(list, "btnEdit"), () => LastForm("KCSJ.Forms.Form.frmUserInfoEditForm"));
@@ -112,7 +112,7 @@ namespace Tests.KCSJCommon
                 new { Type = SuperKey, Form = "frmSecretKeyAddForm", Fields = new[] { "txtSecretKeyNum" }, Sql = "select count(*) from tbSuperKeyInfo where SuperKeyDigestNum=@p0" },
                 new { Type = Template, Form = "frmOutProvinceTemplateAddForm", Fields = new[] { "txtTemplateName", "txtTemplateContent" }, Sql = "select count(*) from tbOutProvinceTemplateDic where TemplateName=@p0" } })
             {
-                var list = Main(ecaPublic).OpenForm(ModelStore.GetNavigation().SelectMany(n => n.Children).First(n => n.BizType != null && n.BizType.ID == job.Type));
+                var list = Screen(ecaPublic, job.Type);
                 for (int i = 0; i < 2; i++)
                 {
                     Form add = Answering(() => Click(list, "btnAddNew"), () => LastForm("KCSJ.Forms.Form." + job.Form));
@@ -138,7 +138,7 @@ namespace Tests.KCSJCommon
             using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.ManageService).Assembly))
             {
                 ecaPublic.AddObject("P2P_USER", new P2PUser { ServerIP = "127.0.0.1:" + port });
-                var list = Main(ecaPublic).OpenForm(ModelStore.GetNavigation().SelectMany(n => n.Children).First(n => n.BizType != null && n.BizType.ID == FirstReview));
+                var list = Screen(ecaPublic, FirstReview);
                 var grid = (DevExpress.XtraGrid.GridControl)list.Controls.Find("grdList", true)[0];
                 ((DataView)grid.DataSource).RowFilter = "ServerOutProvinceNum='" + num + "'";
                 Form review = Answering(() => Click(list, "btnEdit"), () => LastForm("KCSJ.Forms.Form.frmOutProvinceForm"));
@@ -214,12 +214,41 @@ namespace Tests.KCSJCommon
             Assert.Equal("", clsUtility.getMaxPKVlaue(ecaPublic, "NoSuchTable", "ID"));
         }
 
-        /// <summary>The main window, shown, whose navigation opens the screens.</summary>
-        static frmMain Main(IECAPublic ecaPublic)
+        /// <summary>The screen of a navigation node, opened by the main window.</summary>
+        static Form Screen(IECAPublic ecaPublic, string nav)
         {
             var main = new frmMain(ecaPublic);
             main.Show();
-            return main;
+            return main.OpenForm(ModelStore.GetNavigation().SelectMany(n => n.Children).First(n => n.BizNav.ID == nav));
+        }
+
+        /// <summary>The list's add form as its btnAddNew opens it (the form named here: the framework's tests add
+        /// another to the staff type).</summary>
+        static Form AddForm(IECAPublic ecaPublic, Form list, string name)
+        {
+            BizTypeInfo type = ((FormMan)list.Tag).Node.BizType;
+            Form add = ECACSFormTools.ParserFormConfig(ecaPublic, new BizData(ecaPublic, type), null, null, name, "", type.BizNode.AddFormControls);
+            add.Show();
+            return add;
+        }
+
+        [Fact]
+        public void QualificationCheckIsStoredAndReadBackAsTheCheckScreenUnpacksIt()
+        {
+            Session();
+            string corp = "C" + Tag;
+            Db.Execute("insert into tbCaseCorpAptitude (AptitudeExperCensor, FullCorpCode) values (@p0, @p1)", corp, "F" + Tag);
+            var check = new CheckCorpAptitude("guid", corp);
+            Assert.Equal(DBNull.Value, check.GetAptitudeContent("other", "F" + Tag)["AptitudeContent"]);   // none stored: a blank row
+            var ds = new DataSet();
+            ds.Tables.Add("CheckTable").Columns.Add("Result");
+            ds.Tables[0].Rows.Add("合格");
+            Assert.True(check.UpDataAptitude(ds, "ignored"));   // the company of the constructor wins
+            byte[] content = (byte[])check.GetAptitudeContent(corp, "F" + Tag)["AptitudeContent"];
+            string xml = (string)RALVAZA.Tools.XML.SeralizationObjectTool.UnSerializeObject(content);
+            DataSet back = new RALVAZA.Tools.XML.SerializableClassTools<DataSet>().CreateFromXMLString(xml);
+            Assert.Equal("合格", back.Tables["CheckTable"].Rows[0]["Result"]);
+            Assert.Equal("guid", check.GetAdd_GUID("x", "y"));
         }
 
         static DataRow Row(string sql, params object[] values)
