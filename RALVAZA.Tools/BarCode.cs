@@ -31,7 +31,7 @@ namespace RALVAZA.BarCodeTools
             _height = height;
         }
 
-        public Image GenBarImage()
+        public Bitmap GenBarImage()
         {
             int width = 2 * Quiet + (_text.Length - 1) * Narrow;
             foreach (char c in _text)
@@ -53,7 +53,7 @@ namespace RALVAZA.BarCodeTools
                     x += Narrow;
                 }
             }
-            return (Image)_image.Clone();
+            return (Bitmap)_image.Clone();
         }
 
         public void Dispose()

@@ -7,7 +7,7 @@ using System.Web.Services;
 namespace ServiceHost.Platform
 {
     [WebService(Namespace = "http://tempuri.org/NameServer/")]
-    public class NameServer : WebService
+    public partial class NameServer : WebService
     {
         [WebMethod]
         public string getConfigUrl(int nType, string strParam1, string strParam2)

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using WelnoRio;
-using EcaClientCSFramework.ECAPublicModule;
-using EcaClientFramework.EcaControl;
+using static EcaClientCSFramework.ECAPublicModule;
 using BELRALIN.WBDT.KCSJCCServer;
 using EcaClientCSFramework.CSForm;
 
@@ -62,7 +61,7 @@ namespace BELRALIN.P2PClient
                 // Set before InitUserLogin so the sign-in goes to the configured service address.
                 P2P.ServerIP = dict["CCIRP2PSERVICEURL"] != "" ? dict["CCIRP2PSERVICEURL"].ToString() : "";
 
-                bool pResult = P2P.InitUserLogin(strClientCode, strClientType, strOrgCode, strWGUrl, strClientType, strUserID, strUserName, strWGUrl, strSoftClientCount, bIsAutoRefresh, ref strErrMsg);
+                bool pResult = P2P.InitUserLogin("2", "3", "Data Source=WelnoRio.db", strOrgCode, strClientType, strUserID, strUserName, strWGUrl, strSoftClientCount, bIsAutoRefresh, out strErrMsg);
                 // Role "6" (county management) additionally scopes the client to the operator's
                 // own city; the city is applied after the sign-in call.
                 if (ECAPublic.Login.CurUser.RoleID == "6")//区县管理
@@ -86,7 +85,7 @@ namespace BELRALIN.P2PClient
             P2PClientLogin();
             // Requires Tag to be set to a FormMan by the opener; otherwise this line throws before
             // any branch runs.
-            string strformTypeCode = ((this.Tag as FormMan).Node.BizType.BizNode as EcaClientCSFramework.ObjectBaseInfo).Code;
+            string strformTypeCode = ((this.Tag as EcaClientCSFramework.FormMan).Node.BizType.BizNode as EcaClientCSFramework.ObjectBaseInfo).Code;
             if (strformTypeCode == "88")
             {
                 DataSet m_Ds = ReadManageDepartInfoDataSetForP2p(out pDepStrFullCodeCaption);
@@ -103,7 +102,7 @@ namespace BELRALIN.P2PClient
                     DataSet m_Ds = ReadManageDepartInfoDataSetForP2p(out pDepStrFullCodeCaption);
                     // On failure the error text comes back through the same string that held the
                     // read error, so the message box shows whichever was set last.
-                    bool p_Bool = P2P.AutoActivateProduct(m_Ds, ref pDepStrFullCodeCaption);
+                    bool p_Bool = P2P.AutoActivateProduct(m_Ds, out pDepStrFullCodeCaption);
                     if (p_Bool == false)
                     {
                         MessageBox.Show(this,"在初始化信息服务平台时报错：" +  pDepStrFullCodeCaption, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 using System.Data;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 using System.IO;
 using System.Reflection;
 using System.Text.RegularExpressions;

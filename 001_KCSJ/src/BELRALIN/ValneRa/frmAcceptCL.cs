@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using EcaClientCSFramework;
-using EcaClientCSFramework.DbUtli;
 using EcaClientCSFramework.Controls;
 using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework.Resource;

@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Data;
 using System.Text;
-using BELRALIN.APCreaterContrl;
 namespace BELRALIN.ValneRa
 {
     /// <summary>

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Data;
 using System.Data.Sql;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 using System.Data.SqlClient;
 
 namespace CertPrintManage.OperationLogic

@@ -7,10 +7,9 @@ using System.Text;
 using System.Windows.Forms;
 using EcaClientCSFramework.CSView;
 using EcaClientCSFramework.CSForm;
-using EcaClientCSFramework.ECAControls;
 using EcaClientCSFramework.Resource;
 using BELRALIN.SLBTools;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 using BELRALIN.WBDT.Data;
 
 
@@ -245,7 +244,7 @@ namespace BELRALIN.ValneRa.JSSL
                         tbGHZB.Focus();
                         return false;
                     }
-                    if (!BELRALIN.SLBTools.tools.isNumber(tbGHZB.Text.Trim(), 1))
+                    if (!BELRALIN.ValneRa.tools.isNumber(tbGHZB.Text.Trim(), 1))
                     {
                         System.Windows.Forms.MessageBox.Show("更换正本数只能输入数字!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                         tbGHZB.Focus();
@@ -260,7 +259,7 @@ namespace BELRALIN.ValneRa.JSSL
                         tbGHFB.Focus();
                         return false;
                     }
-                    if (!BELRALIN.SLBTools.tools.isNumber(tbGHFB.Text.Trim(), 1))
+                    if (!BELRALIN.ValneRa.tools.isNumber(tbGHFB.Text.Trim(), 1))
                     {
                         System.Windows.Forms.MessageBox.Show("更换副本数只能输入数字!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                         tbGHFB.Focus();
@@ -279,7 +278,7 @@ namespace BELRALIN.ValneRa.JSSL
                         tbBZZB.Focus();
                         return false;
                     }
-                    if (!BELRALIN.SLBTools.tools.isNumber(tbBZZB.Text.Trim(), 1))
+                    if (!BELRALIN.ValneRa.tools.isNumber(tbBZZB.Text.Trim(), 1))
                     {
                         System.Windows.Forms.MessageBox.Show("补证正本数只能输入数字!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                         tbBZZB.Focus();
@@ -294,7 +293,7 @@ namespace BELRALIN.ValneRa.JSSL
                         tbBZFB.Focus();
                         return false;
                     }
-                    if (!BELRALIN.SLBTools.tools.isNumber(tbBZFB.Text.Trim(), 1))
+                    if (!BELRALIN.ValneRa.tools.isNumber(tbBZFB.Text.Trim(), 1))
                     {
                         System.Windows.Forms.MessageBox.Show("补证副本数只能输入数字!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                         tbBZFB.Focus();
@@ -313,7 +312,7 @@ namespace BELRALIN.ValneRa.JSSL
                         tbZFYFB.Focus();
                         return false;
                     }
-                    if (!BELRALIN.SLBTools.tools.isNumber(tbZFYFB.Text.Trim(), 1))
+                    if (!BELRALIN.ValneRa.tools.isNumber(tbZFYFB.Text.Trim(), 1))
                     {
                         System.Windows.Forms.MessageBox.Show("增加副本原副数只能输入数字!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                         tbZFYFB.Focus();
@@ -328,7 +327,7 @@ namespace BELRALIN.ValneRa.JSSL
                         tbZJFB.Focus();
                         return false;
                     }
-                    if (!BELRALIN.SLBTools.tools.isNumber(tbZJFB.Text.Trim(), 1))
+                    if (!BELRALIN.ValneRa.tools.isNumber(tbZJFB.Text.Trim(), 1))
                     {
                         System.Windows.Forms.MessageBox.Show("增加副本数只能输入数字!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                         tbZJFB.Focus();
@@ -347,7 +346,7 @@ namespace BELRALIN.ValneRa.JSSL
                     tbZSZB.Focus();
                     return false;
                 }
-                if (!BELRALIN.SLBTools.tools.isNumber(tbZSZB.Text.Trim(), 1))
+                if (!BELRALIN.ValneRa.tools.isNumber(tbZSZB.Text.Trim(), 1))
                 {
                     System.Windows.Forms.MessageBox.Show("证书正本数只能输入数字!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     tbZSZB.Focus();
@@ -362,7 +361,7 @@ namespace BELRALIN.ValneRa.JSSL
                     tbZSFB.Focus();
                     return false;
                 }
-                if (!BELRALIN.SLBTools.tools.isNumber(tbZSFB.Text.Trim(), 1))
+                if (!BELRALIN.ValneRa.tools.isNumber(tbZSFB.Text.Trim(), 1))
                 {
                     System.Windows.Forms.MessageBox.Show("证书副本数只能输入数字!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     tbZSFB.Focus();
@@ -377,7 +376,7 @@ namespace BELRALIN.ValneRa.JSSL
                     tbZMCL.Focus();
                     return false;
                 }
-                if (!BELRALIN.SLBTools.tools.isNumber(tbZMCL.Text.Trim(), 1))
+                if (!BELRALIN.ValneRa.tools.isNumber(tbZMCL.Text.Trim(), 1))
                 {
                     System.Windows.Forms.MessageBox.Show("证明材料套数只能输入数字!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     tbZMCL.Focus();

@@ -5,18 +5,13 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using EcaClientCSFramework.CSForm;
-using EcaClientCSFramework.ECAPublicModule;
-using EcaClientCSFramework.CSControl;
-using EcaClientCSFramework.SvrConnect;
+using static EcaClientCSFramework.ECAPublicModule;
 using BELRALIN.SLBTools;
-using NET.BELRALIN.FormDesigner;
 using System.Security.Cryptography;
 using ZJTWebServicesInterface;
 using BELRALIN.WBDT.Data;
 using BELRALIN.MI.OperationLogic;
-using CertificateManage;
 using System.Management;
-using ECAControls;
 
 
 
