@@ -1,8 +1,7 @@
 using System;
 using System.Linq;
 using EcaClientFramework;
-using EcaClientCSFramework.ECACommLayerModule;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 using System.Windows.Forms;
 using System.Data;
 using EcaClientCSFramework.Startup;

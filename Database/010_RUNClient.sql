@@ -1,0 +1,65 @@
+-- The main client (010): the identity locks that the login's key check reads, and the tables whose counts the home
+-- page (the deal box) shows. A person's lock serial is bound on first use; a super key opens every account.
+CREATE TABLE tbPersonSecretKey (
+    ST_ID int NOT NULL PRIMARY KEY,
+    HardwareDigestNumber varchar(50) NULL
+);
+
+CREATE TABLE tbSuperKeyInfo (
+    SuperKeyDigestNum varchar(50) NOT NULL PRIMARY KEY
+);
+
+-- The seeded account's lock is not bound yet: its first login with a lock binds it.
+INSERT INTO tbPersonSecretKey (ST_ID, HardwareDigestNumber) VALUES (1, NULL);
+
+CREATE TABLE tbCaseCorpBasicInfo (
+    CorpID int NOT NULL PRIMARY KEY,
+    FullCorpCode varchar(20) NULL,
+    StateNum int NULL,
+    OwnerCity varchar(20) NULL,
+    CaseStatusNum int NULL
+);
+
+CREATE TABLE tbCaseCorpCertInfo (
+    CorpID int NOT NULL,
+    CaseStatusNum int NULL
+);
+
+CREATE TABLE tbCaseOp (
+    CorpID int NOT NULL,
+    CaseStatusNum int NULL
+);
+
+CREATE TABLE tbCaseUserInfo (
+    CorpID int NOT NULL,
+    CaseStatusNum int NULL
+);
+
+CREATE TABLE tbAptitude (
+    FullCorpCode varchar(20) NOT NULL,
+    AptitudeNum int NOT NULL,
+    AptitudeStatusNum int NULL
+);
+
+CREATE TABLE tbAptitudeBasicInfo (
+    FullCorpCode varchar(20) NOT NULL,
+    AptitudeNum int NOT NULL,
+    StateNum int NULL,
+    OwnerCity varchar(20) NULL,
+    ManageDepNum varchar(20) NULL,
+    AcceptStatus int NULL,
+    EISendDest int NULL
+);
+
+CREATE TABLE TbCityDic (
+    CityNum int NOT NULL PRIMARY KEY,
+    CityName varchar(50) NULL
+);
+
+CREATE TABLE tbStateDic (
+    StateNum int NOT NULL PRIMARY KEY,
+    StateName varchar(50) NULL
+);
+
+INSERT INTO tbStateDic (StateNum, StateName) VALUES (11, '北京市');
+INSERT INTO TbCityDic (CityNum, CityName) VALUES (11001, '北京市');
