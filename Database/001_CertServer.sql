@@ -67,7 +67,11 @@ CREATE TABLE tbCaseCorpBasicInfo (
     EconomicPropertyID nvarchar(50) NULL,
     EconomicPropertyName nvarchar(50) NULL,
     LegalMan nvarchar(50) NULL,
-    ProvinceNum int NULL
+    ProvinceNum int NULL,
+    FullCorpCode varchar(20) NULL,
+    StateNum int NULL,
+    OwnerCity varchar(20) NULL,
+    CaseStatusNum int NULL
 )
 CREATE TABLE tbCertificateInfo (
     ID int NOT NULL PRIMARY KEY,

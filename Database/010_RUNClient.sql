@@ -8,14 +8,6 @@ CREATE TABLE tbSuperKeyInfo (
 -- The seeded account's lock is not bound yet: its first login with a lock binds it.
 INSERT INTO tbPersonSecretKey (ST_ID, HardwareDigestNumber) VALUES (1, NULL);
 
-CREATE TABLE tbCaseCorpBasicInfo (
-    CorpID int NOT NULL PRIMARY KEY,
-    FullCorpCode varchar(20) NULL,
-    StateNum int NULL,
-    OwnerCity varchar(20) NULL,
-    CaseStatusNum int NULL
-);
-
 CREATE TABLE tbCaseCorpCertInfo (
     CorpID int NOT NULL,
     CaseStatusNum int NULL
@@ -29,12 +21,6 @@ CREATE TABLE tbCaseOp (
 CREATE TABLE tbCaseUserInfo (
     CorpID int NOT NULL,
     CaseStatusNum int NULL
-);
-
-CREATE TABLE tbAptitude (
-    FullCorpCode varchar(20) NOT NULL,
-    AptitudeNum int NOT NULL,
-    AptitudeStatusNum int NULL
 );
 
 CREATE TABLE tbAptitudeBasicInfo (

@@ -161,7 +161,7 @@ namespace KCSJ
         public static void SendMsgToCorp(EcaClientCSFramework.IECAPublic ecaPublic, string strTitle, string strContent, string strLinkUrl, DataSet dsCorp, string AffixFileName, out string strErrMsg)
         {
             strErrMsg = "";
-            Common.P2PUser pu = ecaPublic.GetObject("P2P_User") as Common.P2PUser;
+            Common.P2PUser pu = ecaPublic.GetObject("P2P_USER") as Common.P2PUser;
             pu.SysSendMessage(strTitle, strContent, strLinkUrl, dsCorp, AffixFileName, out strErrMsg);
         }
         /// <summary>
@@ -176,7 +176,7 @@ namespace KCSJ
         public static void SendMsgToCorp(EcaClientCSFramework.IECAPublic ecaPublic, string strTitle, string strContent, string strLinkUrl, string strFullCorpCode, string AffixFileName, out string strErrMsg)
         {
             strErrMsg = "";
-            Common.P2PUser pu = ecaPublic.GetObject("P2P_User") as Common.P2PUser;
+            Common.P2PUser pu = ecaPublic.GetObject("P2P_USER") as Common.P2PUser;
             pu.SysSendMessage(strTitle, strContent, strLinkUrl, strFullCorpCode, AffixFileName, out strErrMsg);
 
         }

@@ -9,18 +9,11 @@ using System.Security.Cryptography.X509Certificates;
 using RALVAZA.Tools;
 using RALVAZA.Tools.XML;
 using EcaClientCSFramework;
-using BELRALIN.APCreaterContrl;
 using Common;
-using EcaClientCSFramework.CSView.Select;
-using EcaClientCSFramework.ECAControls.BIDDateTimePicker;
 using System.Web.Services.Protocols;
 using RALVAZA.Data;
-using ScalablePictureBox;
-using EcaClientCSFramework.TreeControl;
 using BELRALIN.WBDT.Data;
 using System.Net.Security;
-using RALVAZA.Data.Operate;
-using Belralin.EIReport.CreateTable;
 namespace KCSJ
 {
     /// <summary>
@@ -532,17 +525,17 @@ namespace KCSJ
 
         private void frmAC_JSJCS_Load(object sender, EventArgs e)
         {
-            this.BackColor = CSForm.SMClientSKin.FormBackColor;
-            this.toolStrip1.BackgroundImage = CSForm.SMClientSKin.FormToolStripBackImage;
-            this.rtxtMemo.BackColor = CSForm.SMClientSKin.FormBackColor;
-            this.xtraTabPage1.BackColor = CSForm.SMClientSKin.FormBackColor;
-            this.xtraTabPage2.BackColor = CSForm.SMClientSKin.FormBackColor;
-            this.gridControlJSGGRY.LookAndFeel.SkinName = CSForm.SMClientSKin.GridSkinName;
+            this.BackColor = EcaClientCSFramework.CSForm.SMClientSKin.FormBackColor;
+            this.toolStrip1.BackgroundImage = EcaClientCSFramework.CSForm.SMClientSKin.FormToolStripBackImage;
+            this.rtxtMemo.BackColor = EcaClientCSFramework.CSForm.SMClientSKin.FormBackColor;
+            this.xtraTabPage1.BackColor = EcaClientCSFramework.CSForm.SMClientSKin.FormBackColor;
+            this.xtraTabPage2.BackColor = EcaClientCSFramework.CSForm.SMClientSKin.FormBackColor;
+            this.gridControlJSGGRY.LookAndFeel.SkinName = EcaClientCSFramework.CSForm.SMClientSKin.GridSkinName;
             // The grid's SkinName applies only once the default look-and-feel is switched off.
             this.gridControlJSGGRY.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.gridControlZCZYRY.LookAndFeel.SkinName = CSForm.SMClientSKin.GridSkinName;
+            this.gridControlZCZYRY.LookAndFeel.SkinName = EcaClientCSFramework.CSForm.SMClientSKin.GridSkinName;
             this.gridControlZCZYRY.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.tabControl1.BackColor = CSForm.SMClientSKin.FormBackColor;
+            this.tabControl1.BackColor = EcaClientCSFramework.CSForm.SMClientSKin.FormBackColor;
         }
 
         protected override void Dispose(bool disposing)

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using BELRALIN.WBDT.Data;
 using EcaClientCSFramework.CSForm;
-using RALVAZA.CommonClass;
 using EcaFramework.EcaModel;
 using RALVAZA.PrintI;
 

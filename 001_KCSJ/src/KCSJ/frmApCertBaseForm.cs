@@ -5,12 +5,9 @@ using System.Data;
 using System.Windows.Forms;
 using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraEditors.Repository;
-using EcaClientCSFramework.ECAControls;
 using BELRALIN.WBDT.Data;
 using KCSJ.Common;
-using EcaClientFramework.EcaModel;
 
 
 

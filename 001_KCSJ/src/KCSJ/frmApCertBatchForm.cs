@@ -215,7 +215,7 @@ namespace KCSJ
                         if (isP2Pworking)
                         {
                             for (int i = 0; i < FullCorpCodeList.Count; i++)
-                                Belralin.Jcdj.OperationLogic.Tools.SendMsgToCorp(_EcaPublic, title, content, "", FullCorpCodeList[i], "",out msg);
+                                Tools.SendMsgToCorp(_EcaPublic, title, content, "", FullCorpCodeList[i], "",out msg);
                         }
                     }
                     catch
@@ -361,7 +361,7 @@ namespace KCSJ
                     try
                     { 
                             for (int i = 0; i < FullCorpCodeList.Count; i++)
-                                Belralin.Jcdj.OperationLogic.Tools.SendMsgToCorp(_EcaPublic, title, content, "", FullCorpCodeList[i], "",out msg);
+                                Tools.SendMsgToCorp(_EcaPublic, title, content, "", FullCorpCodeList[i], "",out msg);
                     }
                     catch
                     {

@@ -5,13 +5,10 @@ using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
-using EcaClientCSFramework.ECAControls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraPivotGrid;
 using DevExpress.XtraEditors;
 namespace KCSJ
 {

@@ -6,7 +6,6 @@ using EcaClientCSFramework.CSView;
 using RALVAZA.Data;
 using BELRALIN.WBDT.NameServer;
 using BELRALIN.WBDT.Data;
-using RALVAZA.Data.Builder;
 using System.Collections.Generic;
 
 namespace KCSJ

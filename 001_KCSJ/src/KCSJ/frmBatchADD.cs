@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using EcaClientCSFramework;
 using System.Xml;
-using EcaClientCSFramework.ECAControls;
 using EcaClientCSFramework.CSForm;
 using EcaFramework.EcaModel;
 

@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
 using System.Collections.Generic;
-using EcaClientFramework.EcaControls.UIControls;
 using BELRALIN.WBDT.Data;
-using EcaClientCSFramework.ECAPublicModule;
-using BELRALIN.APCreaterContrl;
+using static EcaClientCSFramework.ECAPublicModule;
 
 using ZJTWebServicesInterface;
 namespace KCSJ

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
-using EcaClientCSFramework.ECAControls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using BELRALIN.APCreaterContrl;
 using System.Windows.Forms;
 
 namespace KCSJ

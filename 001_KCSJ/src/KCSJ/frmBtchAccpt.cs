@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using EcaClientCSFramework;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 using BELRALIN.WBDT.Data;
 using System.Web.Services.Protocols;
 using BELRALIN.WBDT.CCServer;

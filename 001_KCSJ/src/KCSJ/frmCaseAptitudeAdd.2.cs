@@ -3,8 +3,7 @@ namespace KCSJ
     using DevExpress.XtraEditors;
     using EcaClientCSFramework;
     using EcaClientCSFramework.CSForm;
-    using EcaClientCSFramework.ECAPublicModule;
-    using EcaClientCSFramework.ECAUsefulToolsModule;
+    using static EcaClientCSFramework.ECAPublicModule;
     using RALVAZA.Data;
     using RALVAZA.Tools;
     using System;

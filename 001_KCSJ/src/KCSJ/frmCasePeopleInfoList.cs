@@ -7,10 +7,8 @@ using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework.CSView;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALVAZA.Data;
-using EcaClientCSFramework.ECAPublicModule;
-using RALVAZA.PrintI.PrintTableForm;
+using static EcaClientCSFramework.ECAPublicModule;
 using RALVAZA.Tools;
 
 namespace KCSJ

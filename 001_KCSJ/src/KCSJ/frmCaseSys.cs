@@ -7,7 +7,6 @@ using System.IO;
 
 using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework;
-using CertificateManage;
 
 
 namespace KCSJ

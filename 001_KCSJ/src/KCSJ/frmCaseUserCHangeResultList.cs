@@ -4,7 +4,7 @@ using EcaClientCSFramework.CSForm;
 using System.Windows.Forms;
 using EcaClientCSFramework;
 using System.Data;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 
 namespace KCSJ
 {

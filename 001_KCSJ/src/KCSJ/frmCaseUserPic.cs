@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Forms;
-using EcaClientCSFramework.Util;
-using BELRALIN.APCreaterContrl;
-using Dfbl;
 
 using System.Data.OleDb;
 using System.Data;
@@ -12,8 +9,9 @@ using System.IO;
 using System.Drawing;
 using System.Runtime.Serialization.Formatters.Binary;
 using Common;
+using Dfbl;
 using BELRALIN.WBDT.KCSJCCServer;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 using RALVAZA.Tools;
 
 namespace KCSJ

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework.CSView;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 using System.Data.SqlClient;
 using BELRALIN.MI.OperationLogic;
 
@@ -60,7 +60,7 @@ namespace KCSJ
                 {
                     strMsg = dr["UserName"].ToString() + "成功调离" + dr["CorpName"].ToString();
                     string recUserName = "";
-                    iResult = objcls.PersonOutApply(dr["ServerUserNum"].ToString(), ECAPublic.Login.CurUser.UserName, dr["UserID"].ToString(), dr["FullcorpCode"].ToString(), strMsg, ref recUserName);
+                    iResult = objcls.PersonOutApply(dr["ServerUserNum"].ToString(), ECAPublic.Login.CurUser.UserName, dr["UserID"].ToString(), dr["FullcorpCode"].ToString(), strMsg, out recUserName);
 
                     if (iResult == 1)
                     {

@@ -2,10 +2,7 @@ using System;
 using EcaClientCSFramework.CSForm;
 using System.Windows.Forms;
 using EcaClientCSFramework;
-using EcaClientFramework.DataView;
-using ECAControls;
 using System.Collections.Generic;
-using BELRALIN.KCSJ.Data.Common;
 
 namespace KCSJ
 {

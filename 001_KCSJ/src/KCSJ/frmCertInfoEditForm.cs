@@ -10,7 +10,6 @@ using System.IO;
 using EcaClientCSFramework.Controls;
 using DevExpress.XtraTab;
 using CertPrintManage.OperationLogic;
-using KCSJ.Logic;
 using KCSJ.Common;
 
 namespace KCSJ

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.Xml;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
-using EcaClientCSFramework.Util;
 using EcaClientCSFramework.Controls;
 using EcaFramework.EcaModel;
-using EcaClientFramework.ObjectBase;
 using RALVAZA.Data;
 
 namespace KCSJ

@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using ECA.Business.Apertaining;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
 using EcaFramework.EcaModel;

@@ -10,7 +10,7 @@ using System.Data;
 using ExtendTool.Entitys;
 using ExtendTool.Lib;
 using EcaClientCSFramework.CSForm;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 
 namespace KCSJ
 {

@@ -27,6 +27,16 @@ namespace BELRALIN.WBDT.Data
             AddTable("tbCorpApplyDetail", "Row_GUID", "SQGUID", "zzhy", "zzzy", "zzdj", "zzlx", "zylx");
         }
 
+        /// <summary>The package as one data package file: the metadata's tables, then the firm's data.</summary>
+        public RALVAZA.Data.DataPackage ToDataPackage()
+        {
+            DataSet ds = new DataSet("SQDataPackage");
+            foreach (DataSet part in new[] { MetaData, Data })
+                if (part != null)
+                    foreach (DataTable t in part.Tables) ds.Tables.Add(t.Copy());
+            return new RALVAZA.Data.DataPackage(ds);
+        }
+
         private void AddTable(string name, params string[] columns)
         {
             DataTable dt = MetaData.Tables.Add(name);

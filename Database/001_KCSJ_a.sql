@@ -1,0 +1,27 @@
+-- Tables of the KCSJ screens Tools.cs ... frmExport.cs (001_KCSJ, first half).
+CREATE TABLE tbAptitude (
+    AptitudeID varchar(50) NULL,
+    FullCorpCode varchar(20) NOT NULL,
+    AptitudeNum varchar(50) NOT NULL,
+    CertTypeNum varchar(10) NULL,
+    ATypeNum varchar(10) NULL,
+    Trade varchar(10) NULL,
+    TradeBoundNum varchar(10) NULL,
+    AppLevel varchar(10) NULL,
+    AptitudeStatusNum int NULL,
+    LastPassTradeName nvarchar(200) NULL,
+    LastPassLevel int NULL,
+    ExpertWorkDay int NULL,
+    CentExaminMan nvarchar(50) NULL,
+    CenterIdeaDate varchar(50) NULL,
+    CenterDeclareResult int NULL,
+    ProApproveIdea nvarchar(500) NULL,
+    ProIdea nvarchar(500) NULL,
+    ProExaminMan nvarchar(50) NULL,
+    ProIdeaDate varchar(50) NULL,
+    ProvinceDeclareResult int NULL,
+    RegionIdea nvarchar(500) NULL,
+    RegionExaminMan nvarchar(50) NULL,
+    RegionIdeaDate varchar(50) NULL,
+    RegionDeclareResult int NULL
+);
