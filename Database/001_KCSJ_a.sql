@@ -25,3 +25,168 @@ CREATE TABLE tbAptitude (
     RegionIdeaDate varchar(50) NULL,
     RegionDeclareResult int NULL
 );
+
+CREATE TABLE tbAptitudeBasicInfo (
+    AptitudeBasicInfoNum varchar(50) NULL,
+    FullCorpCode varchar(20) NOT NULL,
+    AptitudeNum varchar(50) NOT NULL,
+    CorpName nvarchar(200) NULL,
+    BarCode varchar(50) NULL,
+    StateNum int NULL,
+    OwnerCity varchar(20) NULL,
+    ManageDepNum varchar(20) NULL,
+    AcceptStatus int NULL,
+    EISendDest int NULL
+);
+CREATE TABLE tbAptitudeType (ATypeNum int NOT NULL PRIMARY KEY, ATypeName nvarchar(50) NULL);
+CREATE TABLE TbTradeTypeDic (TradeTypeNum int NOT NULL PRIMARY KEY, TradeTypeName nvarchar(50) NULL);
+INSERT INTO tbAptitudeType VALUES (1, N'新申请');
+INSERT INTO tbAptitudeType VALUES (2, N'升级');
+INSERT INTO TbTradeTypeDic VALUES (5, N'建筑行业');
+
+-- Filing (备案): a firm's certificates, projects, people and YTH projects with their review state.
+CREATE TABLE tbCaseCorpCertInfo (
+    CorpID int NOT NULL,
+    CertCode varchar(50) NULL,
+    CertNum varchar(50) NULL,
+    ServerCertNum varchar(50) NULL,
+    CertTypeNum int NULL,
+    TitleLevel int NULL,
+    CertTradeRange nvarchar(1000) NULL,
+    AwardDate datetime NULL,
+    CertEffectDate datetime NULL,
+    IsNewAp int NULL,
+    IsPublic int NULL,
+    IsUpload int NULL,
+    CaseStatusNum int NULL,
+    CaseDate datetime NULL,
+    CityCensorID int NULL,
+    ProvinceCensorID int NULL
+);
+CREATE TABLE tbCaseCertListInfo (
+    ServerCertListNum varchar(50) NULL,
+    CorpID int NULL,
+    ServerCertNum varchar(50) NULL,
+    TradeTypeNum int NULL,
+    TitleLevel int NULL,
+    IsPriTrade int NULL
+);
+CREATE TABLE tbCaseOp (
+    CorpID int NOT NULL,
+    OpCode varchar(50) NULL,
+    ServerOpNum varchar(50) NULL,
+    OpName nvarchar(200) NULL,
+    DWorkPhaseNum int NULL,
+    CaseStatusNum int NULL,
+    CaseDate datetime NULL,
+    CityCensorID int NULL,
+    ProvinceCensorID int NULL
+);
+CREATE TABLE tbCaseOpInfoDetail (
+    ServerOpNum varchar(50) NULL,
+    DWorkPhaseNum int NULL,
+    CaseStatusNum int NULL,
+    CaseDate datetime NULL,
+    CityCensorID int NULL,
+    ProvinceCensorID int NULL
+);
+CREATE TABLE tbCaseUserInfo (
+    CorpID int NOT NULL,
+    UserID int NULL,
+    UserNum varchar(50) NULL,
+    ServerUserNum varchar(50) NULL,
+    UserName nvarchar(50) NULL,
+    Sex nvarchar(10) NULL,
+    IDTypeNum int NULL,
+    IDCard varchar(50) NULL,
+    SpecialityName nvarchar(50) NULL,
+    CaseStatusNum int NULL,
+    CaseDate datetime NULL,
+    CityCensorID int NULL,
+    ProvinceCensorID int NULL
+);
+CREATE TABLE tbCaseYTH_Project (
+    CorpID int NULL,
+    ServerProjectNum varchar(50) NULL,
+    ProjectName nvarchar(200) NULL,
+    CaseStatusNum int NULL,
+    CaseDate datetime NULL,
+    CityCensorID int NULL,
+    ProvinceCensorID int NULL
+);
+
+-- Certificate-change applications (资质增补变更).
+CREATE TABLE TBAPTITUDECERTMEMO (
+    APTITUDECERTMEMONUM varchar(50) NOT NULL PRIMARY KEY,
+    FullCorpCode varchar(20) NULL,
+    CorpCode varchar(50) NULL,
+    CorpName nvarchar(200) NULL,
+    UPFILENUM varchar(50) NULL,
+    UPFILETYPENUM int NULL,
+    ManageDepNum varchar(20) NULL,
+    EISendDest int NULL,
+    AptitudeStatusNum int NULL,
+    CenterAcceptAdvise nvarchar(500) NULL, CenterAcceptMan nvarchar(50) NULL, CenterAcceptDate varchar(50) NULL,
+    ProAcceptAdvise nvarchar(500) NULL, ProAcceptMan nvarchar(50) NULL, ProAcceptDate varchar(50) NULL,
+    RegionAcceptAdvise nvarchar(500) NULL, RegionAcceptMan nvarchar(50) NULL, RegionAcceptDate varchar(50) NULL,
+    ExpertWorkDay varchar(10) NULL, CentExaminMan nvarchar(50) NULL, CenterIdeaDate varchar(50) NULL, CenterDeclareResult int NULL,
+    ProApproveIdea nvarchar(500) NULL, ProIdea nvarchar(500) NULL, ProExaminMan nvarchar(50) NULL, ProIdeaDate varchar(50) NULL,
+    ProvinceDeclareResult int NULL,
+    RegionIdea nvarchar(500) NULL, RegionExaminMan nvarchar(50) NULL, RegionIdeaDate varchar(50) NULL, RegionDeclareResult int NULL
+);
+
+-- Department batches, system parameters, transfer tasks, certificate status log, expert reviews, old-format copies,
+-- data packages.
+CREATE TABLE tbBatch (
+    BatchNum varchar(50) NOT NULL PRIMARY KEY,
+    BatchName nvarchar(100) NULL,
+    ManageDepNum varchar(20) NULL,
+    IsUse int NULL
+);
+CREATE TABLE tbSysParamInfo (
+    ParamID varchar(50) NOT NULL PRIMARY KEY,
+    ParamKey varchar(50) NULL,
+    ParamValue nvarchar(200) NULL,
+    ParamName nvarchar(100) NULL
+);
+CREATE TABLE tbTaskQueue (
+    TaskNum varchar(50) NOT NULL PRIMARY KEY,
+    TaskType int NULL, TaskTypeName nvarchar(50) NULL, TaskState int NULL, StatusNum int NULL, StatusName nvarchar(50) NULL,
+    FullCorpCode varchar(20) NULL, CorpName nvarchar(200) NULL, ServerUserNum varchar(50) NULL,
+    Param1 nvarchar(200) NULL, Param2 nvarchar(200) NULL, Param3 nvarchar(200) NULL, Param4 nvarchar(200) NULL,
+    Param5 nvarchar(200) NULL, Param8 nvarchar(200) NULL
+);
+CREATE TABLE tbCertStatusChangeLog (
+    ID varchar(50) NULL, ServerCertNum varchar(50) NULL, CertCode varchar(50) NULL, CertStatusNum int NULL,
+    ChangeType nvarchar(50) NULL, ChangeMan nvarchar(50) NULL, ChangeDate datetime NULL, Memo nvarchar(500) NULL
+);
+CREATE TABLE tbAptitudeExperCensor (
+    AptitudeExperCensor varchar(50) NOT NULL PRIMARY KEY,
+    AptitudeNum varchar(50) NULL, TradeID int NULL, ExpertName nvarchar(50) NULL, ManageDepNum varchar(20) NULL,
+    AptitudeContent image NULL
+);
+CREATE TABLE tbBJCorpCertInfoOldCopyPrint (
+    CertID varchar(50) NULL, CopyNumber int NULL, CertStateID int NULL, PrintUserID int NULL, PrintDate datetime NULL
+);
+CREATE TABLE tbDataPackageList (
+    Row_GUID varchar(50) NOT NULL PRIMARY KEY, SQID varchar(50) NULL, PackageName nvarchar(300) NULL,
+    CreateMan nvarchar(50) NULL, CreateTime datetime NULL, UploadMan nvarchar(50) NULL, UploadTime datetime NULL,
+    Size int NULL, FilePath nvarchar(300) NULL, State varchar(10) NULL
+);
+
+CREATE TABLE tbCorpBasicInfo (
+    CorpID int NULL, FullCorpCode varchar(20) NULL, CorpCode varchar(50) NULL, CorpName nvarchar(200) NULL,
+    StateNum int NULL, OwnerCity varchar(20) NULL, Address nvarchar(200) NULL, LegalMan nvarchar(50) NULL
+);
+CREATE TABLE tbManageCorp (FullCorpCode varchar(20) NULL, ManageDepNum varchar(20) NULL);
+CREATE TABLE tbCorpUserRelation (RelationNum varchar(50) NULL, CorpID int NULL, ServerUserNum varchar(50) NULL, IsExist int NULL);
+CREATE TABLE tbCaseStatusDic (CaseStatusNum int NOT NULL PRIMARY KEY, CaseStatusName nvarchar(50) NULL);
+INSERT INTO tbCaseStatusDic VALUES (1, N'待审核');
+INSERT INTO tbCaseStatusDic VALUES (2, N'市级审核通过');
+INSERT INTO tbCaseStatusDic VALUES (3, N'市级审核不通过');
+INSERT INTO tbCaseStatusDic VALUES (5, N'省级审核通过');
+INSERT INTO tbCaseStatusDic VALUES (6, N'省级审核不通过');
+CREATE TABLE tbAptitudeSupervision (
+    SupervisionID varchar(50) NOT NULL PRIMARY KEY, CorpID int NULL, ProvinceNum varchar(10) NULL,
+    AptitudeName nvarchar(200) NULL, CheckResult nvarchar(500) NULL, CheckDate datetime NULL
+);

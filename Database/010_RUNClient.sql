@@ -8,31 +8,6 @@ CREATE TABLE tbSuperKeyInfo (
 -- The seeded account's lock is not bound yet: its first login with a lock binds it.
 INSERT INTO tbPersonSecretKey (ST_ID, HardwareDigestNumber) VALUES (1, NULL);
 
-CREATE TABLE tbCaseCorpCertInfo (
-    CorpID int NOT NULL,
-    CaseStatusNum int NULL
-);
-
-CREATE TABLE tbCaseOp (
-    CorpID int NOT NULL,
-    CaseStatusNum int NULL
-);
-
-CREATE TABLE tbCaseUserInfo (
-    CorpID int NOT NULL,
-    CaseStatusNum int NULL
-);
-
-CREATE TABLE tbAptitudeBasicInfo (
-    FullCorpCode varchar(20) NOT NULL,
-    AptitudeNum int NOT NULL,
-    StateNum int NULL,
-    OwnerCity varchar(20) NULL,
-    ManageDepNum varchar(20) NULL,
-    AcceptStatus int NULL,
-    EISendDest int NULL
-);
-
 CREATE TABLE TbCityDic (
     CityNum int NOT NULL PRIMARY KEY,
     CityName varchar(50) NULL
