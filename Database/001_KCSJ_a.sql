@@ -9,6 +9,8 @@ CREATE TABLE tbAptitude (
     TradeBoundNum varchar(10) NULL,
     AppLevel varchar(10) NULL,
     AptitudeStatusNum int NULL,
+    ProBatchNum varchar(50) NULL,
+    CenterBatchNum varchar(50) NULL,
     LastPassTradeName nvarchar(200) NULL,
     LastPassLevel int NULL,
     ExpertWorkDay int NULL,
@@ -83,6 +85,7 @@ CREATE TABLE tbCaseOp (
     ProvinceCensorID int NULL
 );
 CREATE TABLE tbCaseOpInfoDetail (
+    CorpID int NULL,
     ServerOpNum varchar(50) NULL,
     DWorkPhaseNum int NULL,
     CaseStatusNum int NULL,
@@ -190,3 +193,10 @@ CREATE TABLE tbAptitudeSupervision (
     SupervisionID varchar(50) NOT NULL PRIMARY KEY, CorpID int NULL, ProvinceNum varchar(10) NULL,
     AptitudeName nvarchar(200) NULL, CheckResult nvarchar(500) NULL, CheckDate datetime NULL
 );
+CREATE TABLE YTH_AptitudeAcceptCensor (AptitudeNum varchar(50) NULL, ProBatchNum varchar(50) NULL, CenterBatchNum varchar(50) NULL);
+CREATE TABLE tbCaseForeignCorpInfo (CorpID int NULL, ForeignCorpName nvarchar(200) NULL);
+CREATE TABLE tbCaseUserTeachThing (CorpID int NULL, ServerUserNum varchar(50) NULL, TeachThing nvarchar(500) NULL);
+CREATE TABLE tbCaseWorkDeed (CorpID int NULL, ServerOpNum varchar(50) NULL, ProjectName nvarchar(200) NULL);
+CREATE TABLE tbCaseWorkHistory (CorpID int NULL, ServerUserNum varchar(50) NULL, WorkUnit nvarchar(200) NULL, BeginDate datetime NULL, EndDate datetime NULL);
+CREATE TABLE tbCaseImageGroupDic (ID int NULL, CorpID int NULL, GroupName nvarchar(100) NULL, IsCorp int NULL);
+CREATE TABLE tbCaseImageManager (id varchar(50) NULL, CorpID int NULL, UserId varchar(50) NULL, GroupID int NULL, imageName nvarchar(200) NULL, TextImage image NULL);
