@@ -1,10 +1,5 @@
 -- The main client (010): the identity locks that the login's key check reads, and the tables whose counts the home
 -- page (the deal box) shows. A person's lock serial is bound on first use; a super key opens every account.
-CREATE TABLE tbPersonSecretKey (
-    ST_ID int NOT NULL PRIMARY KEY,
-    HardwareDigestNumber varchar(50) NULL
-);
-
 CREATE TABLE tbSuperKeyInfo (
     SuperKeyDigestNum varchar(50) NOT NULL PRIMARY KEY
 );

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using EcaClientCSFramework;
-using EcaClientCSFramework.ECAControls;
 
 namespace KCSJ.Common
 {

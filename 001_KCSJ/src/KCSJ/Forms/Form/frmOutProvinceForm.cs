@@ -3,24 +3,16 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 
-using Renbetro.FormDesign;
-using EcaClientFramework.ObjectBase;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
-using EcaClientFramework.Common;
 using System.Data;
-using BelralinApForm;
 using System.Xml.Serialization;
 using BELRALIN.MI.OperationLogic;
 using System.IO;
 using KCSJ.Common;
 using KCSJ.Forms.KCSJUserForm;
-using BjgwCertPrint;
 using BELRALIN.WBDT.Data;
-using EcaClientCSFramework.Component;
 using EcaClientCSFramework.Controls;
-using RALVAZA.BarCodeTools;
-using RALVAZA.Data;
 using RALVAZA.Tools;
 
 namespace KCSJ.Forms.Form

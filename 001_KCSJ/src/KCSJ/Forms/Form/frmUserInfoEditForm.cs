@@ -1,4 +1,3 @@
-using ECA.Business.Apertaining;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
 using System;
