@@ -1,7 +1,5 @@
-using ECA.Business.Apertaining;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
-using EcaClientCSFramework.Library.Sequence;
 using RALVAZA.Tools;
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Xml;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
-using ECACONTROL;
 using RALVAZA.Data;
 using EcaClientCSFramework.CSView;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework;
 using DevExpress.XtraGrid.Columns;
-using EcaClientFramework.DataView;
 using System.Data.OleDb;
 
 namespace KCSJ

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Xml;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
-using EcaClientCSFramework.ECAControls;
-using EcaClientFramework.DataView;
 
 namespace KCSJ
 {

@@ -17,8 +17,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Helpers;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework.Controls;

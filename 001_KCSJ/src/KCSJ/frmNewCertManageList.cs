@@ -6,7 +6,6 @@ using EcaClientCSFramework;
 using IE=EcaFramework.EcaModel;
 using System.Collections.Generic;
 using EcaFramework.EcaModel;
-using ManageClient;
 using EcaClientCSFramework.CSView;
 using DevExpress.Utils;
 using CertPrintManage.OperationLogic;

@@ -6,7 +6,7 @@ using System.Xml;
 using EcaClientCSFramework;
 using EcaClientCSFramework.Controls;
 using EcaClientCSFramework.CSForm;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 using KCSJ.Common;
 
 namespace KCSJ

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework;
 using KCSJ.Common;
-using BELRALIN.Mivodex.DataGatherPro.Common;
 using BELRALIN.WBDT.Data;
 
 namespace KCSJ

@@ -6,11 +6,8 @@ using System.Text;
 using System.Windows.Forms;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
-using EcaClientCSFramework.CSReport;
-using EcaClientCSFramework.ECAControls;
 using EcaFramework.EcaModel;
 using RALVAZA.PrintI;
-using KCSJCC;
 
 namespace KCSJ
 {

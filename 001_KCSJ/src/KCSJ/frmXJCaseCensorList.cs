@@ -6,15 +6,12 @@ using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
-using ExtendToolLib;
-using ScalablePictureBox;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
 
 namespace KCSJ
 {
-    public class frmXJCaseCensorList : CSForm.frmDIYList
+    public class frmXJCaseCensorList : EcaClientCSFramework.CSForm.frmDIYList
     {
         /// <summary>
         /// 窗口加载

@@ -4,10 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using EcaClientCSFramework;
 
-using Ecan.Common.Controls;
 using EcaClientCSFramework.CSForm;
 using BELRALIN.MI.OperationLogic;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 using CertificateManage;
 
 namespace KCSJ
@@ -298,7 +297,7 @@ namespace KCSJ
                 else
                 {
                     //弹出框跳出来，查实际成绩
-                    frmJSJCS frmJSJCS = new frmJSJCS(EcaPublic, dt.Rows[0]);
+                    frmAC_JSJCS frmJSJCS = new frmAC_JSJCS(EcaPublic, dt.Rows[0]);
                     // The call is modal, so the list stays blocked until the check screen closes.
                     frmJSJCS.ShowDialog();
                 }

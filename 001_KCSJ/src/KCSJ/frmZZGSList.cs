@@ -12,7 +12,6 @@ using EcaClientCSFramework.Resource;
 using EcaFramework.EcaModel;
 using BELRALIN.WBDT.Data;
 using System.Windows.Forms.VisualStyles;
-using EcaClientCSFramework.ECAControls;
 using System.Drawing;
 
 namespace KCSJ

@@ -2,8 +2,6 @@ using System;
 using EcaClientCSFramework.CSForm;
 using System.Windows.Forms;
 using EcaClientCSFramework;
-using EcaClientFramework.DataView;
-using ECAControls;
 using System.Collections.Generic;
 using BELRALIN.WBDT.Data;
 using BELRALIN.WBDT.NameServer;
@@ -11,14 +9,8 @@ using BELRALIN.WBDT.CCServer;
 using System.Web.Services.Protocols;
 using BELRALIN.WBDT.KCSJCCServer;
 using System.Data;
-using Eca.XWF;
-using BELRALIN.KCSJ.BizLogic.ReportManage;
 using BELRALIN.MI.OperationLogic;
-using BELRALIN.KCSJ.Data.Common;
-using BELRALIN.KCSJ.BizLogic;
-using BELRALIN.MI.Data;
 using RALVAZA.Tools;
-using PMO.IS;
 
 namespace KCSJ
 {

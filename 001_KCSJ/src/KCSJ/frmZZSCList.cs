@@ -8,7 +8,6 @@ using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework.CSView;
 using System.Collections;
 using BELRALIN.WBDT.Data;
-using EcaClientCSFramework.Resource.Images;
 using RALVAZA.Tools;
 
 namespace KCSJ
@@ -444,7 +443,7 @@ namespace KCSJ
             }
             // The notice is shown before the check form opens, on every run.
             MessageBox.Show("因该结果中调用的监理、建造、造价注册人员库不是时时更新，查重结果可参考相应的纸质材料进行审查！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            frmJSJCS frm = new frmJSJCS(EcaPublic, dtCheckAll.Rows[0]);
+            frmAC_JSJCS frm = new frmAC_JSJCS(EcaPublic, dtCheckAll.Rows[0]);
             frm.ShowDialog();
         }
 
@@ -670,14 +669,14 @@ namespace KCSJ
                 DataTable dtReg = this.EcaPublic.Database.ExecuteSql(string.Format(strSql1, EscapeSqlValue(strFullCorpCode), EscapeSqlValue(AptitudeNum))).Tables[0];
 
                 // One serializer instance is reused for every result row.
-                XML.SerializableClassTools<List<CCPackage>> tools = new XML.SerializableClassTools<List<CCPackage>>();
+                RALVAZA.Tools.XML.SerializableClassTools<List<CCPackage>> tools = new RALVAZA.Tools.XML.SerializableClassTools<List<CCPackage>>();
 
 
                 foreach (DataRow row in dsResult.Tables[0].Rows)
                 {
                     // The cast throws if URL is DBNull; any exception here stops the rest of this
                     // application and only sets strErrMsg.
-                    string xml = XML.SeralizationObjectTool.UnSerializeObject((byte[])row["URL"]).ToString();
+                    string xml = RALVAZA.Tools.XML.SeralizationObjectTool.UnSerializeObject((byte[])row["URL"]).ToString();
 
                     List<CCPackage> packages = tools.CreateFromXMLString(xml);
 

@@ -9,7 +9,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Data.OleDb;
 using EcaClientCSFramework.CSForm;
-using EcaClientCSFramework.Resource.Images;
 using EcaClientCSFramework;
 using EcaFramework.EcaModel;
 using BELRALIN.MI.OperationLogic;
@@ -415,7 +414,7 @@ namespace KCSJ
                                         str2 += sqls[i];
                                     }
                                     basCase = new CaseManageClass();
-                                    int iRet = basCase.ExecSQL(str2, ref strErr);
+                                    int iRet = basCase.ExecSQL(str2, out strErr);
                                     if (iRet != 1)
                                     {
                                         MessageBox.Show("删除失败：" + strErr, "错误", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -473,7 +472,7 @@ namespace KCSJ
                     MessageBox.Show("因该结果中调用的监理、建造、造价注册人员库不是时时更新，" +
                         "查重结果可参考相应的纸质材料进行审查！", "提示", MessageBoxButtons.OK,
                         MessageBoxIcon.Information);
-                    frmJSJCS frm = new frmJSJCS(EcaPublic, dtable.Rows[0]);
+                    frmAC_JSJCS frm = new frmAC_JSJCS(EcaPublic, dtable.Rows[0]);
                     frm.ShowDialog();
                 }
 

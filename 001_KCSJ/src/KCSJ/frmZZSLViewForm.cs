@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DevExpress.XtraLayout;
 using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework;
 using System.Windows.Forms;
@@ -8,7 +7,6 @@ using System.Xml;
 using System.Data;
 using RALVAZA.Tools.Reflection;
 using DevExpress.XtraTab;
-using RALVAZA.Tools.Convert;
 using System.Collections.Generic;
 
 namespace KCSJ

@@ -10,11 +10,6 @@ namespace KCSJ
 {
     public partial class frmcropcheck : Form
     {
-        private ToolStripButton bnt_print;
-        private ToolStripButton bnt_resert;
-        private ToolStripButton bnt_resertinfo;
-        private ToolStripButton bnt_ok;
-        private static Dictionary<string, List<string>> dicstr;
 
         private void SetControlEnable(bool isenable)
         {

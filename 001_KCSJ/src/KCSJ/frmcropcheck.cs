@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EcaClientCSFramework.ECAControls;
 using EcaClientCSFramework;
 using CertificateManage;
 using BELRALIN.WBDT.Data;
@@ -18,6 +17,194 @@ namespace KCSJ
         /// Every control field below is null until something assigns it, so no field initializer or
         /// static member may read one of them.
         /// </summary>
+        /// <summary>
+        /// Creates every control field (named as the field), then lays them out: the toolbar, six tabs with one
+        /// table each (tableLayoutPanel2 inside panel2 of the first), each table holding panels of check boxes,
+        /// text boxes, labels and grids, as the form's code reads them (table, panel, control).
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            foreach (System.Reflection.FieldInfo f in typeof(frmcropcheck).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+            {
+                if (!typeof(System.Windows.Forms.Control).IsAssignableFrom(f.FieldType)) continue;
+                System.Windows.Forms.Control c = (System.Windows.Forms.Control)System.Activator.CreateInstance(f.FieldType);
+                c.Name = f.Name;
+                f.SetValue(this, c);
+            }
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmcropcheck));
+            this.bnt_print = new System.Windows.Forms.ToolStripButton("打印", null, bnt_print_Click, "bnt_print");
+            this.bnt_resert = new System.Windows.Forms.ToolStripButton("重设", null, bnt_resert_Click, "bnt_resert");
+            this.bnt_resertinfo = new System.Windows.Forms.ToolStripButton("重读企业信息", null, bnt_resertinfo_Click, "bnt_resertinfo");
+            this.bnt_ok = new System.Windows.Forms.ToolStripButton("保存", (System.Drawing.Image)resources.GetObject("bnt_ok.Image"), bnt_ok_Click, "bnt_ok");
+            this.bnt_cancle = new System.Windows.Forms.ToolStripButton("关闭", (System.Drawing.Image)resources.GetObject("bnt_cancle.Image"), bnt_cancle_Click, "bnt_cancle");
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { bnt_print, bnt_resert, bnt_resertinfo, bnt_ok, bnt_cancle });
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            string[] titles = { "企业基本情况", "资质条件", "人员情况", "业绩情况", "注册及主导专业人员", "其他人员及考核" };
+            DevExpress.XtraTab.XtraTabPage[] pages = { tabPage1, tabPage2, tabPage3, tabPage4, tabPage5, tabPage6 };
+            System.Windows.Forms.TableLayoutPanel[] tables = { tableLayoutPanel1, tableLayoutPanel3, tableLayoutPanel4, tableLayoutPanel5, tableLayoutPanel6, tableLayoutPanel7 };
+            for (int n = 0; n < pages.Length; n++)
+            {
+                pages[n].Text = titles[n];
+                this.tabControl1.TabPages.Add(pages[n]);
+                pages[n].Controls.Add(tables[n]);
+            }
+            foreach (System.Windows.Forms.TableLayoutPanel t in new[] { tableLayoutPanel1, tableLayoutPanel2, tableLayoutPanel3, tableLayoutPanel4, tableLayoutPanel5, tableLayoutPanel6, tableLayoutPanel7 })
+            {
+                t.Dock = System.Windows.Forms.DockStyle.Fill;
+                t.ColumnCount = 3;
+                t.AutoScroll = true;
+            }
+            Put(tableLayoutPanel1, panel2);
+            Put(tableLayoutPanel2, panel40, panel39, panel38, panel37, panel36, panel34, panel33, panel32, panel31, panel30, panel29, panel28, panel27, panel26, panel25, panel21, panel18, panel17, panel16, panel14, panel13, panel12, panel10, panel8, panel6, panel7, panel9, panel11, panel15, panel19, panel20, panel22, panel23, panel24, panel42, panel43, panel44, panel46, panel47);
+            Put(panel40, txt_zyjsfzr_yj2);
+            Put(panel39, txt_zyjsfzr_jl2);
+            Put(panel38, txt_zyjsfzr_zc2);
+            Put(panel37, txt_zyjsfzr_xl2);
+            Put(panel36, txt_zyjsfzr_yj1);
+            Put(panel34, txt_zyjsfzr_jl1);
+            Put(panel33, txt_zyjsfzr_zc1);
+            Put(panel32, txt_zyjsfzr_xl1);
+            Put(panel31, check_jsfzr_khqkN, check_jsfzr_khqkY);
+            Put(panel30, label32);
+            Put(panel29, label31);
+            Put(panel28, label30);
+            Put(panel27, label29);
+            Put(panel26, label25);
+            Put(panel25, label24);
+            Put(panel21, label22);
+            Put(panel18, check_qy_khqkN, check_qy_khqkY);
+            Put(panel17, txt_scrdz);
+            Put(panel16, txt_bzz);
+            Put(panel14, label19);
+            Put(panel13, label18);
+            Put(panel12, label17);
+            Put(panel8, label8);
+            Put(panel6, txt_crop_name, label1);
+            Put(panel7, label4);
+            Put(panel9, label6);
+            Put(panel11, check_sqlx_qt, check_sqlx_hd, check_sqlx_yx, check_sqlx_zx, check_sqlx_sj);
+            Put(panel15, check_N, check_Y, label12);
+            Put(panel19, label2);
+            Put(panel20, label7);
+            Put(panel23, label16);
+            Put(panel24, label20);
+            Put(panel42, label21);
+            Put(panel43, label23);
+            Put(panel44, label26);
+            Put(panel46, label27);
+            Put(panel47, label28);
+            Put(tableLayoutPanel4, panel78, panel79, panel80, panel81, panel82, panel83, panel84, panel85, panel86, panel87, panel88, panel89, panel90, panel91, panel92, panel93, panel94, panel95, panel96, panel97, panel98, panel99, panel100);
+            Put(panel78, label50);
+            Put(panel79, label51);
+            Put(panel80, label52);
+            Put(panel81, label53);
+            Put(panel82, txt_qyyj_khqkNYY, label54, check_qyyj_khqkN, check_qyyj_khqkY);
+            Put(panel83, label55);
+            Put(panel84, grid_qyyj7);
+            Put(panel85, label56);
+            Put(panel86, grid_gckc6);
+            Put(panel87, label57);
+            Put(panel88, txt_kcry_khqkNYY, label58, check_kcry_khqkN, check_kcry_khqkY);
+            Put(panel89, label59);
+            Put(panel90, label60);
+            Put(panel91, check_zhzz_khqkN, check_zhzz_khqkY);
+            Put(panel92, label61);
+            Put(panel93, label62);
+            Put(panel94, label63);
+            Put(panel95, label64);
+            Put(panel96, label65);
+            Put(panel97, label66);
+            Put(panel98, txt_zhzz_rdzcryzs);
+            Put(panel99, txt_zhzz_zcjlssl);
+            Put(panel100, txt_zhzz_yjzcjzssl);
+            Put(tableLayoutPanel5, panel101, panel102, panel103, panel104, panel105, panel106, panel107, panel108, panel109, panel110, panel111, panel112, panel113, panel114, panel115, panel116, panel117, panel118, panel119, panel120, panel121, panel122, panel123, panel124, panel125, panel126, panel127, panel128);
+            Put(panel101, label67);
+            Put(panel102, grid_yjcg10);
+            Put(panel103, txt_jsry_zczsrd);
+            Put(panel104, txt_jsry_zczyrd);
+            Put(panel105, txt_jsry_gzsrd);
+            Put(panel106, txt_jsry_cjysrd);
+            Put(panel107, label68);
+            Put(panel108, label69);
+            Put(panel109, label70);
+            Put(panel110, label71);
+            Put(panel111, check_jsry_khqkN, check_jsry_khqkY);
+            Put(panel112, label72);
+            Put(panel113, label73);
+            Put(panel114, label74);
+            Put(panel115, label75);
+            Put(panel116, label76);
+            Put(panel117, label77);
+            Put(panel118, label78);
+            Put(panel119, label79);
+            Put(panel120, label80);
+            Put(panel121, label81);
+            Put(panel122, label82);
+            Put(panel123, label83);
+            Put(panel124, label84);
+            Put(panel125, check_ywcg_khqkN, check_ywcg_khqkY);
+            Put(panel126, label85);
+            Put(panel127, txt_qtkh_xyzzsl, txt_qtkh_wzzm, txt_qtkh_sbzm, txt_qtkh_kcsb, label86, label87, label88, label89);
+            Put(tableLayoutPanel6, panel129, panel130, panel131, panel132, panel133, panel134, panel135);
+            Put(panel129, label90, check_zdfzc4_wrkN, check_zdfzc4_bxbqN, label91, check_zdfzc4_xldbN, check_zdfzc4_wcyjN, check_zdfzc4_jszcN, check_zdfzc4_sfzmN, check_zdfzc4_gryjN, label92, check_zdfzc4_dbN, txt_zdfzc_qgr, label93, label94, txt_zdfzc_qzy, label95, check_zdfzc4_sbryN, label96);
+            Put(panel130, check_zcry3_zzczmN, check_zcry3_yzgqN, label97, label98, check_zcry3_yzhN, check_zcry3_yzwysN, check_zcry3_yzwzsN, check_zcry3_yzN, check_zcry3_sbryN, label99);
+            Put(panel131, label100, label101, label102, label103, check_jsfzr2_sfzmmhbqN, check_jsfzr2_sfzmgqN, check_jsfzr2_sfzmN, check_jsfzr2_wrkN, check_jsfzr2_yjbqN, check_jsfzr2_zcwcyjN, check_jsfzr2_gryjN, check_jsfzr2_sjnxN, check_jsfzr2_zyzgN, check_jsfzr2_jszcN, check_jsfzr2_xlN, label104);
+            Put(panel132, check_zlxy1_zczjbdb, check_zlxy1_bjyfrzg, label105);
+            Put(panel133, txt_zxsj2_N, label106, txt_gckc_jb23N, label107, txt_gcsj_zy2N, label108, txt_gckc_jb22N, label109, label110, label111, label112, label113, txt_gcsj_hy2N, label114, check_scyj1_N, check_scyj2_gcsjN, check_scyj2_jjzdN, label117, label118, txt_gckc_jb21N, txt_gckc2_N, check_scyj2_kcN, label120);
+            Put(panel134, txt_zxsj1_Y, label121, txt_gckc_jb13Y, label122, txt_gcsj_zy1Y, label123, txt_gckc_jb12Y, label124, label125, label126, label127, label128, txt_gcsj_hy1Y, label129, check_scyj1_Y, check_scyj1_gcsjY, check_scyj1_jjzdY, label132, label133, txt_gckc_jb11Y, txt_gckc1_Y, check_scyj1_kcY, label135);
+            Put(panel135, label136);
+            Put(tableLayoutPanel7, panel136, panel137, panel138, panel139, panel140, panel141, panel142, panel143);
+            Put(panel136, label137, check_fzdfzc5_xlN, check_fzdfzc5_jszcN, check_fzdfzc5_sfzmN, check_fzdfzc5_sjnxN, label138, check_fzdfzc5_dbryN, txt_fzdfzc5_qgr, label139, label140, txt_fzdfzc5_qzy, label141, check_fzdfzc5_ryN, label142);
+            Put(panel137, check_kcyr6_wyjN, check_kcyr6_gryjN, label143, check_kcyr6_xlN, check_kcyr6_jszcN, check_kcyr6_sfzmN, check_kcyr6_sjnxN, label144, check_kcyr6_dbryN, txt_kcyr6_qgr, label145, label146, txt_kcyr6_qzy, label147, check_kcyr6_ryN, label148);
+            Put(panel138, check_qyyj7_wwjN, check_qyyj7_czzN, label149, check_qyyj7_djN, check_qyyj7_wdjN, label150, check_qyyj7_yqslN, check_qyyj7_sbslN, label151);
+            Put(panel139, check_xmgl_zyzgN, check_xmgl_sbslN, label152);
+            Put(panel140, check_jsryqk9_ryzsN, check_jsryqk9_gjN, check_jsryqk9_zyslN, check_jsryqk9_cjN, label153);
+            Put(panel141, check_ywcg10_bzslN, check_ywcg10_hjslN, check_ywcg10_zlslN, check_ywcg10_hjjbN, label154);
+            Put(panel142, check_qtkh11_wqyjN, check_qtkh11_jjslN, check_qtkh11_sbN, label155);
+            Put(panel143, txt_qt3_sm, label156, label157, check_qt3, check_qtkh11_sbzmN, check_zdfzc4_sznxN, txt_oldzs, txt_number);
+            Put(tableLayoutPanel3, panel3, panel4, panel5);
+            Put(panel3, grid_ryqk3_dt, txt_mind, txt_arealeve);
+            Put(panel4, grid_zdfzc4_dt);
+            Put(panel5, grid_fzdfzc5_dt);
+            Put(panel2, tableLayoutPanel2);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.toolStrip1);
+            this.Text = "企业资质现场审查表";
+            this.Size = new System.Drawing.Size(1000, 700);
+        }
+
+        /// <summary>Adds the controls to a container, in rows of its width (grids and tables fill a panel of their own).</summary>
+        private static void Put(System.Windows.Forms.Control parent, params System.Windows.Forms.Control[] cs)
+        {
+            int x = 3, y = 3, rowH = 0;
+            parent.Size = new System.Drawing.Size(300, 30);
+            foreach (System.Windows.Forms.Control c in cs)
+            {
+                if (c is System.Windows.Forms.Panel && parent is System.Windows.Forms.TableLayoutPanel)
+                {
+                    parent.Controls.Add(c);
+                    continue;
+                }
+                if (c is System.Windows.Forms.UserControl || c is DevExpress.XtraGrid.GridControl || c is System.Windows.Forms.TableLayoutPanel)
+                {
+                    parent.Size = new System.Drawing.Size(600, 220);
+                    c.Dock = System.Windows.Forms.DockStyle.Fill;
+                    parent.Controls.Add(c);
+                    continue;
+                }
+                c.AutoSize = !(c is System.Windows.Forms.TextBox);
+                if (x > 3 && x + c.PreferredSize.Width > 300) { x = 3; y += rowH + 3; rowH = 0; }
+                c.Location = new System.Drawing.Point(x, y);
+                parent.Controls.Add(c);
+                x += c.Width + 3;
+                rowH = System.Math.Max(rowH, c.Height);
+                parent.Height = System.Math.Max(parent.Height, y + rowH + 3);
+            }
+        }
+
         private System.Windows.Forms.Panel panel1;
         private DevExpress.XtraTab.XtraTabControl tabControl1;
         private DevExpress.XtraTab.XtraTabPage tabPage1;
@@ -515,18 +702,6 @@ namespace KCSJ
         private APCreaterContrl.UCAptitudControl grid_zdfzc4_dt;
         private System.Windows.Forms.Panel panel5;
         private APCreaterContrl.UCAptitudControl grid_fzdfzc5_dt;
-        /// <summary>
-        /// This field is static, so every instance of the form shares one dictionary. Entries added
-        /// while one review is open stay visible to the next one, and closing or disposing a form
-        /// does not clear them.
-        /// </summary>
-        private static Dictionary<string, List<string>> dicstr;
-        /// <summary>
-        /// Static like dicstr, so the list is shared by all instances and outlives each form. Code
-        /// that fills it for a new review has to clear it first, or keys from an earlier review
-        /// will remain.
-        /// </summary>
-        private static List<string> keyli;
         /// <summary>
         /// Dispose below leaves this reference alone. Whatever object it points to is not released
         /// when the form closes.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework;
 using DevExpress.XtraEditors;
-using EcaClientCSFramework.ECAPublicModule;
+using static EcaClientCSFramework.ECAPublicModule;
 using System.Windows.Forms;
 using EcaClientCSFramework.CSView;
 using BELRALIN.WBDT.Data;

@@ -5,8 +5,6 @@ using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework.CSView;
 using DevExpress.XtraEditors;
-using EcaClientCSFramework.ECAControls;
-using DevExpress.XtraPivotGrid;
 
 namespace KCSJ
 {

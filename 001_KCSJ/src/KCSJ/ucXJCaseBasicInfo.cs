@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Data;
 using System.Windows.Forms;
-using Ecaframework.Public.Interface;
 using EcaClientCSFramework;
 using EcaClientCSFramework.Controls;
 using EcaClientCSFramework.CSView;
@@ -10,14 +9,9 @@ using EcaClientCSFramework.CSForm;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraBars;
-using DevExpress.XtraPivotGrid;
-using DevExpress.Data;
-using Ecaframework.Public.Model;
 using RALVAZA.Data;
 using System.Xml.XPath;
 using DevExpress.XtraGrid.Columns;
-using Ecaframework.Public.App;
 
 namespace KCSJ	
 {
