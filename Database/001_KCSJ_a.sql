@@ -165,7 +165,8 @@ CREATE TABLE tbCertStatusChangeLog (
 );
 CREATE TABLE tbAptitudeExperCensor (
     AptitudeExperCensor varchar(50) NOT NULL PRIMARY KEY,
-    AptitudeNum varchar(50) NULL, TradeID int NULL, ExpertName nvarchar(50) NULL, ManageDepNum varchar(20) NULL,
+    AptitudeNum varchar(50) NULL, TradeID int NULL, TradeTypeNum int NULL, ApLevel int NULL, ApTypeNum int NULL,
+    ExpertCensorLevelNum int NULL, ExpertName nvarchar(50) NULL, ManageDepNum varchar(20) NULL,
     AptitudeContent image NULL
 );
 CREATE TABLE tbBJCorpCertInfoOldCopyPrint (
@@ -200,3 +201,21 @@ CREATE TABLE tbCaseWorkDeed (CorpID int NULL, ServerOpNum varchar(50) NULL, Proj
 CREATE TABLE tbCaseWorkHistory (CorpID int NULL, ServerUserNum varchar(50) NULL, WorkUnit nvarchar(200) NULL, BeginDate datetime NULL, EndDate datetime NULL);
 CREATE TABLE tbCaseImageGroupDic (ID int NULL, CorpID int NULL, GroupName nvarchar(100) NULL, IsCorp int NULL);
 CREATE TABLE tbCaseImageManager (id varchar(50) NULL, CorpID int NULL, UserId varchar(50) NULL, GroupID int NULL, imageName nvarchar(200) NULL, TextImage image NULL);
+
+-- AC applications (资质申报) and YTH applications.
+CREATE TABLE AC_Aptitude (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, CertTypeNum varchar(10) NULL, Trade varchar(10) NULL, AppLevel varchar(10) NULL, AptitudeStatusNum int NULL);
+CREATE TABLE AC_AptitudeBasicInfo (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, CorpName nvarchar(200) NULL, OwnerCity varchar(20) NULL, StateNum int NULL);
+CREATE TABLE AC_AptitudeAward (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL);
+CREATE TABLE AC_AptitudeEquip (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL);
+CREATE TABLE AC_AptitudePeople (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, UserName nvarchar(50) NULL, IDCard varchar(50) NULL);
+CREATE TABLE AC_AptitudeProject (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL);
+CREATE TABLE AC_AptitudeRegPeople (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, UserName nvarchar(50) NULL, IDCard varchar(50) NULL);
+CREATE TABLE AC_AptitudeTech (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, UserName nvarchar(50) NULL, IDCard varchar(50) NULL);
+CREATE TABLE AC_AptitudePrincipal (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL);
+CREATE TABLE AC_AptitudeCheckUserRepeat (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, ItemNum int NULL, CheckResult nvarchar(500) NULL);
+CREATE TABLE tbAptitudeStatusDic (AptitudeStatusNum int NOT NULL PRIMARY KEY, AptitudeStatusName nvarchar(50) NULL);
+INSERT INTO tbAptitudeStatusDic VALUES (4, N'地市审核通过');
+INSERT INTO tbAptitudeStatusDic VALUES (5, N'地市审核不通过');
+INSERT INTO tbAptitudeStatusDic VALUES (9, N'省级审核通过');
+INSERT INTO tbAptitudeStatusDic VALUES (10, N'省级审核不通过');
+CREATE TABLE YTH_AptitudeBasicInfo (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, CorpName nvarchar(200) NULL, EISendDest int NULL, ManageDepNum varchar(20) NULL, OwnerCity varchar(20) NULL, StateNum int NULL);
