@@ -157,7 +157,7 @@ CREATE TABLE tbTaskQueue (
     TaskType int NULL, TaskTypeName nvarchar(50) NULL, TaskState int NULL, StatusNum int NULL, StatusName nvarchar(50) NULL,
     FullCorpCode varchar(20) NULL, CorpName nvarchar(200) NULL, ServerUserNum varchar(50) NULL,
     Param1 nvarchar(200) NULL, Param2 nvarchar(200) NULL, Param3 nvarchar(200) NULL, Param4 nvarchar(200) NULL,
-    Param5 nvarchar(200) NULL, Param8 nvarchar(200) NULL
+    Param5 nvarchar(200) NULL, Param7 nvarchar(200) NULL, Param8 nvarchar(200) NULL
 );
 CREATE TABLE tbCertStatusChangeLog (
     ID varchar(50) NULL, ServerCertNum varchar(50) NULL, CertCode varchar(50) NULL, CertStatusNum int NULL,
@@ -198,7 +198,7 @@ CREATE TABLE YTH_AptitudeAcceptCensor (AptitudeNum varchar(50) NULL, ProBatchNum
 CREATE TABLE tbCaseForeignCorpInfo (CorpID int NULL, ForeignCorpName nvarchar(200) NULL);
 CREATE TABLE tbCaseUserTeachThing (CorpID int NULL, ServerUserNum varchar(50) NULL, TeachThing nvarchar(500) NULL);
 CREATE TABLE tbCaseWorkDeed (CorpID int NULL, ServerOpNum varchar(50) NULL, ProjectName nvarchar(200) NULL);
-CREATE TABLE tbCaseWorkHistory (CorpID int NULL, ServerUserNum varchar(50) NULL, WorkUnit nvarchar(200) NULL, BeginDate datetime NULL, EndDate datetime NULL);
+CREATE TABLE tbCaseWorkHistory (CorpID int NULL, UserNum varchar(50) NULL, ServerUserNum varchar(50) NULL, WorkUnit nvarchar(200) NULL, BeginDate datetime NULL, EndDate datetime NULL);
 CREATE TABLE tbCaseImageGroupDic (ID int NULL, CorpID int NULL, GroupName nvarchar(100) NULL, IsCorp int NULL);
 CREATE TABLE tbCaseImageManager (id varchar(50) NULL, CorpID int NULL, UserId varchar(50) NULL, GroupID int NULL, imageName nvarchar(200) NULL, TextImage image NULL);
 
@@ -219,3 +219,6 @@ INSERT INTO tbAptitudeStatusDic VALUES (5, N'地市审核不通过');
 INSERT INTO tbAptitudeStatusDic VALUES (9, N'省级审核通过');
 INSERT INTO tbAptitudeStatusDic VALUES (10, N'省级审核不通过');
 CREATE TABLE YTH_AptitudeBasicInfo (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, CorpName nvarchar(200) NULL, EISendDest int NULL, ManageDepNum varchar(20) NULL, OwnerCity varchar(20) NULL, StateNum int NULL);
+CREATE TABLE tbUserBaseInfo (UserID int NOT NULL PRIMARY KEY, UserName nvarchar(50) NULL, IDTypeNum int NULL, IDCard varchar(50) NULL, IDCard15 varchar(50) NULL);
+CREATE TABLE tbUserCaseLogInfo (UserCaseLogNum varchar(50) NOT NULL PRIMARY KEY, UserID varchar(50) NULL, FullCorpCode varchar(20) NULL, LogDate varchar(50) NULL,
+    Description nvarchar(500) NULL, Executor nvarchar(50) NULL, UserCaseTypeNum int NULL);
