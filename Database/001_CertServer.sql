@@ -71,7 +71,11 @@ CREATE TABLE tbCaseCorpBasicInfo (
     FullCorpCode varchar(20) NULL,
     StateNum int NULL,
     OwnerCity varchar(20) NULL,
-    CaseStatusNum int NULL
+    CaseStatusNum int NULL,
+    CaseDate datetime NULL,
+    CaseAdvice nvarchar(500) NULL,
+    CityCensorID int NULL,
+    ProvinceCensorID int NULL
 )
 CREATE TABLE tbCertificateInfo (
     ID int NOT NULL PRIMARY KEY,
