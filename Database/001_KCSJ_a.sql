@@ -147,10 +147,9 @@ CREATE TABLE tbBatch (
     IsUse int NULL
 );
 CREATE TABLE tbSysParamInfo (
-    ParamID varchar(50) NOT NULL PRIMARY KEY,
-    ParamKey varchar(50) NULL,
-    ParamValue nvarchar(200) NULL,
-    ParamName nvarchar(100) NULL
+    SysParamInfoNum varchar(50) NOT NULL PRIMARY KEY,
+    ParamName nvarchar(100) NULL,
+    ParamValue nvarchar(200) NULL
 );
 CREATE TABLE tbTaskQueue (
     TaskNum varchar(50) NOT NULL PRIMARY KEY,
