@@ -60,6 +60,7 @@ CREATE TABLE tbCaseCorpCertInfo (
     IsNewAp int NULL,
     IsPublic int NULL,
     IsUpload int NULL,
+    CertStatusNum int NULL,
     CaseStatusNum int NULL,
     CaseDate datetime NULL,
     CityCensorID int NULL,
@@ -159,8 +160,8 @@ CREATE TABLE tbTaskQueue (
     Param5 nvarchar(200) NULL, Param7 nvarchar(200) NULL, Param8 nvarchar(200) NULL
 );
 CREATE TABLE tbCertStatusChangeLog (
-    ID varchar(50) NULL, ServerCertNum varchar(50) NULL, CertCode varchar(50) NULL, CertStatusNum int NULL,
-    ChangeType nvarchar(50) NULL, ChangeMan nvarchar(50) NULL, ChangeDate datetime NULL, Memo nvarchar(500) NULL
+    CertChangeNum varchar(50) NOT NULL PRIMARY KEY, ServerCertNum varchar(50) NULL, ChangTypeName nvarchar(50) NULL,
+    Reason nvarchar(500) NULL, Operater nvarchar(50) NULL, OperationTime varchar(50) NULL
 );
 CREATE TABLE tbAptitudeExperCensor (
     AptitudeExperCensor varchar(50) NOT NULL PRIMARY KEY,
