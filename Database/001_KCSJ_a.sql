@@ -199,8 +199,8 @@ CREATE TABLE tbCaseForeignCorpInfo (CorpID int NULL, ForeignCorpName nvarchar(20
 CREATE TABLE tbCaseUserTeachThing (CorpID int NULL, ServerUserNum varchar(50) NULL, TeachThing nvarchar(500) NULL);
 CREATE TABLE tbCaseWorkDeed (CorpID int NULL, ServerOpNum varchar(50) NULL, ProjectName nvarchar(200) NULL);
 CREATE TABLE tbCaseWorkHistory (CorpID int NULL, UserNum varchar(50) NULL, ServerUserNum varchar(50) NULL, WorkUnit nvarchar(200) NULL, BeginDate datetime NULL, EndDate datetime NULL);
-CREATE TABLE tbCaseImageGroupDic (ID int NULL, CorpID int NULL, GroupName nvarchar(100) NULL, IsCorp int NULL);
-CREATE TABLE tbCaseImageManager (id varchar(50) NULL, CorpID int NULL, UserId varchar(50) NULL, GroupID int NULL, imageName nvarchar(200) NULL, TextImage image NULL);
+CREATE TABLE tbCaseImageGroupDic (ID int NULL, CorpID int NULL, Name nvarchar(100) NULL, IsCorp int NULL);
+CREATE TABLE tbCaseImageManager (id int NULL, CorpID int NULL, UserId varchar(50) NULL, GroupID int NULL, imageName nvarchar(200) NULL, TextImage image NULL);
 
 -- AC applications (资质申报) and YTH applications.
 CREATE TABLE AC_Aptitude (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, CertTypeNum varchar(10) NULL, Trade varchar(10) NULL, AppLevel varchar(10) NULL, AptitudeStatusNum int NULL);
