@@ -222,3 +222,5 @@ CREATE TABLE YTH_AptitudeBasicInfo (FullCorpCode varchar(20) NULL, AptitudeNum v
 CREATE TABLE tbUserBaseInfo (UserID int NOT NULL PRIMARY KEY, UserName nvarchar(50) NULL, IDTypeNum int NULL, IDCard varchar(50) NULL, IDCard15 varchar(50) NULL);
 CREATE TABLE tbUserCaseLogInfo (UserCaseLogNum varchar(50) NOT NULL PRIMARY KEY, UserID varchar(50) NULL, FullCorpCode varchar(20) NULL, LogDate varchar(50) NULL,
     Description nvarchar(500) NULL, Executor nvarchar(50) NULL, UserCaseTypeNum int NULL);
+CREATE TABLE TBAPTITUDECERTALTER (FullCorpCode varchar(20) NULL, UPFILENUM varchar(50) NULL, AlterContent nvarchar(500) NULL);
+CREATE TABLE TBAPTITUDECERTSUBJOIN (FullCorpCode varchar(20) NULL, UPFILENUM varchar(50) NULL, SubjoinContent nvarchar(500) NULL);
