@@ -224,3 +224,11 @@ CREATE TABLE tbUserCaseLogInfo (UserCaseLogNum varchar(50) NOT NULL PRIMARY KEY,
     Description nvarchar(500) NULL, Executor nvarchar(50) NULL, UserCaseTypeNum int NULL);
 CREATE TABLE TBAPTITUDECERTALTER (FullCorpCode varchar(20) NULL, UPFILENUM varchar(50) NULL, AlterContent nvarchar(500) NULL);
 CREATE TABLE TBAPTITUDECERTSUBJOIN (FullCorpCode varchar(20) NULL, UPFILENUM varchar(50) NULL, SubjoinContent nvarchar(500) NULL);
+
+-- Old-format (北京) certificates with their printed copies.
+CREATE TABLE tbBJCorpCertInfoOld (
+    CorpID int NULL, ServerCertNum varchar(50) NULL, CertCode varchar(50) NULL, CertTypeNum int NULL, TitleLevel int NULL,
+    CertStatusNum int NULL, CertStateID int NULL, PrintUserID int NULL, PrintDate datetime NULL, AwardDate datetime NULL,
+    CertEffectDate datetime NULL, AwardDepart nvarchar(100) NULL, CertTradeRange nvarchar(1000) NULL, IsPublic int NULL
+);
+CREATE TABLE tbBJCertListInfoOld (ServerCertNum varchar(50) NULL, CorpID int NULL, TradeTypeNum int NULL, TitleLevel int NULL);
