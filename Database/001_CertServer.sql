@@ -67,7 +67,15 @@ CREATE TABLE tbCaseCorpBasicInfo (
     EconomicPropertyID nvarchar(50) NULL,
     EconomicPropertyName nvarchar(50) NULL,
     LegalMan nvarchar(50) NULL,
-    ProvinceNum int NULL
+    ProvinceNum int NULL,
+    FullCorpCode varchar(20) NULL,
+    StateNum int NULL,
+    OwnerCity varchar(20) NULL,
+    CaseStatusNum int NULL,
+    CaseDate datetime NULL,
+    CaseAdvice nvarchar(500) NULL,
+    CityCensorID int NULL,
+    ProvinceCensorID int NULL
 )
 CREATE TABLE tbCertificateInfo (
     ID int NOT NULL PRIMARY KEY,

@@ -13,8 +13,6 @@ using KCSJ.Common;
 using KCSJ.Forms.KCSJUserForm;
 using BELRALIN.WBDT.Data;
 using EcaClientCSFramework.Controls;
-using RALVAZA.BarCodeTools;
-using RALVAZA.Data;
 using RALVAZA.Tools;
 
 namespace KCSJ.Forms.Form

@@ -1,0 +1,13 @@
+-- The main client (010): the super keys that the login's key check reads beside each person's lock
+-- (tbPersonSecretKey, 000_base.sql), and the tables whose counts the home page (the deal box) shows. A person's lock
+-- serial is bound on first use; a super key opens every account.
+-- The seeded account's lock is not bound yet: its first login with a lock binds it.
+INSERT INTO tbPersonSecretKey (ST_ID, HardwareDigestNumber) VALUES (1, NULL);
+
+CREATE TABLE TbCityDic (
+    CityNum int NOT NULL PRIMARY KEY,
+    CityName varchar(50) NULL
+);
+
+INSERT INTO tbStateDic (StateNum, StateName) VALUES (11, '北京市');
+INSERT INTO TbCityDic (CityNum, CityName) VALUES (11001, '北京市');
