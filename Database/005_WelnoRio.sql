@@ -61,6 +61,7 @@ CREATE TABLE tbP2pCheckUserResultInfoManage (ID int, RowID nvarchar(50), UserNam
 -- The name server's addresses (2520: the information service platform)
 CREATE TABLE tbP2pConfigUrl (ID int, Url nvarchar(200));
 INSERT INTO tbP2pConfigUrl (ID, Url) VALUES (2520, 'http://127.0.0.1:8090/');
+INSERT INTO tbP2pConfigUrl (ID, Url) VALUES (202, 'http://127.0.0.1:8090/KCSJCCService.asmx');
 
 -- Subscriptions: which handsets get the platform's alerts of a kind
 CREATE TABLE tbP2pSubscribeManage (RegCode nvarchar(50), MsgNum nvarchar(10), PhoneList nvarchar(1000));

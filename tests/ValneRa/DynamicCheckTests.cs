@@ -1,0 +1,85 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BELRALIN.MI.DynamicCheck;
+using EcaClientCSFramework;
+using Xunit;
+using Db = global::ServiceHost.Db;
+
+namespace Tests.ValneRa
+{
+    /// <summary>002: the staff duplicate check of a firm of the dynamic checks, opened over the DTKH rows.</summary>
+    public class DynamicCheckTests
+    {
+        internal static IECAPublic Session()
+        {
+            if (ECAPublicModule.ECAPublic == null || ECAPublicModule.ECAPublic.Database == null)
+                ECAPublicModule.ECAPublic = new EcaPublic(new EcaDatabase("SqlServerStandIn.SqlStandInFactory, SqlServerStandIn", "Data Source=eca.db"));
+            return ECAPublicModule.ECAPublic;
+        }
+
+        internal static int FreePort()
+        {
+            var l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        /// <summary>Closes the message boxes with this caption, as a user would.</summary>
+        internal static Thread CloseBoxes(string caption)
+        {
+            var t = new Thread(() =>
+            {
+                for (int i = 0; i < 300; i++)
+                {
+                    Thread.Sleep(100);
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                        if (f.Text == caption && f.IsHandleCreated && f.GetType().Name.Contains("MessageBox"))
+                        f.BeginInvoke(new Action(f.Close));
+                }
+            }) { IsBackground = true };
+            t.Start();
+            return t;
+        }
+
+        [Fact]
+        public void RepeatCheckSavesAndShowsTheDuplicates()
+        {
+            IECAPublic eca = Session();
+            int port = FreePort();
+            using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.CCServer).Assembly))
+            {
+                foreach (string name in new[] { "CCServer", "KCSJCCService" })
+                    Db.Execute("UPDATE NS_ServiceUrl SET Url=@p0 WHERE ServiceName=@p1", "http://127.0.0.1:" + port + "/" + name + ".asmx", name);
+                Db.Execute("UPDATE tbP2pConfigUrl SET Url=@p0 WHERE ID=202", "http://127.0.0.1:" + port + "/KCSJCCService.asmx");
+                ECAPublicModule.NetworkConfig.WebSrvUrl = "http://127.0.0.1:" + port + "/NameServer.asmx";
+                string tag = Guid.NewGuid().ToString("N").Substring(0, 10), corp = "甲" + tag, other = "乙" + tag, a = "A" + tag, b = "B" + tag;
+                Db.Execute("INSERT INTO DTKH_AptitudeTech (AptitudeTechNum, FullCorpCode, AptitudeNum, CorpName, StateNum, UserName, IDCard) VALUES (@p0, @p1, @p2, @p3, '11', N'张三', @p4)", "T" + tag, "F" + tag, "N" + tag, corp, a);
+                Db.Execute("INSERT INTO DTKH_AptitudeTech (AptitudeTechNum, FullCorpCode, AptitudeNum, CorpName, StateNum, UserName, IDCard) VALUES (@p0, @p1, @p2, @p3, '11', N'李四', @p4)", "U" + tag, "F" + tag, "N" + tag, corp, b);
+                Db.Execute("INSERT INTO DTKH_AptitudeRegPeople (AptitudeRegPeopleNum, FullCorpCode, AptitudeNum, UserName, IDCard, RegSealNum) VALUES (@p0, @p1, @p2, N'李四', @p3, 'S1')", "R" + tag, "F" + tag, "N" + tag, b);
+                Db.Execute("INSERT INTO CC_CasePerson (CorpName, UserName, IDCard) VALUES (@p0, N'张三', @p1)", other, a);
+
+                // The row as the list's business type gives it.
+                DataRow row = ((DataSet)eca.GetBizData("{4b0f3a52-6c0e-4d8e-9a51-2f3f0c7a1e02}", "CorpName='" + corp + "'").Data).Tables[0].Rows[0];
+                using (var form = new DynamicCheckCheckUser(eca, row))
+                {
+                    form.Show();
+                    CloseBoxes("提示");
+                    form.GetType().GetMethod("tsbtnRepeatCheck_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                    DataTable saved = Db.Query("SELECT PCFirstCensorItemNum, StatusNum FROM DTKH_AptitudeCheckUserRepeat WHERE AptitudeNum=@p0 ORDER BY PCFirstCensorItemNum", "N" + tag).Tables[0];
+                    Assert.Equal(new[] { "12:0", "13:0" }, saved.Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]).ToArray());
+                    object grid = form.GetType().GetField("gridControlJSGGRY", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    var tech = (DataView)grid.GetType().GetProperty("DataSource").GetValue(grid);
+                    Assert.Equal(new[] { "张三:与" + other + "重复" }, tech.Cast<DataRowView>().Select(r => r["UserName"] + ":" + r["CheckUserResult"]).ToArray());
+                }
+            }
+        }
+    }
+}
