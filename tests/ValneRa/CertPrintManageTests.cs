@@ -1,0 +1,38 @@
+using System;
+using System.Data;
+using CertPrintManage.OperationLogic;
+using EcaClientCSFramework;
+using KCSJ.Common;
+using Xunit;
+
+namespace Tests.ValneRa
+{
+    /// <summary>Certificate information for the KCSJ certificate screens through CertPrintManage's MainLogic.</summary>
+    public class CertPrintManageTests
+    {
+        [Fact]
+        public void CertificateAndUserAreReadFromTheCertificateServer()
+        {
+            IECAPublic eca = DynamicCheckTests.Session();
+            int port = DynamicCheckTests.FreePort();
+            using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.CCServer).Assembly))
+            {
+                var cp = new CertPrint { ServerIP = "http://127.0.0.1:" + port + "/", UserName = "kcsj", PassWord = "4QrcOUm6Wau+VuBX8g+IPg==" };
+                eca.AddObject("CertPrint", cp);
+                string corpName = "勘察院" + Guid.NewGuid().ToString("N"), corpCode = "C" + Guid.NewGuid().ToString("N").Substring(0, 8), corpID, err;
+                string certID = cp.RequisitionCertCode("2", "11", corpName, corpCode, false, out corpID, out err);
+                Assert.True(cp.AppendCorpAndCertBasicInfo("2", certID, "<CorpBasicInfo><corpname>" + corpName + "</corpname></CorpBasicInfo>",
+                    "<CertBasicInfo><enddate>2030-01-09</enddate></CertBasicInfo>", out err), err);
+
+                MainLogic ml = MainLogic.CreateInstance();
+                Assert.Equal(corpCode, ml.ReadCorpCode("2", corpName, out err));
+                DataSet cert = ml.GetCertInfo("2", corpCode, certID, out err);
+                Assert.True(cert != null, err);
+                Assert.Equal(certID, cert.Tables[0].Rows[0]["CertID"].ToString());
+
+                Assert.True(ml.GetUserInfoAttr("kcsj", out err), err);
+                Assert.Equal("kcsj", ml.CurrentUserInfo.UserName);
+            }
+        }
+    }
+}
