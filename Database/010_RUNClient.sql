@@ -8,13 +8,11 @@ CREATE TABLE tbSuperKeyInfo (
 -- The seeded account's lock is not bound yet: its first login with a lock binds it.
 INSERT INTO tbPersonSecretKey (ST_ID, HardwareDigestNumber) VALUES (1, NULL);
 
-CREATE TABLE tbCaseCorpBasicInfo (
-    CorpID int NOT NULL PRIMARY KEY,
-    FullCorpCode varchar(20) NULL,
-    StateNum int NULL,
-    OwnerCity varchar(20) NULL,
-    CaseStatusNum int NULL
-);
+-- The deal box counts enterprises by region and state (the certificate server's table, 001_CertServer.sql).
+ALTER TABLE tbCaseCorpBasicInfo ADD FullCorpCode varchar(20) NULL;
+ALTER TABLE tbCaseCorpBasicInfo ADD StateNum int NULL;
+ALTER TABLE tbCaseCorpBasicInfo ADD OwnerCity varchar(20) NULL;
+ALTER TABLE tbCaseCorpBasicInfo ADD CaseStatusNum int NULL;
 
 CREATE TABLE tbCaseCorpCertInfo (
     CorpID int NOT NULL,
@@ -33,13 +31,17 @@ CREATE TABLE tbCaseUserInfo (
 
 CREATE TABLE tbAptitude (
     FullCorpCode varchar(20) NOT NULL,
-    AptitudeNum int NOT NULL,
+    AptitudeNum varchar(20) NOT NULL,
+    CertTypeNum varchar(10) NULL,
+    Trade varchar(10) NULL,
+    TradeBoundNum varchar(10) NULL,
+    AppLevel varchar(10) NULL,
     AptitudeStatusNum int NULL
 );
 
 CREATE TABLE tbAptitudeBasicInfo (
     FullCorpCode varchar(20) NOT NULL,
-    AptitudeNum int NOT NULL,
+    AptitudeNum varchar(20) NOT NULL,
     StateNum int NULL,
     OwnerCity varchar(20) NULL,
     ManageDepNum varchar(20) NULL,

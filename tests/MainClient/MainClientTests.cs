@@ -2,7 +2,10 @@ using System;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Threading;
 using System.Windows.Forms;
+using System.Xml;
 using BELRALIN.RUNClient;
 using EcaClientCSFramework;
 using EcaClientCSFramework.Startup;
@@ -69,6 +72,93 @@ namespace Tests.MainClient
                 Assert.Equal("未插入EPass1000的锁设备", msg);
                 Assert.Null(p.Login.CurUser);
             }
+        }
+
+        [Fact]
+        public void MainWindowOpensBehindTheCheckWithItsDealBoxCountsAndExtractsTemplates()
+        {
+            IECAPublic p = Session();
+            p.Login.LoadUser("admin");
+            // An enterprise on file in the reviewer's province (STATENUM 11): the home page counts it.
+            p.Database.ExecuteNonQuery("insert into tbCaseCorpBasicInfo (CorpID,FullCorpCode,StateNum,OwnerCity,CaseStatusNum) values (1,'911000',11,'北京市',5)");
+            string report = Path.Combine(Application.StartupPath, "Report", "report_ZiZhiShenBao_ShenQing_KanCha.htm");
+            if (File.Exists(report)) File.Delete(report);
+            string[] children = null;
+            string home = null;
+            Exception error = null;
+            ThreadExceptionEventHandler onError = (s, e) => { error = e.Exception; foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close(); };
+            Application.ThreadException += onError;
+            var timer = new System.Windows.Forms.Timer { Interval = 1000 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                Form main = Application.OpenForms.OfType<frmAPKCSJMain>().First();
+                children = main.MdiChildren.Select(f => f.GetType().Name).ToArray();
+                home = main.MdiChildren.Single(f => f.GetType().Name == "frmAPKCSJDealBox").Controls.Find("txtInfo", true)[0].Text;
+                main.Close();
+            };
+            timer.Start();
+            try { Program.RunMain(p); }
+            finally { Application.ThreadException -= onError; timer.Dispose(); }
+            Assert.Null(error);
+            Assert.Contains("frmAPKCSJDealBox", children);
+            Assert.Contains("累计备案企业1家，其中 北京市1家", home);
+            new XmlDocument().Load(report);
+        }
+
+        [Fact]
+        public void UpdateCheckReportsAnUpdateWhenTheServersVersionIsNewer()
+        {
+            IECAPublic p = Session();
+            p.Login.LoadUser("admin");
+            string app = Application.StartupPath, serverDir = Path.Combine(Path.GetTempPath(), "mcu" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(serverDir);
+            string newUpdate = Path.Combine(app, "newupdate.xml");
+            string shipped = File.Exists(newUpdate) ? File.ReadAllText(newUpdate) : null;
+            var listener = new HttpListener();
+            int port = FreePort();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            new Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext c;
+                    try { c = listener.GetContext(); } catch { return; }
+                    byte[] data = File.ReadAllBytes(Path.Combine(serverDir, "version.xml"));
+                    c.Response.OutputStream.Write(data, 0, data.Length);
+                    c.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                File.WriteAllText(newUpdate, "<root><ServerIP>http://127.0.0.1:" + port + "/</ServerIP></root>");
+                File.WriteAllText(Path.Combine(app, "version.xml"), "<root><File Name=\"newupdate.xml\" Path=\"\" Ver=\"1\"/></root>");
+                var main = new frmAPKCSJMain(p);
+                Func<string, int> check = server =>
+                {
+                    File.WriteAllText(Path.Combine(serverDir, "version.xml"), server);
+                    return (int)typeof(frmAPKCSJMain).GetMethod("TestIsUpdate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, null);
+                };
+                Assert.Equal(0, check("<root><File Name=\"newupdate.xml\" Path=\"\" Ver=\"1\"/></root>"));
+                Assert.Equal(1, check("<root><File Name=\"newupdate.xml\" Path=\"\" Ver=\"2\"/></root>"));
+                Assert.Equal(2, check("<root ForceUpdate=\"1\"><File Name=\"newupdate.xml\" Path=\"\" Ver=\"2\"/></root>"));
+            }
+            finally
+            {
+                listener.Stop();
+                File.Delete(Path.Combine(app, "version.xml"));
+                if (shipped != null) File.WriteAllText(newUpdate, shipped); else File.Delete(newUpdate);
+            }
+        }
+
+        static int FreePort()
+        {
+            var l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
         }
     }
 }
