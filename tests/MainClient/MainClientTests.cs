@@ -82,28 +82,31 @@ namespace Tests.MainClient
             // An enterprise on file in the reviewer's province (STATENUM 11): the home page counts it.
             p.Database.ExecuteNonQuery("insert into tbCaseCorpBasicInfo (CorpID,FullCorpCode,StateNum,OwnerCity,CaseStatusNum) values (1,'911000',11,'北京市',5)");
             string report = Path.Combine(Application.StartupPath, "Report", "report_ZiZhiShenBao_ShenQing_KanCha.htm");
-            if (File.Exists(report)) File.Delete(report);
-            string[] children = null;
-            string home = null;
-            Exception error = null;
-            ThreadExceptionEventHandler onError = (s, e) => { error = e.Exception; foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close(); };
-            Application.ThreadException += onError;
-            var timer = new System.Windows.Forms.Timer { Interval = 1000 };
-            timer.Tick += (s, e) =>
+            using (SharedFolderTurn())
             {
-                timer.Stop();
-                Form main = Application.OpenForms.OfType<frmAPKCSJMain>().First();
-                children = main.MdiChildren.Select(f => f.GetType().Name).ToArray();
-                home = main.MdiChildren.Single(f => f.GetType().Name == "frmAPKCSJDealBox").Controls.Find("txtInfo", true)[0].Text;
-                main.Close();
-            };
-            timer.Start();
-            try { Program.RunMain(p); }
-            finally { Application.ThreadException -= onError; timer.Dispose(); }
-            Assert.Null(error);
-            Assert.Contains("frmAPKCSJDealBox", children);
-            Assert.Contains("累计备案企业1家，其中 北京市1家", home);
-            new XmlDocument().Load(report);
+                if (File.Exists(report)) File.Delete(report);
+                string[] children = null;
+                string home = null;
+                Exception error = null;
+                ThreadExceptionEventHandler onError = (s, e) => { error = e.Exception; foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close(); };
+                Application.ThreadException += onError;
+                var timer = new System.Windows.Forms.Timer { Interval = 1000 };
+                timer.Tick += (s, e) =>
+                {
+                    timer.Stop();
+                    Form main = Application.OpenForms.OfType<frmAPKCSJMain>().First();
+                    children = main.MdiChildren.Select(f => f.GetType().Name).ToArray();
+                    home = main.MdiChildren.Single(f => f.GetType().Name == "frmAPKCSJDealBox").Controls.Find("txtInfo", true)[0].Text;
+                    main.Close();
+                };
+                timer.Start();
+                try { Program.RunMain(p); }
+                finally { Application.ThreadException -= onError; timer.Dispose(); }
+                Assert.Null(error);
+                Assert.Contains("frmAPKCSJDealBox", children);
+                Assert.Contains("累计备案企业1家，其中 北京市1家", home);
+                new XmlDocument().Load(report);
+            }
         }
 
         [Fact]
@@ -114,41 +117,55 @@ namespace Tests.MainClient
             string app = Application.StartupPath, serverDir = Path.Combine(Path.GetTempPath(), "mcu" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(serverDir);
             string newUpdate = Path.Combine(app, "newupdate.xml");
-            string shipped = File.Exists(newUpdate) ? File.ReadAllText(newUpdate) : null;
-            var listener = new HttpListener();
-            int port = FreePort();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            new Thread(() =>
+            using (SharedFolderTurn())
             {
-                while (listener.IsListening)
+                string shipped = File.Exists(newUpdate) ? File.ReadAllText(newUpdate) : null;
+                var listener = new HttpListener();
+                int port = FreePort();
+                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                listener.Start();
+                new Thread(() =>
                 {
-                    HttpListenerContext c;
-                    try { c = listener.GetContext(); } catch { return; }
-                    byte[] data = File.ReadAllBytes(Path.Combine(serverDir, "version.xml"));
-                    c.Response.OutputStream.Write(data, 0, data.Length);
-                    c.Response.Close();
+                    while (listener.IsListening)
+                    {
+                        HttpListenerContext c;
+                        try { c = listener.GetContext(); } catch { return; }
+                        byte[] data = File.ReadAllBytes(Path.Combine(serverDir, "version.xml"));
+                        c.Response.OutputStream.Write(data, 0, data.Length);
+                        c.Response.Close();
+                    }
+                }) { IsBackground = true }.Start();
+                try
+                {
+                    File.WriteAllText(newUpdate, "<root><ServerIP>http://127.0.0.1:" + port + "/</ServerIP></root>");
+                    File.WriteAllText(Path.Combine(app, "version.xml"), "<root><File Name=\"newupdate.xml\" Path=\"\" Ver=\"1\"/></root>");
+                    var main = new frmAPKCSJMain(p);
+                    Func<string, int> check = server =>
+                    {
+                        File.WriteAllText(Path.Combine(serverDir, "version.xml"), server);
+                        return (int)typeof(frmAPKCSJMain).GetMethod("TestIsUpdate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, null);
+                    };
+                    Assert.Equal(0, check("<root><File Name=\"newupdate.xml\" Path=\"\" Ver=\"1\"/></root>"));
+                    Assert.Equal(1, check("<root><File Name=\"newupdate.xml\" Path=\"\" Ver=\"2\"/></root>"));
+                    Assert.Equal(2, check("<root ForceUpdate=\"1\"><File Name=\"newupdate.xml\" Path=\"\" Ver=\"2\"/></root>"));
                 }
-            }) { IsBackground = true }.Start();
-            try
-            {
-                File.WriteAllText(newUpdate, "<root><ServerIP>http://127.0.0.1:" + port + "/</ServerIP></root>");
-                File.WriteAllText(Path.Combine(app, "version.xml"), "<root><File Name=\"newupdate.xml\" Path=\"\" Ver=\"1\"/></root>");
-                var main = new frmAPKCSJMain(p);
-                Func<string, int> check = server =>
+                finally
                 {
-                    File.WriteAllText(Path.Combine(serverDir, "version.xml"), server);
-                    return (int)typeof(frmAPKCSJMain).GetMethod("TestIsUpdate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, null);
-                };
-                Assert.Equal(0, check("<root><File Name=\"newupdate.xml\" Path=\"\" Ver=\"1\"/></root>"));
-                Assert.Equal(1, check("<root><File Name=\"newupdate.xml\" Path=\"\" Ver=\"2\"/></root>"));
-                Assert.Equal(2, check("<root ForceUpdate=\"1\"><File Name=\"newupdate.xml\" Path=\"\" Ver=\"2\"/></root>"));
+                    listener.Stop();
+                    File.Delete(Path.Combine(app, "version.xml"));
+                    if (shipped != null) File.WriteAllText(newUpdate, shipped); else File.Delete(newUpdate);
+                }
             }
-            finally
+        }
+
+        /// <summary>The main window works beside the running program: under the test host that folder is shared by every
+        /// test run of the machine, so runs take turns with each other and with Update's tests.</summary>
+        static FileStream SharedFolderTurn()
+        {
+            for (int i = 0; ; i++)
             {
-                listener.Stop();
-                File.Delete(Path.Combine(app, "version.xml"));
-                if (shipped != null) File.WriteAllText(newUpdate, shipped); else File.Delete(newUpdate);
+                try { return new FileStream(Path.Combine(Application.StartupPath, "update-test.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None, 1, FileOptions.DeleteOnClose); }
+                catch (IOException) when (i < 600) { Thread.Sleep(100); }
             }
         }
 
