@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml;
 using AxCoUsbkeypLib;
-using BELRALIN.Key;
+using EcaClientCSFramework.Startup;
 using CertificateManage.OperationLogic;
 
 namespace CertificateManage
@@ -140,7 +140,7 @@ namespace CertificateManage
                 if (_key == "")
                 {
                     //加密锁为EPass1000NDKey
-                    _key = EPass1000NDKey.GetKeyNum(ref _strErrMessage);
+                    _key = EPass1000NDKey.GetKeyNum(out _strErrMessage);
                 }
 
                 if (this.cmbUserName.Text.Trim().ToLower() != "zh" && _key == "")
@@ -252,7 +252,7 @@ namespace CertificateManage
 		private void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			string _strMainPid = System.Diagnostics.Process.GetCurrentProcess().Id.ToString();
-			string _strExePath = System.Windows.Forms.Application.StartupPath + "\\Update.exe ";
+			string _strExePath = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Update.exe");
 
 			System.Diagnostics.ProcessStartInfo _obj = new System.Diagnostics.ProcessStartInfo();
 			_obj.FileName = _strExePath;
