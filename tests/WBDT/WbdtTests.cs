@@ -7,6 +7,7 @@ using BELRALIN.WBDT.CCServer;
 using BELRALIN.WBDT.Data;
 using BELRALIN.WBDT.KCSJCCServer;
 using BELRALIN.WBDT.NameServer;
+using BELRALIN.WBDT.SCServer;
 using EcaClientCSFramework;
 using KCSJ.Common;
 using Xunit;
@@ -14,7 +15,12 @@ using Db = global::ServiceHost.Db;
 
 namespace Tests.WBDT
 {
+    /// <summary>Run apart from the other classes: the certificate test adds rows to the server tables that 006's tests count.</summary>
+    [CollectionDefinition("WBDT", DisableParallelization = true)]
+    public class WbdtCollection { }
+
     /// <summary>The maker's check-service clients against the stand-ins, their addresses from the name server.</summary>
+    [Collection("WBDT")]
     public class WbdtTests
     {
         private static int FreePort()
@@ -66,7 +72,7 @@ namespace Tests.WBDT
                 Assert.Equal("3", result[2].GUID);
             }
         }
-    
+
         [Fact]
         public void CertificateIsIssuedAndLoggedOutThroughCertProxy()
         {
@@ -81,26 +87,62 @@ namespace Tests.WBDT
                 string certID = cp.RequisitionCertCode("2", "11", corpName, corpCode, false, out corpID, out err);
                 Assert.True(cp.AppendCorpAndCertBasicInfo("2", certID, "<CorpBasicInfo><corpname>" + corpName + "</corpname><legalman>王立</legalman></CorpBasicInfo>",
                     "<CertBasicInfo><enddate>2030-01-09</enddate><aptitudebound><Item grade=\"甲\" /></aptitudebound></CertBasicInfo>", out err), err);
-                Assert.Equal(corpCode, cp.ReadCorpCode("2", corpName, out err));
                 DataRow cert = Db.Query("SELECT * FROM tbCertificateInfo WHERE CertID=@p0", certID).Tables[0].Rows[0];
-                Assert.Equal(corpID, cert["CorpID"].ToString());
-                Assert.Equal(new DateTime(2030, 1, 9), Convert.ToDateTime(cert["EndDate"]));
                 object id = cert["ID"];
                 Func<string> state = () => Db.Query("SELECT CertStateID FROM tbCertificateInfo WHERE ID=@p0", id).Tables[0].Rows[0][0].ToString();
-                Assert.Equal("1", state());
+                try
+                {
+                    Assert.Equal(corpCode, cp.ReadCorpCode("2", corpName, out err));
+                    Assert.Equal(corpID, cert["CorpID"].ToString());
+                    Assert.Equal(new DateTime(2030, 1, 9), Convert.ToDateTime(cert["EndDate"]));
+                    Assert.Equal("1", state());
 
-                Assert.True(cp.IssueCertificateInfo("2", corpCode, certID, out err), err);
-                Assert.Equal("2", state());
-                Assert.False(cp.IssueCertificateInfo("2", corpCode, certID, out err));
-                Assert.Equal("证书状态不允许此操作！", err);
-                Assert.True(cp.LogoutCertificateInfo("2", corpCode, certID, out err), err);
-                Assert.Equal("3", state());
-                Assert.Equal("1", Db.Query("SELECT count(*) FROM tbCertStateLog WHERE CertNum=@p0 AND CertStateID=3", id).Tables[0].Rows[0][0].ToString());
+                    Assert.True(cp.IssueCertificateInfo("2", corpCode, certID, out err), err);
+                    Assert.Equal("2", state());
+                    Assert.False(cp.IssueCertificateInfo("2", corpCode, certID, out err));
+                    Assert.Equal("证书状态不允许此操作！", err);
+                    Assert.True(cp.LogoutCertificateInfo("2", corpCode, certID, out err), err);
+                    Assert.Equal("3", state());
+                    Assert.Equal("1", Db.Query("SELECT count(*) FROM tbCertStateLog WHERE CertNum=@p0 AND CertStateID=3", id).Tables[0].Rows[0][0].ToString());
 
-                cp.PassWord = "wrong";
-                Assert.False(cp.CancelLogoutCertificateInfo("2", corpCode, certID, out err));
-                Assert.Equal("用户名或密码错误！", err);
-                Assert.Equal("3", state());
+                    cp.PassWord = "wrong";
+                    Assert.False(cp.CancelLogoutCertificateInfo("2", corpCode, certID, out err));
+                    Assert.Equal("用户名或密码错误！", err);
+                    Assert.Equal("3", state());
+                }
+                finally
+                {
+                    foreach (string table in new[] { "tbCertificateInfo WHERE ID", "tbCaseCorpBasicInfo WHERE CorpID", "tbCertStateLog WHERE CertNum" })
+                        Db.Execute("DELETE FROM " + table + "=@p0", table.StartsWith("tbCase") ? int.Parse(corpID) : id);
+                }
+            }
+        }
+
+        [Fact]
+        public void ApplicationAndPublicityStatesAreRecordedByTheScService()
+        {
+            int port = FreePort();
+            using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.SCServer).Assembly))
+            {
+                Db.Execute("UPDATE NS_ServiceUrl SET Url=@p0 WHERE ServiceName='SCServer'", "http://127.0.0.1:" + port + "/SCServer.asmx");
+                var ns = new NameServerProxy("http://127.0.0.1:" + port + "/NameServer.asmx", null);
+                var sc = new SCServerProxy(ns.getSCServiceURL("1", "11", ""), null);
+                string g = Guid.NewGuid().ToString();
+
+                // As frmBtchAccpt sends them: the state goes in ErrMsg, an unknown application is reported.
+                var list = new List<ConfirmDataPackage> { new ConfirmDataPackage { GUID = g, ErrMsg = "受理" } };
+                sc.updateSQInfo(ref list);
+                var ask = new List<ConfirmDataPackage> { new ConfirmDataPackage { GUID = g }, new ConfirmDataPackage { GUID = "x" + g } };
+                sc.ConfirmSQInfo(ref ask);
+                Assert.Equal(new[] { "受理", "申请不存在" }, ask.ConvertAll(p => p.ErrMsg).ToArray());
+
+                // As frmZZGSGGSP sets a publicity and frmZZGSList withdraws it.
+                var gs = new List<AnnounceDataPackage> { new AnnounceDataPackage { GUID = g, Advice = "同意", BeginDate = "2026-01-01", EndDate = "2026-01-10", State = "35" } };
+                sc.updateGSInfo(gs, 1);
+                Func<string, string> count = kind => Db.Query("SELECT count(*) FROM SC_AnnounceInfo WHERE Kind=@p0 AND GUID=@p1 AND State='35'", kind, g).Tables[0].Rows[0][0].ToString();
+                Assert.Equal(new[] { "1", "0" }, new[] { count("GS"), count("GG") });
+                sc.updateGSInfo(gs, 2);
+                Assert.Equal("0", count("GS"));
             }
         }
     }
