@@ -54,10 +54,4 @@ CREATE TABLE TbCityDic (
     CityName varchar(50) NULL
 );
 
-CREATE TABLE tbStateDic (
-    StateNum int NOT NULL PRIMARY KEY,
-    StateName varchar(50) NULL
-);
-
-INSERT INTO tbStateDic (StateNum, StateName) VALUES (11, '北京市');
 INSERT INTO TbCityDic (CityNum, CityName) VALUES (11001, '北京市');

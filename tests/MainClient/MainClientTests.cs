@@ -80,7 +80,7 @@ namespace Tests.MainClient
             IECAPublic p = Session();
             p.Login.LoadUser("admin");
             // An enterprise on file in the reviewer's province (STATENUM 11): the home page counts it.
-            p.Database.ExecuteNonQuery("insert into tbCaseCorpBasicInfo (CorpID,FullCorpCode,StateNum,OwnerCity,CaseStatusNum) values (1,'911000',11,'北京市',5)");
+            p.Database.ExecuteNonQuery("insert into tbCaseCorpBasicInfo (CorpID,FullCorpCode,StateNum,OwnerCity,CaseStatusNum) values (90001,'911000',11,'北京市',5)");
             string report = Path.Combine(Application.StartupPath, "Report", "report_ZiZhiShenBao_ShenQing_KanCha.htm");
             using (SharedFolderTurn())
             {
