@@ -26,5 +26,26 @@ namespace Tests.ValneRa
             Assert.Equal(2, read.Tables["SLB_tbCorpAptitudeInfo"].Rows.Count);
             Assert.True(read.Tables.Contains("SLB_tbCorpAptitudeContent"));
         }
+    
+
+        [Fact]
+        public void ReviewWritesTheResultToTheApplicationAndItsItems()
+        {
+            var eca = DynamicCheckTests.Session();
+            eca.Login.LoadUser("admin");
+            string guid = System.Guid.NewGuid().ToString("B");
+            global::ServiceHost.Db.Execute("INSERT INTO SLB_tb_CorpSQInfo (Row_GUID, SQType, QMSDState) VALUES (@p0, 20, 7)", guid);
+            global::ServiceHost.Db.Execute("INSERT INTO SLB_tbCorpAptitudeDatumInfo (Row_GUID, SQGUID) VALUES (@p0, @p1)", System.Guid.NewGuid().ToString("B"), guid);
+            using (var frm = new KCSJ.frmSQInfoCensor(new System.Collections.ArrayList { guid }, new System.Collections.ArrayList { "F1" }, new System.Collections.ArrayList { "设计院" }, 20))
+            {
+                var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                ((System.Windows.Forms.RadioButton)frm.GetType().GetField("rdoNotPass", f).GetValue(frm)).Checked = true;
+                ((System.Windows.Forms.TextBox)frm.GetType().GetField("txtAdvice", f).GetValue(frm)).Text = "材料不全";
+                frm.GetType().GetMethod("btnOK_Click", f).Invoke(frm, new object[] { null, System.EventArgs.Empty });
+            }
+            DataRow sq = global::ServiceHost.Db.Query("SELECT State, CensorAdvice, CensorMan FROM SLB_tb_CorpSQInfo WHERE Row_GUID=@p0", guid).Tables[0].Rows[0];
+            Assert.Equal(new object[] { "2", "材料不全", "管理员" }, sq.ItemArray);
+            Assert.Equal("2", global::ServiceHost.Db.Query("SELECT ApState FROM SLB_tbCorpAptitudeDatumInfo WHERE SQGUID=@p0", guid).Tables[0].Rows[0][0]);
+        }
     }
 }
