@@ -124,9 +124,12 @@ namespace Tests.WelnoRio
                 WaitEnd(state);
                 DataTable sent = ml.GetSendHphoneManageDataSet("0", "2", "", "ID", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg).Tables[0];
                 Assert.Equal("13900000000", Assert.Single(sent.Rows.Cast<DataRow>())["HPhone"]);
+                Execute("update tbP2pMessageDetails set LinkManID=5");
+                DataRow detail = Assert.Single(ml.GetManageDetailDataSet("5", out strErrMsg).Tables[0].Rows.Cast<DataRow>());
+                Assert.Equal("发送成功", detail["StatusName"]);
             }
         }
-    
+
         [Fact]
         public void RegisteredFirmGetsItsQuotasHandsetAlertsAndIsListed()
         {
@@ -148,6 +151,10 @@ namespace Tests.WelnoRio
                 Assert.Equal(500, new OutBridge().ShortMsgCount);
                 DataTable local = ml.ReadRegisterInfo(out strErrMsg);
                 Assert.Equal(ml.CurrentUserInfo.CorpID, local.Rows[0]["ID"].ToString());
+                Execute("delete from tbP2pCorpBasicInfo");
+                DataTable downloaded = new OutBridge().DownloadRegisterInfo(out strErrMsg);
+                Assert.True(downloaded != null, strErrMsg);
+                Assert.Equal("北京设计院", ml.ReadRegisterInfo(out strErrMsg).Rows[0]["CorpName"]);
                 Assert.Equal("2027-12-31", ml.CurrentUserInfo.EndDate);
 
                 OutBridge bridge = new OutBridge();
@@ -162,9 +169,9 @@ namespace Tests.WelnoRio
                 Assert.Equal(nRecordSetCount, firms.Tables[0].Rows.Count);
             }
         }
-    
+
         [Fact]
-        public void ManagementDepartmentKeepsItsAddressBookOnTheServer()
+        public void ManagementDepartmentKeepsItsAddressBookAndCheckResultsOnTheServer()
         {
             global::ServiceHost.Host host;
             string strRegCode, strErrMsg;
@@ -194,14 +201,25 @@ namespace Tests.WelnoRio
                 string strID = Assert.Single(men.Rows.Cast<DataRow>())["ID"].ToString();
                 Assert.Equal("生日", Assert.Single(ml.GetLinkManSpecDateDataSet(strID, out strErrMsg).Rows.Cast<DataRow>())["Mark"]);
 
+                string strOtherGroupID = "";
+                Assert.True(ml.UpdateHandMessageGroupInfo(ref strOtherGroupID, "客户", "0", 1, out strErrMsg), strErrMsg);
+                Assert.True(ml.ChangeKeHuLinkManGroupInfo(strID, strOtherGroupID, 1, out strErrMsg), strErrMsg);
+                Assert.Equal(strOtherGroupID, Assert.Single(ml.GetAllSendLinkManManageDataSet(out strErrMsg).Tables["tbP2pLinkManManage"].Rows.Cast<DataRow>())["GroupID"].ToString());
+                Assert.True(ml.ChangeKeHuLinkManGroupInfo(strID, strGroupID, 1, out strErrMsg), strErrMsg);
                 Assert.False(ml.DeleteHandMessageGroupInfo(strGroupID, out strErrMsg));
                 Assert.Equal("当前分组已经在系统中使用，不能被删除！", strErrMsg);
                 Assert.True(ml.DeleteKeHuLinkManInfo(strID, out strErrMsg), strErrMsg);
                 Assert.True(ml.DeleteHandMessageGroupInfo(strGroupID, out strErrMsg), strErrMsg);
-                Assert.Empty(ml.GetHandMessageGroupManageDataSet(out strErrMsg).Rows);
+                Assert.Single(ml.GetHandMessageGroupManageDataSet(out strErrMsg).Rows);
+
+                global::ServiceHost.Db.Execute("insert into tbP2pCheckUserResultInfoManage(ID,RowID,UserName,ErrMsg,IsRegUserCheck,CreateDate) values(@p0,@p1,'张三','没有重复',1,'2026-01-01')", new Random().Next(1000, int.MaxValue), strRegCode);
+                DataRow result = Assert.Single(ml.ReadCheckUserResultInfo(out strErrMsg).Rows.Cast<DataRow>());
+                Assert.Equal("注册人员查重", result["IsRegUserCheckName"]);
+                Assert.True(ml.ClearCheckUserResultInfo(out strErrMsg), strErrMsg);
+                Assert.Empty(ml.ReadCheckUserResultInfo(out strErrMsg).Rows);
             }
         }
-    
+
         [Fact]
         public void ManagementDepartmentKeepsTemplatesAndHandsetQueueOnTheServer()
         {
@@ -235,7 +253,7 @@ namespace Tests.WelnoRio
                 Assert.Equal("13700000000", Assert.Single(sent.Tables[0].Rows.Cast<DataRow>())["HPhone"]);
             }
         }
-    
+
         [Fact]
         public void SubscriptionsAndTheBillOfHandsetMessages()
         {

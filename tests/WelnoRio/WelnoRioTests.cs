@@ -83,6 +83,24 @@ namespace Tests.WelnoRio
         }
 
         [Fact]
+        public void HostProgramStartsASessionWithItsOwnUser()
+        {
+            string strDir, strErrMsg;
+            Login("1", out strDir);
+            OutBridge bridge = new OutBridge();
+            Assert.False(bridge.InitUserLogin("1", "3", Conn(strDir), "", "北京设计院", "", "张三", "", "110000", true, out strErrMsg));
+            Assert.Equal("登录用户ID不能为空！", strErrMsg);
+            Assert.True(bridge.InitUserLogin("1", "3", Conn(strDir), "G1", "北京设计院", "8", "张三", "", "110000", false, out strErrMsg), strErrMsg);
+            bridge.SetRemoteServerInfo(2, "127.0.0.1", "9000");
+            UserInfo ui = MainLogic.CreateInstance().CurrentUserInfo;
+            Assert.Equal("8", ui.UserID);
+            Assert.Equal("G1", ui.CorpGuid);
+            Assert.Equal(SoftType.LinkMan, ui.SoftType);
+            Assert.NotNull(ui.DidscDS.Tables["tbP2pMenuManage"]);
+            Assert.Equal(0, bridge.ShortMsgCount);
+        }
+
+        [Fact]
         public void MenuOpensItsScreensByReflectionOnceEach()
         {
             string strDir, strErrMsg;
@@ -101,7 +119,7 @@ namespace Tests.WelnoRio
                 Assert.IsType<global::WelnoRio.RegisterInfo.CorpBasicEditForm>(panel.Controls[0]);
             }
         }
-    
+
         [Fact]
         public void RegistrationIsKeptLocallyAndNeedsActivationForTheServer()
         {
@@ -157,6 +175,9 @@ namespace Tests.WelnoRio
             DataTable men = ml.GetLinkManManageManageDataSet(strGroupID, "", 0, out strErrMsg);
             Assert.Equal(2, men.Rows.Count);
             Assert.Contains(men.Rows.Cast<DataRow>(), r => r["Name"].ToString() == "李四" && Convert.ToInt32(r["SexID"]) == 2);
+            DataSet receivers = ml.GetAllSendLinkManManageDataSet(out strErrMsg);
+            Assert.Equal(2, receivers.Tables["tbP2pLinkManManage"].Rows.Count);
+            Assert.Single(receivers.Tables["tbP2pHandMessageGroupDic"].Rows);
         }
 
         [Fact]
@@ -206,7 +227,7 @@ namespace Tests.WelnoRio
             Assert.True(ml.ClearCheckUserResultInfo(out strErrMsg), strErrMsg);
             Assert.Equal(0, ml.ReadCheckUserResultInfo(out strErrMsg).Rows.Count);
         }
-    
+
         [Fact]
         public void InboxAlertsOnceAMinuteThenShowsAndMarksTheMessageRead()
         {
