@@ -17,8 +17,8 @@ namespace Tests.ValneRa
     {
         internal static IECAPublic Session()
         {
-            if (ECAPublicModule.ECAPublic == null || ECAPublicModule.ECAPublic.Database == null)
-                ECAPublicModule.ECAPublic = new EcaPublic(new EcaDatabase("SqlServerStandIn.SqlStandInFactory, SqlServerStandIn", "Data Source=eca.db"));
+            // The session over the database the stand-in services use (other tests leave their own behind).
+            ECAPublicModule.ECAPublic = new EcaPublic(new EcaDatabase("SqlServerStandIn.SqlStandInFactory, SqlServerStandIn", "Data Source=eca.db"));
             return ECAPublicModule.ECAPublic;
         }
 
