@@ -40,7 +40,8 @@ CREATE TABLE TbCityDic (
 
 CREATE TABLE tbStateDic (
     StateNum int NOT NULL PRIMARY KEY,
-    StateName varchar(50) NULL
+    StateName varchar(50) NULL,
+    StandardNum int NULL
 );
 
 INSERT INTO tbStateDic (StateNum, StateName) VALUES (11, '北京市');

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using BELRALIN.ValneRa;
 using Xunit;
 
@@ -46,6 +47,32 @@ namespace Tests.ValneRa
             DataRow sq = global::ServiceHost.Db.Query("SELECT State, CensorAdvice, CensorMan FROM SLB_tb_CorpSQInfo WHERE Row_GUID=@p0", guid).Tables[0].Rows[0];
             Assert.Equal(new object[] { "2", "材料不全", "管理员" }, sq.ItemArray);
             Assert.Equal("2", global::ServiceHost.Db.Query("SELECT ApState FROM SLB_tbCorpAptitudeDatumInfo WHERE SQGUID=@p0", guid).Tables[0].Rows[0][0]);
+        }
+    
+
+        [Fact]
+        public void ReceiveFromTheListSetsTheProvinceState()
+        {
+            var eca = DynamicCheckTests.Session();
+            eca.Login.LoadUser("admin");
+            string guid = System.Guid.NewGuid().ToString("B");
+            global::ServiceHost.Db.Execute("INSERT INTO SLB_tb_CorpSQInfo (Row_GUID, SQType, QMSDState, EISendDest, FullCorpCode, CorpName) VALUES (@p0, 20, 1, 1, '1110000001', N'接收设计院')", guid);
+            var main = new EcaClientCSFramework.Startup.frmMain(eca);
+            main.Show();
+            try
+            {
+                var node = EcaClientCSFramework.ModelStore.GetNavigation().SelectMany(n => n.Children).Single(n => n.BizNav.Name == "资质申请接收");
+                var list = (frmAcceptList)main.OpenForm(node);
+                var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(EcaClientCSFramework.CSForm.frmList).GetField("grdView", f).GetValue(list);
+                DataRow row = Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)).Single(r => r["Row_GUID"].ToString() == guid);
+                row["CheckAll"] = true;
+                DynamicCheckTests.CloseBoxes("提示");
+                typeof(frmAcceptList).GetMethod("btnReceive_Click", f).Invoke(list, new object[] { null, System.EventArgs.Empty });
+            }
+            finally { main.Close(); }
+            DataRow sq = global::ServiceHost.Db.Query("SELECT QMSDState, ProvinceReceiveMan FROM SLB_tb_CorpSQInfo WHERE Row_GUID=@p0", guid).Tables[0].Rows[0];
+            Assert.Equal("7:管理员", sq[0] + ":" + sq[1]);
         }
     }
 }

@@ -925,7 +925,7 @@ namespace BELRALIN.ValneRa
                 // Only the first row of SLB_tb_CorpSQInfo is used; an empty table throws here and
                 // the catch below shows the message, so nothing is written.
                 DataRow dr = _Data.Tables["SLB_tb_CorpSQInfo"].Rows[0];
-                guid = dr["Row_GUID"].ToString();
+                guid = dr["Row_GUID"].ToString().Replace("{", "{{").Replace("}", "}}");
                 // SqType must be a plain integer string; an empty or null value makes int.Parse
                 // throw before any update runs.
                 int sqType = int.Parse(dr["SqType"].ToString());
@@ -1038,7 +1038,7 @@ namespace BELRALIN.ValneRa
                 string guid = "";               
                 string sql = "";   
                 DataRow dr = _Data.Tables["SLB_tb_CorpSQInfo"].Rows[0];
-                guid = dr["Row_GUID"].ToString();
+                guid = dr["Row_GUID"].ToString().Replace("{", "{{").Replace("}", "}}");
                 int sqType = int.Parse(dr["SqType"].ToString());
                 string qybm = dr["FullCorpCode"].ToString();
                 string qymc = dr["CorpName"].ToString();

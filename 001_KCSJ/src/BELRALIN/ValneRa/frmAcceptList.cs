@@ -357,7 +357,7 @@ namespace BELRALIN.ValneRa
                     foreach (DataRow dr1 in dtSelect.Rows)
                     {
                         string strConnectInfoSql = "";
-                        sqguid = SqlText(dr1["Row_GUID"].ToString());
+                        sqguid = SqlText(dr1["Row_GUID"].ToString()).Replace("{", "{{").Replace("}", "}}");
                         // SqType must parse as an integer; otherwise the outer catch stops the
                         // remaining rows.
                         int intSQType = int.Parse(dr1["SqType"].ToString());
@@ -443,7 +443,7 @@ namespace BELRALIN.ValneRa
                     foreach (DataRow dr1 in dtSelect.Rows)
                     {
                         string strConnectInfoSql = "";
-                        sqguid = SqlText(dr1["Row_GUID"].ToString());
+                        sqguid = SqlText(dr1["Row_GUID"].ToString()).Replace("{", "{{").Replace("}", "}}");
                         int intSQType = int.Parse(dr1["SqType"].ToString());
                         string sFullCorpCode = dr1["FullCorpCode"].ToString();
                         string sCorpName = dr1["CorpName"].ToString();
