@@ -64,7 +64,6 @@ CREATE TABLE SLB_tb_CorpSQInfo (
     CorpOwnerType int NULL,
     OldCertContent nvarchar(2000) NULL,
     OldCertID nvarchar(50) NULL,
-    IsPostCert int NULL,
     AcceptDate datetime NULL,
     ProvinceReceiveMan nvarchar(50) NULL,
     ProvinceReceiveDate datetime NULL,
@@ -112,7 +111,8 @@ CREATE TABLE SLB_tb_SBCorpBaseInfo (
     intCol1 int NULL,
     strCol3 nvarchar(50) NULL,
     strCol4 nvarchar(50) NULL,
-    IsForeignCorp int NULL
+    IsForeignCorp int NULL,
+    IsPostCert int NULL
 )
 CREATE TABLE SLB_tb_SQFirstManOrg (
     Row_GUID nvarchar(50) NOT NULL PRIMARY KEY,

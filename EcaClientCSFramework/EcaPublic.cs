@@ -63,16 +63,16 @@ namespace EcaClientCSFramework
         }
 
         /// <summary>The rows of a lookup table of the model, kept as a shared object under its ID until it is published
-        /// again.</summary>
+        /// again; each caller gets its own copy (callers rename it and add it to their data sets).</summary>
         public DataTable GetLookupTable(string lookupID)
         {
             var dt = GetObject(lookupID) as DataTable;
-            if (dt != null) return dt;
+            if (dt != null) return dt.Copy();
             LookupTableInfo info = ModelStore.GetLookupTable(lookupID);
             if (info == null) return null;
             dt = Database.ExecuteSql(info.Sql).Tables[0];
             AddObject(lookupID, dt);
-            return dt;
+            return dt.Copy();
         }
 
         /// <summary>The text that a lookup table gives for a value of a lookup column; null if none.</summary>
