@@ -74,5 +74,59 @@ namespace Tests.ValneRa
             DataRow sq = global::ServiceHost.Db.Query("SELECT QMSDState, ProvinceReceiveMan FROM SLB_tb_CorpSQInfo WHERE Row_GUID=@p0", guid).Tables[0].Rows[0];
             Assert.Equal("7:管理员", sq[0] + ":" + sq[1]);
         }
+    
+
+        [Fact]
+        public void ReviewFromTheReviewListPassesTheApplication()
+        {
+            var eca = DynamicCheckTests.Session();
+            eca.Login.LoadUser("admin");
+            DataSet ds = JSSLComm.GetNewData(false);
+            DataRow sq = ds.Tables["SLB_tb_CorpSQInfo"].Rows[0];
+            sq["CorpName"] = "审核设计院";
+            sq["QMSDState"] = 7;
+            sq["FullCorpCode"] = "1110000002";
+            sq["zzlx"] = 2;
+            Assert.Equal(0, JSSLComm.SaveData(ds));
+            string guid = sq["Row_GUID"].ToString();
+            var main = new EcaClientCSFramework.Startup.frmMain(eca);
+            main.Show();
+            try
+            {
+                var node = EcaClientCSFramework.ModelStore.GetNavigation().SelectMany(n => n.Children).Single(n => n.BizNav.Name == "资质申请审核");
+                var list = (frmSQCensorList)main.OpenForm(node);
+                var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(EcaClientCSFramework.CSForm.frmList).GetField("grdView", f).GetValue(list);
+                ((EcaClientCSFramework.IBizData)typeof(EcaClientCSFramework.CSForm.frmList).GetField("BizData", f).GetValue(list)).Filter = "Row_GUID='" + guid + "'";
+                list.refreshData();
+                Assert.Equal(guid, view.GetDataRow(view.FocusedRowHandle)["Row_GUID"].ToString());
+                typeof(frmSQCensorList).GetMethod("btnView_Click", f).Invoke(list, new object[] { null, System.EventArgs.Empty });
+                var detail = main.MdiChildren.OfType<frmAcceptCL>().Single();
+                Assert.Same(list, detail.Tag);
+                // The review dialog: passed, with an advice, as a user would answer it.
+                var answer = new System.Threading.Thread(() =>
+                {
+                    for (int i = 0; i < 100; i++)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                        var censor = System.Windows.Forms.Application.OpenForms.OfType<KCSJ.frmSQInfoCensor>().FirstOrDefault(c => c.IsHandleCreated);
+                        if (censor == null) continue;
+                        censor.BeginInvoke(new System.Action(() =>
+                        {
+                            ((System.Windows.Forms.TextBox)censor.GetType().GetField("txtAdvice", f).GetValue(censor)).Text = "同意";
+                            try { censor.GetType().GetMethod("btnOK_Click", f).Invoke(censor, new object[] { null, System.EventArgs.Empty }); }
+                            finally { if (censor.Visible) censor.Close(); }
+                        }));
+                        return;
+                    }
+                }) { IsBackground = true };
+                answer.Start();
+                typeof(frmAcceptCL).GetMethod("btnCensor_Click", f).Invoke(detail, new object[] { null, System.EventArgs.Empty });
+                Assert.True(detail.IsDisposed);
+            }
+            finally { main.Close(); }
+            DataRow row = global::ServiceHost.Db.Query("SELECT State, CensorAdvice FROM SLB_tb_CorpSQInfo WHERE Row_GUID=@p0", guid).Tables[0].Rows[0];
+            Assert.Equal("1:同意", row[0] + ":" + row[1]);
+        }
     }
 }

@@ -207,6 +207,7 @@ namespace BELRALIN.ValneRa
         {
             _frmType = frmType;
             InitializeComponent();
+            this.SQGUID = SQGUID;
             ecaPublic = ECAPublicModule.ECAPublic;
             btnSave.Visible = false;//接收模块无保存
             switch (_frmType)
