@@ -58,7 +58,7 @@ CREATE TABLE tbP2pCommonShortMessageManage (ID int, GroupID int, Mark nvarchar(1
 -- Duplicate-check results of registered persons
 CREATE TABLE tbP2pCheckUserResultInfoManage (ID int, RowID nvarchar(50), UserName nvarchar(50), IDCard nvarchar(50), CorpName nvarchar(200), ErrMsg nvarchar(500), IsRegUserCheck int, CreateDate datetime);
 
--- The name server's addresses (2520: the information service platform)
+-- The name server's addresses (2520: the information service platform; 202: the KCSJCC check service)
 CREATE TABLE tbP2pConfigUrl (ID int, Url nvarchar(200));
 INSERT INTO tbP2pConfigUrl (ID, Url) VALUES (2520, 'http://127.0.0.1:8090/');
 INSERT INTO tbP2pConfigUrl (ID, Url) VALUES (202, 'http://127.0.0.1:8090/KCSJCCService.asmx');
