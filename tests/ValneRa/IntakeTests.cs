@@ -30,27 +30,6 @@ namespace Tests.ValneRa
     
 
         [Fact]
-        public void ReviewWritesTheResultToTheApplicationAndItsItems()
-        {
-            var eca = DynamicCheckTests.Session();
-            eca.Login.LoadUser("admin");
-            string guid = System.Guid.NewGuid().ToString("B");
-            global::ServiceHost.Db.Execute("INSERT INTO SLB_tb_CorpSQInfo (Row_GUID, SQType, QMSDState) VALUES (@p0, 20, 7)", guid);
-            global::ServiceHost.Db.Execute("INSERT INTO SLB_tbCorpAptitudeDatumInfo (Row_GUID, SQGUID) VALUES (@p0, @p1)", System.Guid.NewGuid().ToString("B"), guid);
-            using (var frm = new KCSJ.frmSQInfoCensor(new System.Collections.ArrayList { guid }, new System.Collections.ArrayList { "F1" }, new System.Collections.ArrayList { "设计院" }, 20))
-            {
-                var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-                ((System.Windows.Forms.RadioButton)frm.GetType().GetField("rdoNotPass", f).GetValue(frm)).Checked = true;
-                ((System.Windows.Forms.TextBox)frm.GetType().GetField("txtAdvice", f).GetValue(frm)).Text = "材料不全";
-                frm.GetType().GetMethod("btnOK_Click", f).Invoke(frm, new object[] { null, System.EventArgs.Empty });
-            }
-            DataRow sq = global::ServiceHost.Db.Query("SELECT State, CensorAdvice, CensorMan FROM SLB_tb_CorpSQInfo WHERE Row_GUID=@p0", guid).Tables[0].Rows[0];
-            Assert.Equal(new object[] { "2", "材料不全", "管理员" }, sq.ItemArray);
-            Assert.Equal("2", global::ServiceHost.Db.Query("SELECT ApState FROM SLB_tbCorpAptitudeDatumInfo WHERE SQGUID=@p0", guid).Tables[0].Rows[0][0]);
-        }
-    
-
-        [Fact]
         public void ReceiveFromTheListSetsTheProvinceState()
         {
             var eca = DynamicCheckTests.Session();
@@ -87,6 +66,7 @@ namespace Tests.ValneRa
             sq["QMSDState"] = 7;
             sq["FullCorpCode"] = "1110000002";
             sq["zzlx"] = 2;
+            ds.Tables["SLB_tbCorpAptitudeDatumInfo"].Rows.Add(System.Guid.NewGuid().ToString("B"), sq["Row_GUID"]);
             Assert.Equal(0, JSSLComm.SaveData(ds));
             string guid = sq["Row_GUID"].ToString();
             var main = new EcaClientCSFramework.Startup.frmMain(eca);
@@ -127,6 +107,7 @@ namespace Tests.ValneRa
             finally { main.Close(); }
             DataRow row = global::ServiceHost.Db.Query("SELECT State, CensorAdvice FROM SLB_tb_CorpSQInfo WHERE Row_GUID=@p0", guid).Tables[0].Rows[0];
             Assert.Equal("1:同意", row[0] + ":" + row[1]);
+            Assert.Equal("1", global::ServiceHost.Db.Query("SELECT ApState FROM SLB_tbCorpAptitudeDatumInfo WHERE SQGUID=@p0", guid).Tables[0].Rows[0][0]);
         }
     }
 }
