@@ -48,6 +48,11 @@ namespace Tests.ValneRa
             return t;
         }
 
+        static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            foreach (Control x in c.Controls) { yield return x; foreach (Control y in All(x)) yield return y; }
+        }
+
         [Fact]
         public void RepeatCheckSavesAndShowsTheDuplicates()
         {
@@ -78,6 +83,30 @@ namespace Tests.ValneRa
                     object grid = form.GetType().GetField("gridControlJSGGRY", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                     var tech = (DataView)grid.GetType().GetProperty("DataSource").GetValue(grid);
                     Assert.Equal(new[] { "张三:与" + other + "重复" }, tech.Cast<DataRowView>().Select(r => r["UserName"] + ":" + r["CheckUserResult"]).ToArray());
+
+                    // The export: the save dialog answered with a file name, as a user would.
+                    string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), tag + ".doc");
+                    new Thread(() =>
+                    {
+                        for (int i = 0; i < 100; i++)
+                        {
+                            Thread.Sleep(100);
+                            Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "DialogForm" && x.IsHandleCreated);
+                            if (dlg == null) continue;
+                            dlg.BeginInvoke(new Action(() =>
+                            {
+                                Control box = All(dlg).OfType<ComboBox>().First(c => c.Text.Contains("人员重复情况一览表"));
+                                box.Text = file;
+                                All(dlg).OfType<Button>().First(c => c.Text.Contains("Save") || c.Text.Contains("保存")).PerformClick();
+                            }));
+                            return;
+                        }
+                    }) { IsBackground = true }.Start();
+                    form.GetType().GetMethod("toolStripButton2_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    string doc = System.IO.File.ReadAllText(file, System.Text.Encoding.GetEncoding("gb2312"));
+                    System.IO.File.Delete(file);
+                    Assert.Contains(corp + " 人员重复情况一览表", doc);
+                    Assert.Contains("<td>1</td><td>张三</td><td>" + a + "</td><td>与" + other + "重复</td>", doc);
                 }
             }
         }
