@@ -60,7 +60,6 @@ CREATE TABLE SLB_tb_CorpSQInfo (
     CorpOwnerType int NULL,
     OldCertContent nvarchar(2000) NULL,
     OldCertID nvarchar(50) NULL,
-    IsPostCert int NULL,
     AcceptDate datetime NULL,
     ProvinceReceiveMan nvarchar(50) NULL,
     ProvinceReceiveDate datetime NULL,
@@ -108,7 +107,8 @@ CREATE TABLE SLB_tb_SBCorpBaseInfo (
     intCol1 int NULL,
     strCol3 nvarchar(50) NULL,
     strCol4 nvarchar(50) NULL,
-    IsForeignCorp int NULL
+    IsForeignCorp int NULL,
+    IsPostCert int NULL
 )
 CREATE TABLE SLB_tb_SQFirstManOrg (
     Row_GUID nvarchar(50) NOT NULL PRIMARY KEY,
@@ -182,3 +182,49 @@ CREATE TABLE SLB_tbCorpAptitudeContent (
     CertLevelID nvarchar(50) NULL,
     content nvarchar(2000) NULL
 )
+-- The intake's dictionaries (lookup tables of Model/001_ValneRa.xml).
+CREATE TABLE SLB_TBAptitudeKindDic (AptitudeKindNum int NOT NULL PRIMARY KEY, AptitudeKindName nvarchar(50) NULL, sortID int NULL)
+CREATE TABLE SLB_TB_APPITEM (ClassID int NOT NULL PRIMARY KEY, ClassName nvarchar(100) NULL, Class1ID int NULL, Class2ID int NULL, ClassDeep int NULL)
+CREATE TABLE SLB_TBAdminAreaDic (AdminAreaClassID int NOT NULL PRIMARY KEY, AdminAreaName nvarchar(50) NULL, Class2ID int NULL, Class3ID int NULL, ClassDeep int NULL)
+CREATE TABLE SLB_TBCertLevelDic (CertLevelID int NOT NULL PRIMARY KEY, LevelName nvarchar(50) NULL)
+CREATE TABLE SLB_TBEconTypeDic (ID int NOT NULL PRIMARY KEY, Name nvarchar(50) NULL)
+CREATE TABLE SLB_TBMoneyDic (PrincipalUnitNum int NOT NULL PRIMARY KEY, PrincipalUnitName nvarchar(20) NULL)
+CREATE TABLE SLB_TBNationDic (ID int NOT NULL PRIMARY KEY, Name nvarchar(50) NULL)
+CREATE TABLE SLB_TBOrgDic (AreaNum nvarchar(10) NOT NULL PRIMARY KEY, AreaName nvarchar(100) NULL, AreaType int NULL, IsDisplay int NULL)
+CREATE TABLE SLB_TBProvDeptDic (ID int NOT NULL PRIMARY KEY, AreaDeptName nvarchar(100) NULL, AreaID nvarchar(10) NULL, IsDisplay int NULL)
+CREATE TABLE SLB_TBTradeTypeDic (TRADETYPENUM int NOT NULL PRIMARY KEY, TRADETYPENAME nvarchar(100) NULL, AptitudeKind int NULL)
+CREATE TABLE SLB_TBTradeBoundDic (TRADEBOUNDNUM int NOT NULL PRIMARY KEY, TRADEBOUNDNAME nvarchar(100) NULL, TradeTypeNum int NULL)
+CREATE TABLE SLB_TBSQContentDic (ID int NOT NULL PRIMARY KEY, TradeBoundID int NULL, CertLevelID int NULL)
+CREATE TABLE SLB_TBYesNoDic (DicID int NOT NULL PRIMARY KEY, DicName nvarchar(10) NULL)
+INSERT INTO SLB_TBAptitudeKindDic VALUES (1, N'工程勘察', 1)
+INSERT INTO SLB_TBAptitudeKindDic VALUES (2, N'工程设计(甲级)', 2)
+INSERT INTO SLB_TBAptitudeKindDic VALUES (4, N'施工总承包', 4)
+INSERT INTO SLB_TBAptitudeKindDic VALUES (6, N'工程造价咨询', 6)
+INSERT INTO SLB_TBAptitudeKindDic VALUES (7, N'房地产开发', 7)
+INSERT INTO SLB_TBAptitudeKindDic VALUES (16, N'外商投资企业', 16)
+INSERT INTO SLB_TB_APPITEM VALUES (21, N'新申请', 20, 21, 2)
+INSERT INTO SLB_TB_APPITEM VALUES (211, N'首次申请', 20, 21, 3)
+INSERT INTO SLB_TB_APPITEM VALUES (31, N'单位名称变更', 30, 31, 2)
+INSERT INTO SLB_TB_APPITEM VALUES (32, N'注册资本变更', 30, 32, 2)
+INSERT INTO SLB_TBAdminAreaDic VALUES (11, N'北京市', 11, NULL, 2)
+INSERT INTO SLB_TBAdminAreaDic VALUES (1101, N'市辖区', 11, 1101, 3)
+INSERT INTO SLB_TBCertLevelDic VALUES (1, N'甲级')
+INSERT INTO SLB_TBCertLevelDic VALUES (2, N'乙级')
+INSERT INTO SLB_TBEconTypeDic VALUES (1, N'国有')
+INSERT INTO SLB_TBEconTypeDic VALUES (2, N'股份制')
+INSERT INTO SLB_TBMoneyDic VALUES (1, N'万元')
+INSERT INTO SLB_TBNationDic VALUES (1, N'中国')
+INSERT INTO SLB_TBOrgDic VALUES (N'11', N'省建设厅', 0, 1)
+INSERT INTO SLB_TBProvDeptDic VALUES (1, N'建筑市场监管处', N'11', 1)
+INSERT INTO SLB_TBTradeTypeDic VALUES (1, N'建筑行业', 2)
+INSERT INTO SLB_TBTradeBoundDic VALUES (102000000, N'建筑工程', 1)
+INSERT INTO SLB_TBSQContentDic VALUES (1, 102000000, 1)
+INSERT INTO SLB_TBYesNoDic VALUES (1, N'是')
+INSERT INTO SLB_TBYesNoDic VALUES (0, N'否')
+CREATE TABLE SLB_TBQMSDStateDic (QmsdStateNum int NOT NULL PRIMARY KEY, QmsdStateName nvarchar(20) NULL)
+INSERT INTO SLB_TBQMSDStateDic VALUES (1, N'待接收')
+INSERT INTO SLB_TBQMSDStateDic VALUES (2, N'市级已接收')
+INSERT INTO SLB_TBQMSDStateDic VALUES (3, N'市级不予接收')
+INSERT INTO SLB_TBQMSDStateDic VALUES (6, N'市级已转报')
+INSERT INTO SLB_TBQMSDStateDic VALUES (7, N'省级已接收')
+INSERT INTO SLB_TBQMSDStateDic VALUES (8, N'省级不予接收')

@@ -4,7 +4,8 @@
 -- (3007) prints. tbCertificateInfo, tbCaseCorpBasicInfo and tbStateDic are the server's shared tables.
 CREATE TABLE tbStateDic (
     StateNum int NOT NULL PRIMARY KEY,
-    StateName nvarchar(50) NULL
+    StateName nvarchar(50) NULL,
+    StandardNum int NULL
 )
 -- tbManageUserInfo, tbCaseCorpBasicInfo and tbCertificateInfo are made by 001_CertServer.sql.
 CREATE TABLE tbCertificateCopyInfo (

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using BELRALIN.ValneRa;
 using Xunit;
 
@@ -25,6 +26,88 @@ namespace Tests.ValneRa
             Assert.Equal("王立", read.Tables["SLB_tb_SBCorpBaseInfo"].Rows[0]["LegalMan"]);
             Assert.Equal(2, read.Tables["SLB_tbCorpAptitudeInfo"].Rows.Count);
             Assert.True(read.Tables.Contains("SLB_tbCorpAptitudeContent"));
+        }
+    
+
+        [Fact]
+        public void ReceiveFromTheListSetsTheProvinceState()
+        {
+            var eca = DynamicCheckTests.Session();
+            eca.Login.LoadUser("admin");
+            string guid = System.Guid.NewGuid().ToString("B");
+            global::ServiceHost.Db.Execute("INSERT INTO SLB_tb_CorpSQInfo (Row_GUID, SQType, QMSDState, EISendDest, FullCorpCode, CorpName) VALUES (@p0, 20, 1, 1, '1110000001', N'接收设计院')", guid);
+            var main = new EcaClientCSFramework.Startup.frmMain(eca);
+            main.Show();
+            try
+            {
+                var node = EcaClientCSFramework.ModelStore.GetNavigation().SelectMany(n => n.Children).Single(n => n.BizNav.Name == "资质申请接收");
+                var list = (frmAcceptList)main.OpenForm(node);
+                var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(EcaClientCSFramework.CSForm.frmList).GetField("grdView", f).GetValue(list);
+                DataRow row = Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)).Single(r => r["Row_GUID"].ToString() == guid);
+                row["CheckAll"] = true;
+                DynamicCheckTests.CloseBoxes("提示");
+                typeof(frmAcceptList).GetMethod("btnReceive_Click", f).Invoke(list, new object[] { null, System.EventArgs.Empty });
+            }
+            finally { main.Close(); }
+            DataRow sq = global::ServiceHost.Db.Query("SELECT QMSDState, ProvinceReceiveMan FROM SLB_tb_CorpSQInfo WHERE Row_GUID=@p0", guid).Tables[0].Rows[0];
+            Assert.Equal("7:管理员", sq[0] + ":" + sq[1]);
+        }
+    
+
+        [Fact]
+        public void ReviewFromTheReviewListPassesTheApplication()
+        {
+            var eca = DynamicCheckTests.Session();
+            eca.Login.LoadUser("admin");
+            DataSet ds = JSSLComm.GetNewData(false);
+            DataRow sq = ds.Tables["SLB_tb_CorpSQInfo"].Rows[0];
+            sq["CorpName"] = "审核设计院";
+            sq["QMSDState"] = 7;
+            sq["FullCorpCode"] = "1110000002";
+            sq["zzlx"] = 2;
+            ds.Tables["SLB_tbCorpAptitudeDatumInfo"].Rows.Add(System.Guid.NewGuid().ToString("B"), sq["Row_GUID"]);
+            Assert.Equal(0, JSSLComm.SaveData(ds));
+            string guid = sq["Row_GUID"].ToString();
+            var main = new EcaClientCSFramework.Startup.frmMain(eca);
+            main.Show();
+            try
+            {
+                var node = EcaClientCSFramework.ModelStore.GetNavigation().SelectMany(n => n.Children).Single(n => n.BizNav.Name == "资质申请审核");
+                var list = (frmSQCensorList)main.OpenForm(node);
+                var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(EcaClientCSFramework.CSForm.frmList).GetField("grdView", f).GetValue(list);
+                ((EcaClientCSFramework.IBizData)typeof(EcaClientCSFramework.CSForm.frmList).GetField("BizData", f).GetValue(list)).Filter = "Row_GUID='" + guid + "'";
+                list.refreshData();
+                Assert.Equal(guid, view.GetDataRow(view.FocusedRowHandle)["Row_GUID"].ToString());
+                typeof(frmSQCensorList).GetMethod("btnView_Click", f).Invoke(list, new object[] { null, System.EventArgs.Empty });
+                var detail = main.MdiChildren.OfType<frmAcceptCL>().Single();
+                Assert.Same(list, detail.Tag);
+                // The review dialog: passed, with an advice, as a user would answer it.
+                var answer = new System.Threading.Thread(() =>
+                {
+                    for (int i = 0; i < 100; i++)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                        var censor = System.Windows.Forms.Application.OpenForms.OfType<KCSJ.frmSQInfoCensor>().FirstOrDefault(c => c.IsHandleCreated);
+                        if (censor == null) continue;
+                        censor.BeginInvoke(new System.Action(() =>
+                        {
+                            ((System.Windows.Forms.TextBox)censor.GetType().GetField("txtAdvice", f).GetValue(censor)).Text = "同意";
+                            try { censor.GetType().GetMethod("btnOK_Click", f).Invoke(censor, new object[] { null, System.EventArgs.Empty }); }
+                            finally { if (censor.Visible) censor.Close(); }
+                        }));
+                        return;
+                    }
+                }) { IsBackground = true };
+                answer.Start();
+                typeof(frmAcceptCL).GetMethod("btnCensor_Click", f).Invoke(detail, new object[] { null, System.EventArgs.Empty });
+                Assert.True(detail.IsDisposed);
+            }
+            finally { main.Close(); }
+            DataRow row = global::ServiceHost.Db.Query("SELECT State, CensorAdvice FROM SLB_tb_CorpSQInfo WHERE Row_GUID=@p0", guid).Tables[0].Rows[0];
+            Assert.Equal("1:同意", row[0] + ":" + row[1]);
+            Assert.Equal("1", global::ServiceHost.Db.Query("SELECT ApState FROM SLB_tbCorpAptitudeDatumInfo WHERE SQGUID=@p0", guid).Tables[0].Rows[0][0]);
         }
     }
 }
