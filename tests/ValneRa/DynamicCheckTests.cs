@@ -32,20 +32,21 @@ namespace Tests.ValneRa
         }
 
         /// <summary>Closes the message boxes with this caption, as a user would.</summary>
-        internal static Thread CloseBoxes(string caption)
+        /// <summary>Closes the message boxes under the caption until disposed.</summary>
+        internal static IDisposable CloseBoxes(string caption)
         {
-            var t = new Thread(() =>
+            var stop = new CancellationTokenSource();
+            new Thread(() =>
             {
-                for (int i = 0; i < 300; i++)
+                while (!stop.IsCancellationRequested)
                 {
                     Thread.Sleep(100);
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                         if (f.Text == caption && f.IsHandleCreated && f.GetType().Name.Contains("MessageBox"))
                         f.BeginInvoke(new Action(f.Close));
                 }
-            }) { IsBackground = true };
-            t.Start();
-            return t;
+            }) { IsBackground = true }.Start();
+            return stop;
         }
 
         static System.Collections.Generic.IEnumerable<Control> All(Control c)
@@ -75,8 +76,8 @@ namespace Tests.ValneRa
                 using (var form = new DynamicCheckCheckUser(eca, row))
                 {
                     form.Show();
-                    CloseBoxes("提示");
-                    form.GetType().GetMethod("tsbtnRepeatCheck_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    using (CloseBoxes("提示"))
+                        form.GetType().GetMethod("tsbtnRepeatCheck_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 
                     DataTable saved = Db.Query("SELECT PCFirstCensorItemNum, StatusNum FROM DTKH_AptitudeCheckUserRepeat WHERE AptitudeNum=@p0 ORDER BY PCFirstCensorItemNum", "N" + tag).Tables[0];
                     Assert.Equal(new[] { "12:0", "13:0" }, saved.Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]).ToArray());

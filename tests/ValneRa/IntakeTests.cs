@@ -46,8 +46,8 @@ namespace Tests.ValneRa
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(EcaClientCSFramework.CSForm.frmList).GetField("grdView", f).GetValue(list);
                 DataRow row = Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)).Single(r => r["Row_GUID"].ToString() == guid);
                 row["CheckAll"] = true;
-                DynamicCheckTests.CloseBoxes("提示");
-                typeof(frmAcceptList).GetMethod("btnReceive_Click", f).Invoke(list, new object[] { null, System.EventArgs.Empty });
+                using (DynamicCheckTests.CloseBoxes("提示"))
+                    typeof(frmAcceptList).GetMethod("btnReceive_Click", f).Invoke(list, new object[] { null, System.EventArgs.Empty });
             }
             finally { main.Close(); }
             DataRow sq = global::ServiceHost.Db.Query("SELECT QMSDState, ProvinceReceiveMan FROM SLB_tb_CorpSQInfo WHERE Row_GUID=@p0", guid).Tables[0].Rows[0];
