@@ -17,6 +17,10 @@ CREATE TABLE tbExpert (
     ExpertName nvarchar(50) NULL,
     ExpertTypeNum varchar(20) NULL,
     ManageDepNum varchar(20) NULL,
+    CorpName nvarchar(200) NULL,
+    ExpertTitle nvarchar(50) NULL,
+    Speciality nvarchar(100) NULL,
+    OfficePhone nvarchar(50) NULL,
     IsDeleted int NULL DEFAULT 0
 );
 

@@ -30,7 +30,15 @@ CREATE TABLE tbAptitudeBasicInfo (
     OwnerCity varchar(20) NULL,
     ManageDepNum varchar(20) NULL,
     AcceptStatus int NULL,
-    EISendDest int NULL
+    EISendDest int NULL,
+    CorpName nvarchar(200) NULL,
+    AptitudeKindNum varchar(10) NULL,
+    OperationCensorStatusNum int NULL,
+    ProAcceptDetail nvarchar(max) NULL,
+    RegionAcceptDetail nvarchar(max) NULL,
+    CenterAcceptDetail nvarchar(max) NULL,
+    AptitudeBasicInfoNum varchar(50) NULL,
+    ProBatchNum varchar(50) NULL
 );
 
 CREATE TABLE TbCityDic (

@@ -79,7 +79,7 @@ namespace KCSJ
                 return false;
             }
 
-            string sql = "select Count(*) from TBEXPERT where EXPERTTYPENUM ='" + txtExportName.Text.Replace("'", "''") + "'";
+            string sql = "select Count(*) from TBEXPERT where ExpertName ='" + txtExportName.Text.Replace("'", "''") + "'";
             if (int.Parse(ECAPublic.Database.ExecuteScalar(sql).ToString()) > 0)
                 {
                     if (System.Windows.Forms.MessageBox.Show

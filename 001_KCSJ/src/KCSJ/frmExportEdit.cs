@@ -89,7 +89,7 @@ namespace KCSJ
             }
 
             // Single quotes are doubled so the typed name stays inside the SQL string literal.
-            string sql = "select Count(*) from TBEXPERT where EXPERTTYPENUM ='" + txtExportName.Text.Replace("'", "''") + "'";
+            string sql = "select Count(*) from TBEXPERT where ExpertName ='" + txtExportName.Text.Replace("'", "''") + "'";
             // The scalar is parsed through its string form, so a null result would throw here.
             if (int.Parse(ECAPublic.Database.ExecuteScalar(sql).ToString()) > 0)
             {
