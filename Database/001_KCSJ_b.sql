@@ -138,3 +138,15 @@ INSERT INTO tbAcceptStatusDic VALUES (31, '部已收件');
 INSERT INTO tbAcceptStatusDic VALUES (32, '部已受理');
 INSERT INTO tbAcceptStatusDic VALUES (33, '部不予受理');
 CREATE TABLE tbBatch (BatchNum varchar(50) NOT NULL PRIMARY KEY, BatchName nvarchar(100) NULL, ManageDepNum varchar(20) NULL, IsUse int NULL);
+
+-- Applications of the one-stop (YTH) filing, reported upward from frmReportList.
+CREATE TABLE YTH_AptitudeBasicInfo (
+    AptitudeNum varchar(50) NOT NULL,
+    FullCorpCode varchar(20) NOT NULL,
+    CorpName nvarchar(200) NULL,
+    AptitudeStatusNum int NULL,
+    EISendDest int NULL,
+    ManageDepNum varchar(20) NULL,
+    OwnerCity varchar(20) NULL,
+    StateNum varchar(10) NULL
+);

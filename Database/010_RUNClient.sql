@@ -10,7 +10,13 @@ INSERT INTO tbPersonSecretKey (ST_ID, HardwareDigestNumber) VALUES (1, NULL);
 
 CREATE TABLE tbCaseCorpCertInfo (
     CorpID int NOT NULL,
-    CaseStatusNum int NULL
+    CaseStatusNum int NULL,
+    CertCode varchar(50) NULL,
+    CertTypeNum varchar(10) NULL,
+    IsNewAp int NULL,
+    TitleLevel varchar(10) NULL,
+    IsPublic int NULL,
+    ServerCertNum varchar(50) NULL
 );
 
 CREATE TABLE tbCaseOp (

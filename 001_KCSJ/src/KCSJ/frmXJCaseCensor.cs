@@ -23,21 +23,21 @@ namespace KCSJ
             _Case = dr;
             Text = "备案审查 " + (dr.Table.Columns.Contains("CorpName") ? dr["CorpName"].ToString() : "");
             Size = new System.Drawing.Size(420, 300);
-            Button ok = new Button { Text = "确定", Dock = DockStyle.Bottom };
-            ok.Click += btnOK_Click;
+            Button ok = new Button { Text = "确定", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
             Controls.Add(txtIdea);
             Controls.Add(rbBack);
             Controls.Add(rbPass);
             Controls.Add(ok);
         }
 
-        private void btnOK_Click(object sender, EventArgs e)
+        protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            Censor(rbPass.Checked, txtIdea.Text);
-            DialogResult = DialogResult.OK;
+            if (DialogResult == DialogResult.OK)
+                Censor(rbPass.Checked, txtIdea.Text);
+            base.OnFormClosing(e);
         }
 
-        internal void Censor(bool pass, string idea)
+        private void Censor(bool pass, string idea)
         {
             ECAPublicModule.ECAPublic.Database.ExecuteNonQuery(
                 "update tbXJCaseBasicInfo set CaseStatusNum=@st,CensorIdea=@idea,CensorDate=getdate() where CaseNum=@num and FullCorpCode=@fcc",
