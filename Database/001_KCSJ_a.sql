@@ -38,10 +38,19 @@ CREATE TABLE tbAptitudeBasicInfo (
     OwnerCity varchar(20) NULL,
     ManageDepNum varchar(20) NULL,
     AcceptStatus int NULL,
-    EISendDest int NULL
+    EISendDest int NULL,
+    AptitudeKindNum varchar(10) NULL,
+    OperationCensorStatusNum int NULL,
+    ProAcceptDetail nvarchar(max) NULL,
+    RegionAcceptDetail nvarchar(max) NULL,
+    CenterAcceptDetail nvarchar(max) NULL,
+    ProBatchNum varchar(50) NULL
 );
 CREATE TABLE tbAptitudeType (ATypeNum int NOT NULL PRIMARY KEY, ATypeName nvarchar(50) NULL);
-CREATE TABLE TbTradeTypeDic (TradeTypeNum int NOT NULL PRIMARY KEY, TradeTypeName nvarchar(50) NULL);
+CREATE TABLE TbTradeTypeDic (
+    TradeTypeNum int NOT NULL PRIMARY KEY,
+    TradeTypeName nvarchar(50) NULL
+);
 INSERT INTO tbAptitudeType VALUES (1, N'新申请');
 INSERT INTO tbAptitudeType VALUES (2, N'升级');
 INSERT INTO TbTradeTypeDic VALUES (5, N'建筑行业');
@@ -154,10 +163,23 @@ CREATE TABLE tbSysParamInfo (
 );
 CREATE TABLE tbTaskQueue (
     TaskNum varchar(50) NOT NULL PRIMARY KEY,
-    TaskType int NULL, TaskTypeName nvarchar(50) NULL, TaskState int NULL, StatusNum int NULL, StatusName nvarchar(50) NULL,
-    FullCorpCode varchar(20) NULL, CorpName nvarchar(200) NULL, ServerUserNum varchar(50) NULL,
-    Param1 nvarchar(200) NULL, Param2 nvarchar(200) NULL, Param3 nvarchar(200) NULL, Param4 nvarchar(200) NULL,
-    Param5 nvarchar(200) NULL, Param7 nvarchar(200) NULL, Param8 nvarchar(200) NULL
+    TaskType int NULL,
+    TaskTypeName nvarchar(50) NULL,
+    TaskState int NULL,
+    StatusNum int NULL,
+    StatusName nvarchar(50) NULL,
+    FullCorpCode varchar(20) NULL,
+    CorpName nvarchar(200) NULL,
+    ServerUserNum varchar(50) NULL,
+    Param1 nvarchar(200) NULL,
+    Param2 nvarchar(200) NULL,
+    Param3 nvarchar(200) NULL,
+    Param4 nvarchar(200) NULL,
+    Param5 nvarchar(200) NULL,
+    Param7 nvarchar(200) NULL,
+    Param8 nvarchar(200) NULL,
+    CreateDate datetime NULL,
+    ExecuteDate datetime NULL
 );
 CREATE TABLE tbCertStatusChangeLog (
     CertChangeNum varchar(50) NOT NULL PRIMARY KEY, ServerCertNum varchar(50) NULL, ChangTypeName nvarchar(50) NULL,
@@ -179,12 +201,35 @@ CREATE TABLE tbDataPackageList (
 );
 
 CREATE TABLE tbCorpBasicInfo (
-    CorpID int NULL, FullCorpCode varchar(20) NULL, CorpCode varchar(50) NULL, CorpName nvarchar(200) NULL,
-    StateNum int NULL, OwnerCity varchar(20) NULL, Address nvarchar(200) NULL, LegalMan nvarchar(50) NULL
+    CorpID int NULL,
+    FullCorpCode varchar(20) NULL,
+    CorpCode varchar(50) NULL,
+    CorpName nvarchar(200) NULL,
+    StateNum int NULL,
+    OwnerCity varchar(20) NULL,
+    Address nvarchar(200) NULL,
+    LegalMan nvarchar(50) NULL,
+    CityNum varchar(10) NULL,
+    EconTypeNum varchar(10) NULL,
+    PrincipalUnitNum varchar(10) NULL,
+    Postalcode varchar(10) NULL,
+    LegalManDuty nvarchar(50) NULL,
+    CoprCMan nvarchar(50) NULL,
+    CorpDManDuty nvarchar(50) NULL,
+    TechMan nvarchar(50) NULL,
+    TechManTitle nvarchar(50) NULL,
+    LicenseNum varchar(50) NULL,
+    RegPrin nvarchar(50) NULL,
+    OfficePhone varchar(50) NULL,
+    LinkManMobile varchar(50) NULL,
+    CorpBirthYear varchar(10) NULL
 );
 CREATE TABLE tbManageCorp (FullCorpCode varchar(20) NULL, ManageDepNum varchar(20) NULL);
 CREATE TABLE tbCorpUserRelation (RelationNum varchar(50) NULL, CorpID int NULL, ServerUserNum varchar(50) NULL, IsExist int NULL);
-CREATE TABLE tbCaseStatusDic (CaseStatusNum int NOT NULL PRIMARY KEY, CaseStatusName nvarchar(50) NULL);
+CREATE TABLE tbCaseStatusDic (
+    CaseStatusNum int NOT NULL PRIMARY KEY,
+    CaseStatusName nvarchar(50) NULL
+);
 INSERT INTO tbCaseStatusDic VALUES (1, N'待审核');
 INSERT INTO tbCaseStatusDic VALUES (2, N'市级审核通过');
 INSERT INTO tbCaseStatusDic VALUES (3, N'市级审核不通过');
@@ -213,12 +258,24 @@ CREATE TABLE AC_AptitudeRegPeople (FullCorpCode varchar(20) NULL, AptitudeNum va
 CREATE TABLE AC_AptitudeTech (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, UserName nvarchar(50) NULL, IDCard varchar(50) NULL);
 CREATE TABLE AC_AptitudePrincipal (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL);
 CREATE TABLE AC_AptitudeCheckUserRepeat (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, ItemNum int NULL, CheckResult nvarchar(500) NULL);
-CREATE TABLE tbAptitudeStatusDic (AptitudeStatusNum int NOT NULL PRIMARY KEY, AptitudeStatusName nvarchar(50) NULL);
+CREATE TABLE tbAptitudeStatusDic (
+    AptitudeStatusNum int NOT NULL PRIMARY KEY,
+    AptitudeStatusName nvarchar(50) NULL
+);
 INSERT INTO tbAptitudeStatusDic VALUES (4, N'地市审核通过');
 INSERT INTO tbAptitudeStatusDic VALUES (5, N'地市审核不通过');
 INSERT INTO tbAptitudeStatusDic VALUES (9, N'省级审核通过');
 INSERT INTO tbAptitudeStatusDic VALUES (10, N'省级审核不通过');
-CREATE TABLE YTH_AptitudeBasicInfo (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, CorpName nvarchar(200) NULL, EISendDest int NULL, ManageDepNum varchar(20) NULL, OwnerCity varchar(20) NULL, StateNum int NULL);
+CREATE TABLE YTH_AptitudeBasicInfo (
+    FullCorpCode varchar(20) NULL,
+    AptitudeNum varchar(50) NULL,
+    CorpName nvarchar(200) NULL,
+    EISendDest int NULL,
+    ManageDepNum varchar(20) NULL,
+    OwnerCity varchar(20) NULL,
+    StateNum int NULL,
+    AptitudeStatusNum int NULL
+);
 CREATE TABLE tbUserBaseInfo (UserID int NOT NULL PRIMARY KEY, UserName nvarchar(50) NULL, IDTypeNum int NULL, IDCard varchar(50) NULL, IDCard15 varchar(50) NULL);
 CREATE TABLE tbUserCaseLogInfo (UserCaseLogNum varchar(50) NOT NULL PRIMARY KEY, UserID varchar(50) NULL, FullCorpCode varchar(20) NULL, LogDate varchar(50) NULL,
     Description nvarchar(500) NULL, Executor nvarchar(50) NULL, UserCaseTypeNum int NULL);

@@ -1,0 +1,93 @@
+-- 001 KCSJ, second half of the root screens (frmExportADD … ucZZSC): experts, parameters, firms, certificates, the
+-- application pipeline's extra columns (the experts' own columns stand in tbExpert of 001_KCSJ_common.sql), Xinjiang filings, upload tasks, old supervision firms, review standards.
+
+
+
+CREATE TABLE tbEconTypeDic (EconTypeNum varchar(10) NOT NULL PRIMARY KEY, EconTypeName nvarchar(50) NULL);
+CREATE TABLE tbPrincipalUnitDic (PrincipalUnitNum varchar(10) NOT NULL PRIMARY KEY, PrincipalUnitName nvarchar(100) NULL);
+
+CREATE TABLE tbCorpCertInfoNew (
+    CertID varchar(50) NULL,
+    CorpID varchar(50) NULL,
+    FullCorpCode varchar(20) NULL,
+    CorpName nvarchar(200) NULL,
+    CertCode varchar(50) NULL,
+    CertTypeNum varchar(10) NULL,
+    AwardDate datetime NULL,
+    EndDate datetime NULL
+);
+
+-- Application pipeline (its own columns of tbAptitudeBasicInfo stand in 010_RUNClient.sql): the files an application carries.
+
+CREATE TABLE tbAptitudeAttachFile (
+    AptitudeKindNum varchar(10) NULL,
+    AptitudeNum varchar(50) NULL,
+    FullCorpCode varchar(20) NULL,
+    FileName nvarchar(200) NULL,
+    FileMemo nvarchar(200) NULL
+);
+
+CREATE TABLE tbAptitudeProject (
+    AptitudeNum varchar(50) NULL,
+    FullCorpCode varchar(20) NULL,
+    ProjectName nvarchar(200) NULL,
+    OpTypeNum varchar(10) NULL
+);
+
+CREATE TABLE tbCheckAptitude (
+    ADD_GUID varchar(100) NOT NULL PRIMARY KEY,
+    AptitudeName nvarchar(200) NULL,
+    Registeredcapital nvarchar(50) NULL
+);
+
+-- Xinjiang filings: CaseStatusNum 1 sent, 3 under review, 5 passed, 6 turned back.
+CREATE TABLE tbXJCaseBasicInfo (
+    CaseNum varchar(50) NOT NULL,
+    FullCorpCode varchar(20) NOT NULL,
+    CorpName nvarchar(200) NULL,
+    CaseStatusNum int NULL,
+    CensorIdea nvarchar(500) NULL,
+    CensorDate datetime NULL
+);
+CREATE TABLE tbXJCaseAptitude (CaseNum varchar(50) NULL, FullCorpCode varchar(20) NULL, AptitudeName nvarchar(200) NULL);
+CREATE TABLE tbXJCaseCheckUserRepeat (CaseNum varchar(50) NULL, FullCorpCode varchar(20) NULL, UserName nvarchar(50) NULL, IDCard varchar(30) NULL, RepeatCorpName nvarchar(200) NULL);
+CREATE TABLE tbXJCaseProject (CaseNum varchar(50) NULL, FullCorpCode varchar(20) NULL, ProjectName nvarchar(200) NULL);
+CREATE TABLE tbXJCaseRegPeople (CaseNum varchar(50) NULL, FullCorpCode varchar(20) NULL, UserName nvarchar(50) NULL);
+CREATE TABLE tbXJCaseUser (CaseNum varchar(50) NULL, FullCorpCode varchar(20) NULL, UserName nvarchar(50) NULL);
+
+-- Upload tasks of the filing module (TaskState 1 waiting, 2 done, 3 failed; Param1 holds the kind after its '-'; Param7 the error).
+
+CREATE TABLE tbOldMICorpBasicInfo (
+    CorpID varchar(50) NOT NULL PRIMARY KEY,
+    CorpName nvarchar(200) NULL,
+    FullCorpCode varchar(20) NULL,
+    StateNum varchar(10) NULL,
+    OwnerCity varchar(20) NULL
+);
+CREATE TABLE tbOldMICorpCertInfo (CorpID varchar(50) NULL, CertCode varchar(50) NULL);
+
+-- The query lists' dictionaries: trades, application and acceptance states, acceptance batches.
+INSERT INTO tbTradeTypeDic VALUES (901, '工程勘察综合类');
+INSERT INTO tbTradeTypeDic VALUES (902, '工程勘察专业类');
+INSERT INTO tbTradeTypeDic VALUES (951, '工程设计综合资质');
+INSERT INTO tbTradeTypeDic VALUES (952, '工程设计行业资质');
+INSERT INTO tbAptitudeStatusDic VALUES (1, '已上报');
+INSERT INTO tbAptitudeStatusDic VALUES (2, '市级待审');
+INSERT INTO tbAptitudeStatusDic VALUES (7, '省级待审');
+INSERT INTO tbAptitudeStatusDic VALUES (8, '省级审查中');
+INSERT INTO tbAptitudeStatusDic VALUES (11, '已报部');
+INSERT INTO tbAptitudeStatusDic VALUES (12, '部准予受理');
+INSERT INTO tbAptitudeStatusDic VALUES (14, '已公示');
+INSERT INTO tbAptitudeStatusDic VALUES (15, '已公告');
+CREATE TABLE tbAcceptStatusDic (AcceptStatusNum int NOT NULL PRIMARY KEY, AcceptStatusName nvarchar(50) NULL);
+INSERT INTO tbAcceptStatusDic VALUES (11, '市级已收件');
+INSERT INTO tbAcceptStatusDic VALUES (12, '市级已受理');
+INSERT INTO tbAcceptStatusDic VALUES (13, '市级不予受理');
+INSERT INTO tbAcceptStatusDic VALUES (21, '省级已收件');
+INSERT INTO tbAcceptStatusDic VALUES (22, '省级已受理');
+INSERT INTO tbAcceptStatusDic VALUES (23, '省级不予受理');
+INSERT INTO tbAcceptStatusDic VALUES (31, '部已收件');
+INSERT INTO tbAcceptStatusDic VALUES (32, '部已受理');
+INSERT INTO tbAcceptStatusDic VALUES (33, '部不予受理');
+
+-- Applications of the one-stop (YTH) filing, reported upward from frmReportList.
