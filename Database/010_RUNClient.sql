@@ -3,6 +3,8 @@
 -- serial is bound on first use; a super key opens every account.
 -- The seeded account's lock is not bound yet: its first login with a lock binds it.
 INSERT INTO tbPersonSecretKey (ST_ID, HardwareDigestNumber) VALUES (1, NULL);
+-- Its user on the certificate server (tbManageUserInfo, 001_CertServer.sql), the "CertPrint" object's CertPrintSysUserName.
+UPDATE Sys_StaffDef SET CertPrintDB_LoginName = 'kcsj' WHERE ST_ID = 1;
 
 -- The deal box counts enterprises by region and state (the certificate server's table, 001_CertServer.sql).
 ALTER TABLE tbCaseCorpBasicInfo ADD FullCorpCode varchar(20) NULL;

@@ -27,7 +27,7 @@ namespace EcaClientCSFramework
             return Fill(sql, MissingSchemaAction.Add, null);
         }
 
-        internal DataSet ExecuteSql(string sql, params SqlParameter[] parameters)
+        public DataSet ExecuteSql(string sql, params SqlParameter[] parameters)
         {
             return Fill(sql, MissingSchemaAction.Add, parameters);
         }

@@ -80,7 +80,8 @@ namespace Tests.CertificatePrint
             form.InitDataShow();
             FieldInfo tempds = typeof(CorpQueryForm).GetField("tempds", BindingFlags.NonPublic | BindingFlags.Instance);
             for (int i = 0; i < 100 && tempds.GetValue(form) == null; i++) { Application.DoEvents(); Thread.Sleep(50); }
-            Assert.Equal(3, ((DataSet)tempds.GetValue(form)).Tables[0].Rows.Count);
+            // Every certificate of a firm on file: the seeds' three and any that another test has added.
+            Assert.Equal(Count("select count(*) from tbCertificateInfo c inner join tbCaseCorpBasicInfo b on b.CorpID = c.CorpID"), ((DataSet)tempds.GetValue(form)).Tables[0].Rows.Count);
             var province = (ComboBox)typeof(CorpQueryForm).GetField("comboBox3", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             province.SelectedIndex = province.Items.Cast<NewItem>().ToList().FindIndex(item => item.Value == "31");
             Call(form, "button1_Click", null, null);

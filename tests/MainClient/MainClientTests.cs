@@ -86,7 +86,7 @@ namespace Tests.MainClient
             {
                 if (File.Exists(report)) File.Delete(report);
                 string[] children = null;
-                string home = null;
+                string home = null, err;
                 Exception error = null;
                 ThreadExceptionEventHandler onError = (s, e) => { error = e.Exception; foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close(); };
                 Application.ThreadException += onError;
@@ -100,9 +100,15 @@ namespace Tests.MainClient
                     main.Close();
                 };
                 timer.Start();
+                int port = FreePort();
+                ECAPublicModule.NetworkConfig.WebSrvUrl = "http://127.0.0.1:" + port + "/";
                 try { Program.RunMain(p); }
                 finally { Application.ThreadException -= onError; timer.Dispose(); }
                 Assert.Null(error);
+                // 001's certificate logic reaches the certificate server through the "CertPrint" object that RunMain registers.
+                using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Host).Assembly))
+                    Assert.True(CertPrintManage.OperationLogic.MainLogic.CreateInstance().GetUserInfoAttr(((KCSJ.Common.CertPrint)p.GetObject("CertPrint")).CertPrintSysUserName, out err), err);
+                Assert.Equal("11", BELRALIN.MI.OperationLogic.UserInfo.CreateInstance().StateNum);
                 Assert.Contains("frmAPKCSJDealBox", children);
                 Assert.Contains("累计备案企业1家，其中 北京市1家", home);
                 new XmlDocument().Load(report);

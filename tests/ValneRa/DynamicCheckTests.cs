@@ -15,11 +15,10 @@ namespace Tests.ValneRa
     /// <summary>002: the staff duplicate check of a firm of the dynamic checks, opened over the DTKH rows.</summary>
     public class DynamicCheckTests
     {
+        /// <summary>A session of its own on the shared test database (another test may have left one on its own file).</summary>
         internal static IECAPublic Session()
         {
-            if (ECAPublicModule.ECAPublic == null || ECAPublicModule.ECAPublic.Database == null)
-                ECAPublicModule.ECAPublic = new EcaPublic(new EcaDatabase("SqlServerStandIn.SqlStandInFactory, SqlServerStandIn", "Data Source=eca.db"));
-            return ECAPublicModule.ECAPublic;
+            return ECAPublicModule.ECAPublic = new EcaPublic(new EcaDatabase("SqlServerStandIn.SqlStandInFactory, SqlServerStandIn", "Data Source=eca.db"));
         }
 
         internal static int FreePort()
