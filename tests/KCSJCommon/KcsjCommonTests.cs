@@ -313,7 +313,7 @@ namespace Tests.KCSJCommon
                 {
                     Thread.Sleep(100);
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                        if (f.GetType().Name.Contains("MessageBox") && f.IsHandleCreated)
+                        if (!Volatile.Read(ref done) && f.GetType().Name.Contains("MessageBox") && f.IsHandleCreated)
                             f.BeginInvoke(new Action(() =>
                             {
                                 Button b = All(f).OfType<Button>().OrderBy(x => x.Left).FirstOrDefault();   // Yes or OK
@@ -323,7 +323,7 @@ namespace Tests.KCSJCommon
             }) { IsBackground = true };
             answer.Start();
             try { return act(); }
-            finally { Volatile.Write(ref done, true); }
+            finally { Volatile.Write(ref done, true); answer.Join(); }
         }
 
         static int FreePort()

@@ -31,22 +31,30 @@ namespace Tests.ValneRa
             return port;
         }
 
-        /// <summary>Closes the message boxes with this caption, as a user would.</summary>
-        /// <summary>Closes the message boxes under the caption until disposed.</summary>
+        /// <summary>Closes the message boxes under the caption until disposed; disposing waits for the closer to stop,
+        /// so no later test's box is closed.</summary>
         internal static IDisposable CloseBoxes(string caption)
         {
-            var stop = new CancellationTokenSource();
-            new Thread(() =>
+            var closer = new Closer();
+            closer.Thread = new Thread(() =>
             {
-                while (!stop.IsCancellationRequested)
+                while (!closer.Stop)
                 {
                     Thread.Sleep(100);
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                        if (f.Text == caption && f.IsHandleCreated && f.GetType().Name.Contains("MessageBox"))
+                        if (!closer.Stop && f.Text == caption && f.IsHandleCreated && f.GetType().Name.Contains("MessageBox"))
                         f.BeginInvoke(new Action(f.Close));
                 }
-            }) { IsBackground = true }.Start();
-            return stop;
+            }) { IsBackground = true };
+            closer.Thread.Start();
+            return closer;
+        }
+
+        sealed class Closer : IDisposable
+        {
+            internal volatile bool Stop;
+            internal Thread Thread;
+            public void Dispose() { Stop = true; Thread.Join(); }
         }
 
         static System.Collections.Generic.IEnumerable<Control> All(Control c)
@@ -103,7 +111,8 @@ namespace Tests.ValneRa
                             return;
                         }
                     }) { IsBackground = true }.Start();
-                    form.GetType().GetMethod("toolStripButton2_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    using (CloseBoxes("提示"))   // "导出成功！"
+                        form.GetType().GetMethod("toolStripButton2_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
                     string doc = System.IO.File.ReadAllText(file, System.Text.Encoding.GetEncoding("gb2312"));
                     System.IO.File.Delete(file);
                     Assert.Contains(corp + " 人员重复情况一览表", doc);
