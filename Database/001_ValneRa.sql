@@ -152,6 +152,8 @@ CREATE TABLE SLB_tbDeclareContent (
     TradeID nvarchar(50) NULL,
     SpecialityID nvarchar(50) NULL,
     CertLevelID nvarchar(50) NULL,
+    TitleLevelID nvarchar(50) NULL,
+    ThingSubID nvarchar(50) NULL,
     content nvarchar(2000) NULL
 )
 CREATE TABLE SLB_tbBGSX (
@@ -196,6 +198,11 @@ CREATE TABLE SLB_TBTradeTypeDic (TRADETYPENUM int NOT NULL PRIMARY KEY, TRADETYP
 CREATE TABLE SLB_TBTradeBoundDic (TRADEBOUNDNUM int NOT NULL PRIMARY KEY, TRADEBOUNDNAME nvarchar(100) NULL, TradeTypeNum int NULL)
 CREATE TABLE SLB_TBSQContentDic (ID int NOT NULL PRIMARY KEY, TradeBoundID int NULL, CertLevelID int NULL)
 CREATE TABLE SLB_TBYesNoDic (DicID int NOT NULL PRIMARY KEY, DicName nvarchar(10) NULL)
+-- The intake sheet's print queries (frmAcceptList, frmBGAcceptList) join these.
+CREATE TABLE SLB_TBECONOMICPROPERTYDIC (ID int NOT NULL PRIMARY KEY, NAME nvarchar(50) NULL)
+CREATE TABLE SLB_tb_TRADETYPEDIC (TradeTypeNum int NOT NULL PRIMARY KEY, TRADETYPENAME nvarchar(100) NULL)
+CREATE TABLE SLB_tb_TRADETYPEBOUNDDIC (TRADEBOUNDNUM int NOT NULL PRIMARY KEY, TRADEBOUNDNAME nvarchar(100) NULL)
+CREATE TABLE SLB_tb_CertTitleLevelDic (CertLevelID int NOT NULL PRIMARY KEY, LevelName nvarchar(50) NULL)
 INSERT INTO SLB_TBAptitudeKindDic VALUES (1, N'工程勘察', 1)
 INSERT INTO SLB_TBAptitudeKindDic VALUES (2, N'工程设计(甲级)', 2)
 INSERT INTO SLB_TBAptitudeKindDic VALUES (4, N'施工总承包', 4)

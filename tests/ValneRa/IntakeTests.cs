@@ -109,5 +109,57 @@ namespace Tests.ValneRa
             Assert.Equal("1:同意", row[0] + ":" + row[1]);
             Assert.Equal("1", global::ServiceHost.Db.Query("SELECT ApState FROM SLB_tbCorpAptitudeDatumInfo WHERE SQGUID=@p0", guid).Tables[0].Rows[0][0]);
         }
+
+
+        [Fact]
+        public void PrintFromTheListFillsTheIntakeSheet()
+        {
+            var eca = DynamicCheckTests.Session();
+            eca.Login.LoadUser("admin");
+            // The template as the main client extracts it beside the program.
+            string dir = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Report");
+            System.IO.Directory.CreateDirectory(dir);
+            using (var res = typeof(BELRALIN.RUNClient.Program).Assembly.GetManifestResourceStream("BELRALIN.RUNClient.Resources.PrintReport.report_ZiZhiShenBao_ShenQing_SheJi.htm"))
+            using (var file = System.IO.File.Create(System.IO.Path.Combine(dir, "report_ZiZhiShenBao_ShenQing_SheJi.htm")))
+                res.CopyTo(file);
+            DataSet ds = JSSLComm.GetNewData(false);
+            DataRow sq = ds.Tables["SLB_tb_CorpSQInfo"].Rows[0];
+            string guid = sq["Row_GUID"].ToString();
+            sq["CorpName"] = "打印设计院";
+            sq["QMSDState"] = 1;
+            sq["EISendDest"] = 1;
+            sq["zzlx"] = 2;
+            ds.Tables["SLB_tb_SBCorpBaseInfo"].Rows[0]["LegalMan"] = "李印";
+            Assert.Equal(0, JSSLComm.SaveData(ds));
+            var main = new EcaClientCSFramework.Startup.frmMain(eca);
+            main.Show();
+            string shown = null;
+            try
+            {
+                var node = EcaClientCSFramework.ModelStore.GetNavigation().SelectMany(n => n.Children).Single(n => n.BizNav.Name == "资质申请接收");
+                var list = (frmAcceptList)main.OpenForm(node);
+                var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(EcaClientCSFramework.CSForm.frmList).GetField("grdView", f).GetValue(list);
+                ((EcaClientCSFramework.IBizData)typeof(EcaClientCSFramework.CSForm.frmList).GetField("BizData", f).GetValue(list)).Filter = "SLB_tb_CorpSQInfo.Row_GUID='" + guid + "'";
+                typeof(EcaClientCSFramework.CSForm.frmList).GetMethod("RefreshData", f).Invoke(list, null);
+                view.GetDataRow(view.FocusedRowHandle)["CheckAll"] = true;
+                // The report window (or a message box) is read and closed, as a user would close it.
+                new System.Threading.Thread(() =>
+                {
+                    for (int i = 0; i < 200 && shown == null; i++)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                        foreach (var w in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray())
+                            if (w.IsHandleCreated && (w is Belralin.EIReport.ReportShowForm || w.GetType().Name.Contains("MessageBox")))
+                                w.Invoke(new System.Action(() => { shown = w is Belralin.EIReport.ReportShowForm r ? r.ReportText : "box: " + w.Text; w.Close(); }));
+                    }
+                }) { IsBackground = true }.Start();
+                typeof(frmAcceptList).GetMethod("btnPrintCert_Click", f).Invoke(list, new object[] { null, System.EventArgs.Empty });
+            }
+            finally { main.Close(); }
+            Assert.Contains("建设工程企业资质申请受理信息采集表（设计）", shown);
+            Assert.Contains("企业名称：打印设计院", shown);
+            Assert.Contains("法定代表人：李印", shown);
+        }
     }
 }
