@@ -254,10 +254,10 @@ CREATE TABLE AC_AptitudeAward (FullCorpCode varchar(20) NULL, AptitudeNum varcha
 CREATE TABLE AC_AptitudeEquip (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL);
 CREATE TABLE AC_AptitudePeople (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, UserName nvarchar(50) NULL, IDCard varchar(50) NULL);
 CREATE TABLE AC_AptitudeProject (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL);
-CREATE TABLE AC_AptitudeRegPeople (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, UserName nvarchar(50) NULL, IDCard varchar(50) NULL);
-CREATE TABLE AC_AptitudeTech (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, UserName nvarchar(50) NULL, IDCard varchar(50) NULL);
+CREATE TABLE AC_AptitudeRegPeople (AptitudeRegPeopleNum varchar(50) NULL, RegSealNum varchar(50) NULL, FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, UserName nvarchar(50) NULL, IDCard varchar(50) NULL);
+CREATE TABLE AC_AptitudeTech (AptitudeTechNum varchar(50) NULL, FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, UserName nvarchar(50) NULL, IDCard varchar(50) NULL);
 CREATE TABLE AC_AptitudePrincipal (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL);
-CREATE TABLE AC_AptitudeCheckUserRepeat (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, ItemNum int NULL, CheckResult nvarchar(500) NULL);
+CREATE TABLE AC_AptitudeCheckUserRepeat (ApCheckUserRepeatNum varchar(50) NULL, FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, CensorName nvarchar(50) NULL, CensorDate datetime NULL, URL image NULL, PCFirstCensorItemNum int NULL, StatusNum int NULL);
 CREATE TABLE tbAptitudeStatusDic (
     AptitudeStatusNum int NOT NULL PRIMARY KEY,
     AptitudeStatusName nvarchar(50) NULL
