@@ -91,3 +91,5 @@ INSERT INTO tbAcceptStatusDic VALUES (32, '部已受理');
 INSERT INTO tbAcceptStatusDic VALUES (33, '部不予受理');
 
 -- Applications of the one-stop (YTH) filing, reported upward from frmReportList.
+-- The status that report-up (frmZZSBList) writes beside AcceptStatus.
+ALTER TABLE tbAptitudeBasicInfo ADD AptitudeStatusNum int NULL;
