@@ -14,7 +14,9 @@ CREATE TABLE tbCorpCertInfoNew (
     CertCode varchar(50) NULL,
     CertTypeNum varchar(10) NULL,
     AwardDate datetime NULL,
-    EndDate datetime NULL
+    EndDate datetime NULL,
+    ServerCertNum varchar(50) NULL,
+    CertStatusNum int NULL
 );
 
 -- Application pipeline (its own columns of tbAptitudeBasicInfo stand in 010_RUNClient.sql): the files an application carries.
