@@ -14,7 +14,9 @@ CREATE TABLE tbCorpCertInfoNew (
     CertCode varchar(50) NULL,
     CertTypeNum varchar(10) NULL,
     AwardDate datetime NULL,
-    EndDate datetime NULL
+    EndDate datetime NULL,
+    ServerCertNum varchar(50) NULL,
+    CertStatusNum int NULL
 );
 
 -- Application pipeline (its own columns of tbAptitudeBasicInfo stand in 010_RUNClient.sql): the files an application carries.
@@ -91,3 +93,5 @@ INSERT INTO tbAcceptStatusDic VALUES (32, '部已受理');
 INSERT INTO tbAcceptStatusDic VALUES (33, '部不予受理');
 
 -- Applications of the one-stop (YTH) filing, reported upward from frmReportList.
+-- The status that report-up (frmZZSBList) writes beside AcceptStatus.
+ALTER TABLE tbAptitudeBasicInfo ADD AptitudeStatusNum int NULL;
