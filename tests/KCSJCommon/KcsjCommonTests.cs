@@ -134,7 +134,7 @@ namespace Tests.KCSJCommon
             string num = "OP" + Tag;
             Db.Execute("insert into tbOutProvince (ServerOutProvinceNum, FullCorpCode, CorpName, TitleName, Content, CensorStatusNum) values (@p0, '1101000001', @p1, '出省证明申请', '申请', 0)", num, "企业" + Tag);
             Db.Execute("insert into tbOutProvinceTemplateDic (TemplateID, TemplateName, TemplateContent) values (@p0, @p1, '同意出省。')", Tag, "A" + Tag);
-            int port = FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.ManageService).Assembly))
             {
                 ecaPublic.AddObject("P2P_USER", new P2PUser { ServerIP = "127.0.0.1:" + port });
@@ -186,7 +186,7 @@ namespace Tests.KCSJCommon
         {
             string file = Path.Combine(Path.GetTempPath(), "affix" + Tag + ".doc");
             File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
-            int port = FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.ManageService).Assembly))
             {
                 string err;
@@ -326,13 +326,5 @@ namespace Tests.KCSJCommon
             finally { Volatile.Write(ref done, true); answer.Join(); }
         }
 
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
     }
 }

@@ -100,7 +100,7 @@ namespace Tests.MainClient
                     main.Close();
                 };
                 timer.Start();
-                int port = FreePort();
+                int port = Loopback.FreePort();
                 ECAPublicModule.NetworkConfig.WebSrvUrl = "http://127.0.0.1:" + port + "/";
                 try { Program.RunMain(p); }
                 finally { Application.ThreadException -= onError; timer.Dispose(); }
@@ -127,7 +127,7 @@ namespace Tests.MainClient
             {
                 string shipped = File.Exists(newUpdate) ? File.ReadAllText(newUpdate) : null;
                 var listener = new HttpListener();
-                int port = FreePort();
+                int port = Loopback.FreePort();
                 listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
                 listener.Start();
                 new Thread(() =>
@@ -175,13 +175,5 @@ namespace Tests.MainClient
             }
         }
 
-        static int FreePort()
-        {
-            var l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
     }
 }

@@ -16,7 +16,7 @@ namespace Tests.Proxies
         [Fact]
         public void NewManageServiceProxiesOfThreePartsMeetOneServiceNamespace()
         {
-            int port = FreePort();
+            int port = Loopback.FreePort();
             string url = "http://127.0.0.1:" + port + "/NmsProbe.asmx";
             using (global::ServiceHost.Host.Start(port, typeof(NmsProbe).Assembly))
             {
@@ -44,7 +44,7 @@ namespace Tests.Proxies
         [Fact]
         public void AnswerQuestionProxyReadsItsOutValues()
         {
-            int port = FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(AqProbe).Assembly))
             {
                 var proxy = new KCSJ.AnswerQuestionService.ManageService { Url = "http://127.0.0.1:" + port + "/AqProbe.asmx" };
@@ -58,7 +58,7 @@ namespace Tests.Proxies
         [Fact]
         public void CaseServiceMethodsWrittenForTheirCallersCarryRefAndOutValues()
         {
-            int port = FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(GxProbe).Assembly))
             {
                 var gx = new BELRALIN.MI.OperationLogic.GXCaseWebService.GXCaseWebService { Url = "http://127.0.0.1:" + port + "/GxProbe.asmx" };
@@ -83,7 +83,7 @@ namespace Tests.Proxies
         [Fact]
         public void KcsjccProxyCarriesPackagesBothWays()
         {
-            int port = FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(CcProbe).Assembly))
             {
                 var proxy = new BELRALIN.MI.OperationLogic.KCSJCCService.KCSJCCService { Url = "http://127.0.0.1:" + port + "/CcProbe.asmx" };
@@ -98,14 +98,6 @@ namespace Tests.Proxies
             }
         }
 
-        private static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
     }
 
     [WebService(Namespace = "http://www.belralin.com.cn/")]

@@ -17,7 +17,7 @@ namespace Tests.ServiceHost
         [Fact]
         public void ProxyCallCarriesHeaderRefAndOutValuesAndDataSetResult()
         {
-            int port = FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(EchoService).Assembly))
             {
                 var proxy = new EchoProxy { Url = "http://127.0.0.1:" + port + "/EchoService.asmx" };
@@ -70,14 +70,6 @@ namespace Tests.ServiceHost
             Assert.NotEqual("", strErrMsg);
         }
 
-        private static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
     }
 
     [XmlRoot(Namespace = "http://test.example/", IsNullable = false)]

@@ -51,7 +51,7 @@ static class Driver
             File.WriteAllText(Path.Combine(app, "same.txt"), "local copy");
             File.WriteAllText(Path.Combine(app, "version.xml"),
                 "<root ID=\"1\"><File Name=\"changed.txt\" ID=\"1\" Path=\"\" Size=\"3\"/><File Name=\"same.txt\" ID=\"1\" Path=\"\" Size=\"10\"/></root>");
-            int port = FreePort();
+            int port = Loopback.FreePort();
             File.WriteAllText(Path.Combine(app, "CertificateManage.xml"),
                 "<root><Setup ServerIP=\"127.0.0.1:" + port + "\" ProxyServer=\"\" ProxyPort=\"\"/></root>");
             string bin = AppDomain.CurrentDomain.BaseDirectory;
@@ -75,15 +75,6 @@ static class Driver
             Assert.Equal("new", File.ReadAllText(Path.Combine(app, "changed.txt")));
             Assert.Equal("local copy", File.ReadAllText(Path.Combine(app, "same.txt")));
             Directory.Delete(root, true);
-        }
-
-        static int FreePort()
-        {
-            var l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
         }
 
         /// <summary>A plain HTTP folder server on 127.0.0.1: the update server is nothing more.</summary>

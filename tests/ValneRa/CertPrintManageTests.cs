@@ -14,7 +14,7 @@ namespace Tests.ValneRa
         public void CertificateAndUserAreReadFromTheCertificateServer()
         {
             IECAPublic eca = DynamicCheckTests.Session();
-            int port = DynamicCheckTests.FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.CCServer).Assembly))
             {
                 var cp = new CertPrint { ServerIP = "http://127.0.0.1:" + port + "/", UserName = "kcsj", PassWord = "4QrcOUm6Wau+VuBX8g+IPg==" };

@@ -21,15 +21,6 @@ namespace Tests.ValneRa
             return ECAPublicModule.ECAPublic = new EcaPublic(new EcaDatabase("SqlServerStandIn.SqlStandInFactory, SqlServerStandIn", "Data Source=eca.db"));
         }
 
-        internal static int FreePort()
-        {
-            var l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
         /// <summary>Closes the message boxes under the caption until disposed; disposing waits for the closer to stop,
         /// so no later test's box is closed.</summary>
         internal static IDisposable CloseBoxes(string caption)
@@ -65,7 +56,7 @@ namespace Tests.ValneRa
         public void RepeatCheckSavesAndShowsTheDuplicates()
         {
             IECAPublic eca = Session();
-            int port = FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.CCServer).Assembly))
             {
                 foreach (string name in new[] { "CCServer", "KCSJCCService" })

@@ -12,7 +12,7 @@ namespace Tests.ValneRa
         public void MainClientSignsInToThePlatform()
         {
             IECAPublic eca = DynamicCheckTests.Session();
-            int port = DynamicCheckTests.FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Platform.ClientService).Assembly))
             {
                 eca.Login.LoadUser("admin");

@@ -23,19 +23,11 @@ namespace Tests.WBDT
     [Collection("WBDT")]
     public class WbdtTests
     {
-        private static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
 
         [Fact]
         public void DuplicatePersonIsFoundByTheCheckServices()
         {
-            int port = FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.CCServer).Assembly))
             {
                 foreach (string name in new[] { "CCServer", "KCSJCCService" })
@@ -76,7 +68,7 @@ namespace Tests.WBDT
         [Fact]
         public void CertificateIsIssuedAndLoggedOutThroughCertProxy()
         {
-            int port = FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.CCServer).Assembly))
             {
                 // The shared "CertPrint" object as the main client registers it; CertPrint reaches the server through CertProxy.
@@ -121,7 +113,7 @@ namespace Tests.WBDT
         [Fact]
         public void ApplicationAndPublicityStatesAreRecordedByTheScService()
         {
-            int port = FreePort();
+            int port = Loopback.FreePort();
             using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.SCServer).Assembly))
             {
                 Db.Execute("UPDATE NS_ServiceUrl SET Url=@p0 WHERE ServiceName='SCServer'", "http://127.0.0.1:" + port + "/SCServer.asmx");
