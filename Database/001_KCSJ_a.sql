@@ -258,6 +258,7 @@ CREATE TABLE AC_AptitudeRegPeople (AptitudeRegPeopleNum varchar(50) NULL, RegSea
 CREATE TABLE AC_AptitudeTech (AptitudeTechNum varchar(50) NULL, FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, UserName nvarchar(50) NULL, IDCard varchar(50) NULL,
     SpecialityNum nvarchar(100) NULL, Age int NULL, Sex int NULL, LearnSpec nvarchar(100) NULL, WorkYear int NULL, TechTitleNum int NULL);
 CREATE TABLE tbTechTitleDic (TechTitleNum int NOT NULL PRIMARY KEY, TechTitleName nvarchar(50) NULL);
+CREATE TABLE tbTradeTypeBoundDic (TradeBoundNum int NOT NULL PRIMARY KEY, TradeBoundName nvarchar(100) NULL, TradeTypeNum int NULL, IsNewTradeBound int NULL);
 CREATE TABLE tbAptitudeKindDic (AptitudeKindNum int NOT NULL PRIMARY KEY, AptitudeKindName nvarchar(50) NULL);
 CREATE TABLE AC_AptitudePrincipal (FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL);
 CREATE TABLE AC_AptitudeCheckUserRepeat (ApCheckUserRepeatNum varchar(50) NULL, FullCorpCode varchar(20) NULL, AptitudeNum varchar(50) NULL, CensorName nvarchar(50) NULL, CensorDate datetime NULL, URL image NULL, PCFirstCensorItemNum int NULL, StatusNum int NULL);
