@@ -95,3 +95,19 @@ INSERT INTO tbAcceptStatusDic VALUES (33, '部不予受理');
 -- Applications of the one-stop (YTH) filing, reported upward from frmReportList.
 -- The status that report-up (frmZZSBList) writes beside AcceptStatus.
 ALTER TABLE tbAptitudeBasicInfo ADD AptitudeStatusNum int NULL;
+
+-- Company merge (frmIncorporate): the application's and the certificates' tables it re-points from the absorbed
+-- firm's FullCorpCode to the main one's. tbAptitudeTech also holds each application's staff by speciality (APCreaterContrl).
+ALTER TABLE tbAptitudeExperCensor ADD FullCorpCode varchar(20) NULL;
+CREATE TABLE tbAptitudeTech (FullCorpCode varchar(20) NULL, AptitudeNum varchar(20) NULL, UserName nvarchar(20) NULL, SpecialityNum nvarchar(50) NULL);
+CREATE TABLE tbAptitudeAward (FullCorpCode varchar(20) NULL);
+CREATE TABLE tbAptitudeEquip (FullCorpCode varchar(20) NULL);
+CREATE TABLE tbAptitudePeople (FullCorpCode varchar(20) NULL);
+CREATE TABLE tbAptitudePrintInfo (FullCorpCode varchar(20) NULL);
+CREATE TABLE tbAptitudeRegPeople (FullCorpCode varchar(20) NULL);
+CREATE TABLE tbAptitudeYearCheck (FullCorpCode varchar(20) NULL);
+CREATE TABLE tbCertListInfo (FullCorpCode varchar(20) NULL);
+CREATE TABLE tbCorpCertInfo (FullCorpCode varchar(20) NULL);
+CREATE TABLE tbPCFirstCensor (FullCorpCode varchar(20) NULL);
+CREATE TABLE tbTradeComp (FullCorpCode varchar(20) NULL);
+CREATE TABLE tbUserOwner (FullCorpCode varchar(20) NULL);
