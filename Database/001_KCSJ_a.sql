@@ -25,7 +25,12 @@ CREATE TABLE tbAptitude (
     RegionIdea nvarchar(500) NULL,
     RegionExaminMan nvarchar(50) NULL,
     RegionIdeaDate varchar(50) NULL,
-    RegionDeclareResult int NULL
+    RegionDeclareResult int NULL,
+    CenterIdea nvarchar(500) NULL,
+    CenterExpertApproveIdea nvarchar(500) NULL,
+    PublicBeginDate varchar(50) NULL,
+    PublicEndDate varchar(50) NULL,
+    AnnounceBeginDate varchar(50) NULL
 );
 
 CREATE TABLE tbAptitudeBasicInfo (
