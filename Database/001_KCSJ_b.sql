@@ -95,3 +95,9 @@ INSERT INTO tbAcceptStatusDic VALUES (33, '部不予受理');
 -- Applications of the one-stop (YTH) filing, reported upward from frmReportList.
 -- The status that report-up (frmZZSBList) writes beside AcceptStatus.
 ALTER TABLE tbAptitudeBasicInfo ADD AptitudeStatusNum int NULL;
+
+-- Record views (frmZZSLViewForm, frmZZSCViewForm): an application's staff, registered people and work achievements,
+-- shown on its tabs. tbAptitudeTech also holds each application's staff by speciality (APCreaterContrl).
+CREATE TABLE tbAptitudeTech (FullCorpCode varchar(20) NULL, AptitudeNum varchar(20) NULL, UserName nvarchar(20) NULL, SpecialityNum nvarchar(50) NULL);
+CREATE TABLE tbAptitudeRegPeople (FullCorpCode varchar(20) NULL, AptitudeNum varchar(20) NULL, UserName nvarchar(20) NULL);
+CREATE TABLE tbAptitudeWorkAch (FullCorpCode varchar(20) NULL, AptitudeNum varchar(20) NULL, UserName nvarchar(20) NULL, ProjectName nvarchar(200) NULL);

@@ -78,7 +78,6 @@ namespace Tests.MakerLibs
             string file = Path.Combine(Path.GetTempPath(), "aptitude" + Guid.NewGuid().ToString("N") + ".db");
             var db = new EcaDatabase("SqlServerStandIn.SqlStandInFactory, SqlServerStandIn", "Data Source=" + file);
             ECAPublicModule.ECAPublic = new EcaPublic(db);
-            db.ExecuteNonQuery("create table tbAptitudeTech (FullCorpCode varchar(20), AptitudeNum varchar(20), UserName nvarchar(20), SpecialityNum nvarchar(50))");
             db.ExecuteNonQuery("insert into tbAptitude (FullCorpCode, AptitudeNum, CertTypeNum, Trade, TradeBoundNum, AppLevel) values ('c1', 'A1', '200', '5', '', '2'); insert into tbAptitude (FullCorpCode, AptitudeNum, CertTypeNum, Trade, TradeBoundNum, AppLevel) values ('c1', 'A1', '200', '5', '12', '2');"
                 + "insert into tbAptitude (FullCorpCode, AptitudeNum, CertTypeNum, Trade, TradeBoundNum, AppLevel) values ('c1', 'A2', '300', '6', '', '1')");
             db.ExecuteNonQuery("insert into tbAptitudeTech values ('c1', 'A1', N'张三', N'结构'); insert into tbAptitudeTech values ('c1', 'A1', N'李四', N'结构');"
