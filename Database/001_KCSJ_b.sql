@@ -114,3 +114,15 @@ CREATE TABLE tbUserOwner (FullCorpCode varchar(20) NULL);
 CREATE TABLE tbAptitudeTech (FullCorpCode varchar(20) NULL, AptitudeNum varchar(20) NULL, UserName nvarchar(20) NULL, SpecialityNum nvarchar(50) NULL);
 CREATE TABLE tbAptitudeRegPeople (FullCorpCode varchar(20) NULL, AptitudeNum varchar(20) NULL, UserName nvarchar(20) NULL);
 CREATE TABLE tbAptitudeWorkAch (FullCorpCode varchar(20) NULL, AptitudeNum varchar(20) NULL, UserName nvarchar(20) NULL, ProjectName nvarchar(200) NULL);
+-- Review (frmZZGSGGSP): certificate types, the trades it offers (IsNewTrade = 1), and the ministries an application
+-- can be handed to, by trade.
+CREATE TABLE tbCertTypeDic (CertTypeNum int NOT NULL PRIMARY KEY, CertTypeName nvarchar(50) NULL);
+INSERT INTO tbCertTypeDic VALUES (100, '工程勘察设计');
+INSERT INTO tbCertTypeDic VALUES (200, '工程勘察');
+INSERT INTO tbCertTypeDic VALUES (300, '工程设计');
+INSERT INTO tbCertTypeDic VALUES (801, '工程监理');
+ALTER TABLE tbTradeTypeDic ADD IsNewTrade int NULL;
+UPDATE tbTradeTypeDic SET IsNewTrade = 1 WHERE TradeTypeNum > 900;
+CREATE TABLE tbMCDic (MCNum varchar(10) NOT NULL PRIMARY KEY, MCName nvarchar(50) NULL, TradeTypeNum int NULL);
+INSERT INTO tbMCDic VALUES ('1', '交通运输部', NULL);
+INSERT INTO tbMCDic VALUES ('2', '水利部', NULL);
