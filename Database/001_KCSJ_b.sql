@@ -95,3 +95,24 @@ INSERT INTO tbAcceptStatusDic VALUES (33, '部不予受理');
 -- Applications of the one-stop (YTH) filing, reported upward from frmReportList.
 -- The status that report-up (frmZZSBList) writes beside AcceptStatus.
 ALTER TABLE tbAptitudeBasicInfo ADD AptitudeStatusNum int NULL;
+
+-- Old certificates (frmOldCertInfoAddForm/EditForm): the issuing office, the memo and the adding user of a
+-- certificate; the certificate kinds and their grades.
+ALTER TABLE tbCaseCorpCertInfo ADD AwardDepart nvarchar(100) NULL;
+ALTER TABLE tbCaseCorpCertInfo ADD Memo nvarchar(1000) NULL;
+ALTER TABLE tbCaseCorpCertInfo ADD AddUserID int NULL;
+CREATE TABLE tbCertTypeDic (CertTypeNum int NOT NULL PRIMARY KEY, CertTypeName nvarchar(50) NULL);
+INSERT INTO tbCertTypeDic VALUES (100, '工程勘察设计');
+INSERT INTO tbCertTypeDic VALUES (200, '工程勘察');
+INSERT INTO tbCertTypeDic VALUES (300, '工程设计');
+INSERT INTO tbCertTypeDic VALUES (801, '工程监理');
+CREATE TABLE tbCertTitleLevelDic (TitleLevel int NOT NULL PRIMARY KEY, TitleLevelName nvarchar(50) NULL);
+INSERT INTO tbCertTitleLevelDic VALUES (1, '甲级');
+INSERT INTO tbCertTitleLevelDic VALUES (2, '乙级');
+INSERT INTO tbCertTitleLevelDic VALUES (3, '丙级');
+INSERT INTO tbCertTitleLevelDic VALUES (4, '丁级');
+INSERT INTO tbCertTitleLevelDic VALUES (9, '无级别');
+INSERT INTO tbCertTitleLevelDic VALUES (21, '一级');
+INSERT INTO tbCertTitleLevelDic VALUES (22, '二级');
+INSERT INTO tbCertTitleLevelDic VALUES (23, '三级');
+ALTER TABLE tbCaseCertListInfo ADD TradeName nvarchar(100) NULL;

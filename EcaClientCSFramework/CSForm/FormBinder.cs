@@ -71,7 +71,9 @@ namespace EcaClientCSFramework.CSForm
             }
             else
             {
-                c.Text = v.ToString();
+                // A new row keeps the text that its form put in before loading (a default such as the issuing office).
+                if (IsNew && v is DBNull && c.Text != "") Set(row, field, c.Text);
+                else c.Text = v.ToString();
                 c.TextChanged += (s, a) => Set(row, field, c.Text);
             }
         }

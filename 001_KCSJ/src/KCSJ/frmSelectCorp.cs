@@ -74,7 +74,7 @@ namespace KCSJ {
             }
             if (txtCorpCode.Text.Trim() != "")
             {
-                sQuery = strSQL + " and CorpCode like '%" + txtCorpCode.Text.Trim().Replace("'", "''") + "%'";
+                sQuery = (sQuery == "" ? strSQL : sQuery) + " and CorpCode like '%" + txtCorpCode.Text.Trim().Replace("'", "''") + "%'";
             }
 
             DataSet ds = _ecaPublic.Database.ExecuteSql(sQuery);
