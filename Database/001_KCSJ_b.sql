@@ -114,6 +114,11 @@ CREATE TABLE tbUserOwner (FullCorpCode varchar(20) NULL);
 CREATE TABLE tbAptitudeTech (FullCorpCode varchar(20) NULL, AptitudeNum varchar(20) NULL, UserName nvarchar(20) NULL, SpecialityNum nvarchar(50) NULL);
 CREATE TABLE tbAptitudeRegPeople (FullCorpCode varchar(20) NULL, AptitudeNum varchar(20) NULL, UserName nvarchar(20) NULL);
 CREATE TABLE tbAptitudeWorkAch (FullCorpCode varchar(20) NULL, AptitudeNum varchar(20) NULL, UserName nvarchar(20) NULL, ProjectName nvarchar(200) NULL);
+-- Old certificates (frmOldCertInfoAddForm/EditForm): the issuing office, the memo and the adding user of a
+-- certificate; the certificate kinds and their grades.
+ALTER TABLE tbCaseCorpCertInfo ADD AwardDepart nvarchar(100) NULL;
+ALTER TABLE tbCaseCorpCertInfo ADD Memo nvarchar(1000) NULL;
+ALTER TABLE tbCaseCorpCertInfo ADD AddUserID int NULL;
 -- Review (frmZZGSGGSP): certificate types, the trades it offers (IsNewTrade = 1), and the ministries an application
 -- can be handed to, by trade.
 CREATE TABLE tbCertTypeDic (CertTypeNum int NOT NULL PRIMARY KEY, CertTypeName nvarchar(50) NULL);
@@ -126,3 +131,13 @@ UPDATE tbTradeTypeDic SET IsNewTrade = 1 WHERE TradeTypeNum > 900;
 CREATE TABLE tbMCDic (MCNum varchar(10) NOT NULL PRIMARY KEY, MCName nvarchar(50) NULL, TradeTypeNum int NULL);
 INSERT INTO tbMCDic VALUES ('1', '交通运输部', NULL);
 INSERT INTO tbMCDic VALUES ('2', '水利部', NULL);
+CREATE TABLE tbCertTitleLevelDic (TitleLevel int NOT NULL PRIMARY KEY, TitleLevelName nvarchar(50) NULL);
+INSERT INTO tbCertTitleLevelDic VALUES (1, '甲级');
+INSERT INTO tbCertTitleLevelDic VALUES (2, '乙级');
+INSERT INTO tbCertTitleLevelDic VALUES (3, '丙级');
+INSERT INTO tbCertTitleLevelDic VALUES (4, '丁级');
+INSERT INTO tbCertTitleLevelDic VALUES (9, '无级别');
+INSERT INTO tbCertTitleLevelDic VALUES (21, '一级');
+INSERT INTO tbCertTitleLevelDic VALUES (22, '二级');
+INSERT INTO tbCertTitleLevelDic VALUES (23, '三级');
+ALTER TABLE tbCaseCertListInfo ADD TradeName nvarchar(100) NULL;
