@@ -298,3 +298,32 @@ CREATE TABLE tbBJCorpCertInfoOld (
     CertEffectDate datetime NULL, AwardDepart nvarchar(100) NULL, CertTradeRange nvarchar(1000) NULL, IsPublic int NULL
 );
 CREATE TABLE tbBJCertListInfoOld (ServerCertNum varchar(50) NULL, CorpID int NULL, TradeTypeNum int NULL, TitleLevel int NULL);
+
+-- YTH batch acceptance (frmBtchAccpt: batch, man, date, advice by level) and batch approval (frmBatchCensor:
+-- opinions, examiner, date, result by level); the bar code that approval reports to ZJT.
+ALTER TABLE YTH_AptitudeBasicInfo ADD BarCode varchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD FullCorpCode varchar(20) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD ProAcceptMan nvarchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD ProAcceptDate varchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD ProAcceptAdvise nvarchar(500) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD RegionAcceptMan nvarchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD RegionAcceptDate varchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD RegionAcceptAdvise nvarchar(500) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD CenterAcceptMan nvarchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD CenterAcceptDate varchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD CenterAcceptAdvise nvarchar(500) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD ProApproveIdea nvarchar(500) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD ProIdea nvarchar(500) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD ProExaminMan nvarchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD ProIdeaDate varchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD ProvinceDeclareResult int NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD RegionIdea nvarchar(500) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD RegionExaminMan nvarchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD RegionIdeaDate varchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD RegionDeclareResult int NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD ExpertWorkDay varchar(20) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD CentExaminMan nvarchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD CenterIdeaDate varchar(50) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD CenterDeclareResult int NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD CenterExpertApproveIdea nvarchar(500) NULL;
+ALTER TABLE YTH_AptitudeAcceptCensor ADD CenterIdea nvarchar(500) NULL;
