@@ -141,3 +141,25 @@ INSERT INTO tbCertTitleLevelDic VALUES (21, '一级');
 INSERT INTO tbCertTitleLevelDic VALUES (22, '二级');
 INSERT INTO tbCertTitleLevelDic VALUES (23, '三级');
 ALTER TABLE tbCaseCertListInfo ADD TradeName nvarchar(100) NULL;
+-- Record views: an application's firm page (ucCorpInfoForm: its certificate summary, stored or built from the firm's
+-- certificates and their trade lines) and an AC application's staff counts (ucAC_AptitudePeople).
+ALTER TABLE tbAptitudeBasicInfo ADD CorpCertInfo nvarchar(2000) NULL;
+ALTER TABLE tbAptitudeBasicInfo ADD CertMark nvarchar(2000) NULL;
+ALTER TABLE tbCorpCertInfo ADD CertNum int NULL;
+ALTER TABLE tbCorpCertInfo ADD CertCode varchar(50) NULL;
+ALTER TABLE tbCorpCertInfo ADD CertTypeNum int NULL;
+ALTER TABLE tbCorpCertInfo ADD TitleLevel int NULL;
+ALTER TABLE tbCorpCertInfo ADD CertTradeRange nvarchar(1000) NULL;
+ALTER TABLE tbCertListInfo ADD CertNum int NULL;
+ALTER TABLE tbCertListInfo ADD TradeTypeNum int NULL;
+ALTER TABLE tbCertListInfo ADD TradeBoundNum int NULL;
+ALTER TABLE tbCertListInfo ADD AvailableDate datetime NULL;
+ALTER TABLE AC_AptitudePeople ADD AArchitecture int NULL;
+ALTER TABLE AC_AptitudePeople ADD BArchitecture int NULL;
+ALTER TABLE AC_AptitudePeople ADD ArchitTotle int NULL;
+ALTER TABLE AC_AptitudePeople ADD AStruct int NULL;
+ALTER TABLE AC_AptitudePeople ADD BStruct int NULL;
+ALTER TABLE AC_AptitudePeople ADD StructTotle int NULL;
+ALTER TABLE AC_AptitudePeople ADD AEngineer int NULL;
+ALTER TABLE AC_AptitudePeople ADD BEngineer int NULL;
+ALTER TABLE AC_AptitudePeople ADD EngineerTotle int NULL;
