@@ -141,3 +141,16 @@ INSERT INTO tbCertTitleLevelDic VALUES (21, '一级');
 INSERT INTO tbCertTitleLevelDic VALUES (22, '二级');
 INSERT INTO tbCertTitleLevelDic VALUES (23, '三级');
 ALTER TABLE tbCaseCertListInfo ADD TradeName nvarchar(100) NULL;
+-- Certificate trade lines (frmCaseTradeAreaNew for the new format; frmCaseTradeArea / frmBJTradeAreaOld for the filed
+-- and old-format certificates, whose lines carry their name and whose range joins those names).
+CREATE TABLE tbCertListInfoNew (ServerCertListNum varchar(50) NULL, CorpID varchar(50) NULL, ServerCertNum varchar(50) NULL, TradeTypeNum int NULL,
+    TradeBoundNum int NULL, TitleLevel int NULL, TradeTypeBoundChildMark nvarchar(200) NULL, IsPriTrade int NULL);
+ALTER TABLE tbCaseCertListInfo ADD TradeBoundNum int NULL;
+ALTER TABLE tbBJCertListInfoOld ADD ServerCertListNum varchar(50) NULL;
+ALTER TABLE tbBJCertListInfoOld ADD TradeBoundNum int NULL;
+ALTER TABLE tbBJCertListInfoOld ADD IsPriTrade int NULL;
+ALTER TABLE tbBJCertListInfoOld ADD IsTempLevel int NULL;
+ALTER TABLE tbBJCertListInfoOld ADD AvailableDate datetime NULL;
+ALTER TABLE tbBJCertListInfoOld ADD TradeName nvarchar(100) NULL;
+ALTER TABLE tbCorpCertInfoNew ADD CertTradeRange nvarchar(1000) NULL;
+ALTER TABLE tbCorpCertInfoNew ADD IsUpload int NULL;

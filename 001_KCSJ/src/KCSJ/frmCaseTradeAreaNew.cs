@@ -307,7 +307,7 @@ namespace KCSJ
             catch (Exception) { }
         }
 
-        private void btnSave_Click(object sender, EventArgs e)
+        protected virtual void btnSave_Click(object sender, EventArgs e)
         {
             // The save is refused only when both trade and specialty are empty. A specialty
             // without a trade passes this check.
