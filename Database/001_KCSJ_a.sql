@@ -327,3 +327,10 @@ ALTER TABLE YTH_AptitudeAcceptCensor ADD CenterIdeaDate varchar(50) NULL;
 ALTER TABLE YTH_AptitudeAcceptCensor ADD CenterDeclareResult int NULL;
 ALTER TABLE YTH_AptitudeAcceptCensor ADD CenterExpertApproveIdea nvarchar(500) NULL;
 ALTER TABLE YTH_AptitudeAcceptCensor ADD CenterIdea nvarchar(500) NULL;
+
+-- Transfer-out applications of filed people (frmCaseUserTransferCensor: reviewer, decision, date, advice); the person
+-- and the firm come from tbCaseUserInfo / tbCaseCorpBasicInfo.
+CREATE TABLE tbPersonOutApply (
+    UserTransferID varchar(50) NOT NULL PRIMARY KEY, ServerUserNum varchar(50) NULL, CorpID int NULL,
+    CensorStatusNum int NULL, ST_ID int NULL, CensorDate datetime NULL, CensorAdvice nvarchar(500) NULL
+);
