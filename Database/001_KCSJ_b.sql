@@ -141,3 +141,6 @@ INSERT INTO tbCertTitleLevelDic VALUES (21, '一级');
 INSERT INTO tbCertTitleLevelDic VALUES (22, '二级');
 INSERT INTO tbCertTitleLevelDic VALUES (23, '三级');
 ALTER TABLE tbCaseCertListInfo ADD TradeName nvarchar(100) NULL;
+-- Army units: the organisation entry (frmOrganManageADD) lists them as the area of an army organisation.
+CREATE TABLE tbArmyUnitDic (ID int NOT NULL PRIMARY KEY, Unit nvarchar(100) NULL);
+INSERT INTO tbArmyUnitDic VALUES (1, '总后勤部');
