@@ -176,3 +176,6 @@ ALTER TABLE tbBJCertListInfoOld ADD AvailableDate datetime NULL;
 ALTER TABLE tbBJCertListInfoOld ADD TradeName nvarchar(100) NULL;
 ALTER TABLE tbCorpCertInfoNew ADD CertTradeRange nvarchar(1000) NULL;
 ALTER TABLE tbCorpCertInfoNew ADD IsUpload int NULL;
+-- Army units: the organisation entry (frmOrganManageADD) lists them as the area of an army organisation.
+CREATE TABLE tbArmyUnitDic (ID int NOT NULL PRIMARY KEY, Unit nvarchar(100) NULL);
+INSERT INTO tbArmyUnitDic VALUES (1, '总后勤部');
