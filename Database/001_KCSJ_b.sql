@@ -176,3 +176,9 @@ ALTER TABLE tbBJCertListInfoOld ADD AvailableDate datetime NULL;
 ALTER TABLE tbBJCertListInfoOld ADD TradeName nvarchar(100) NULL;
 ALTER TABLE tbCorpCertInfoNew ADD CertTradeRange nvarchar(1000) NULL;
 ALTER TABLE tbCorpCertInfoNew ADD IsUpload int NULL;
+-- New-format certificates: what their editor (frmNewCertInfoEditForm) saves and the list's operations read.
+ALTER TABLE tbCorpCertInfoNew ADD CertEffectDate datetime NULL;
+ALTER TABLE tbCorpCertInfoNew ADD CopyNumber int NULL;
+ALTER TABLE tbCorpCertInfoNew ADD AwardDepart nvarchar(100) NULL;
+ALTER TABLE tbCorpCertInfoNew ADD Memo nvarchar(1000) NULL;
+ALTER TABLE tbCorpCertInfoNew ADD IsPublic int NULL;

@@ -45,7 +45,10 @@ namespace ServiceHost.Services
             strStateIdentifier = r["StateIdentifier"].ToString();
             strCityNum = r["CityNum"].ToString();
             IsAdmin = dt.Rows.Count > 0 && Convert.ToBoolean(r["IsAdmin"]);
-            PowerValue = new DataSet("PowerValue");
+            // The certificate types that the user may issue, beside those its department type or admin right gives.
+            PowerValue = Db.Query("SELECT CertTypeNum FROM tbUserCertTypePower WHERE ST_ID=@p0", strID);
+            PowerValue.DataSetName = "PowerValue";
+            PowerValue.Tables[0].TableName = "UserCertTypePower";
             strErrMsg = dt.Rows.Count == 0 ? "无此用户！" : "";
             return dt.Rows.Count > 0;
         }
