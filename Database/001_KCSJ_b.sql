@@ -179,3 +179,9 @@ ALTER TABLE tbCorpCertInfoNew ADD IsUpload int NULL;
 -- Army units: the organisation entry (frmOrganManageADD) lists them as the area of an army organisation.
 CREATE TABLE tbArmyUnitDic (ID int NOT NULL PRIMARY KEY, Unit nvarchar(100) NULL);
 INSERT INTO tbArmyUnitDic VALUES (1, '总后勤部');
+-- New-format certificates: what their editor (frmNewCertInfoEditForm) saves and the list's operations read.
+ALTER TABLE tbCorpCertInfoNew ADD CertEffectDate datetime NULL;
+ALTER TABLE tbCorpCertInfoNew ADD CopyNumber int NULL;
+ALTER TABLE tbCorpCertInfoNew ADD AwardDepart nvarchar(100) NULL;
+ALTER TABLE tbCorpCertInfoNew ADD Memo nvarchar(1000) NULL;
+ALTER TABLE tbCorpCertInfoNew ADD IsPublic int NULL;
