@@ -334,3 +334,12 @@ CREATE TABLE tbPersonOutApply (
     UserTransferID varchar(50) NOT NULL PRIMARY KEY, ServerUserNum varchar(50) NULL, CorpID int NULL,
     CensorStatusNum int NULL, ST_ID int NULL, CensorDate datetime NULL, CensorAdvice nvarchar(500) NULL
 );
+
+-- Old-format certificates registered and edited (frmBJOldCertInfoAddForm / frmBJOldCertInfoEditForm): the number of
+-- copies, filing state and date, memo and registering user; each printed copy's number ("<code> [n-i]").
+ALTER TABLE tbBJCorpCertInfoOld ADD CopyNumber int NULL;
+ALTER TABLE tbBJCorpCertInfoOld ADD CaseDate datetime NULL;
+ALTER TABLE tbBJCorpCertInfoOld ADD CaseStatusNum int NULL;
+ALTER TABLE tbBJCorpCertInfoOld ADD Memo nvarchar(1000) NULL;
+ALTER TABLE tbBJCorpCertInfoOld ADD AddUserID int NULL;
+ALTER TABLE tbBJCorpCertInfoOldCopyPrint ADD CertCopyID varchar(80) NULL;
