@@ -185,3 +185,5 @@ ALTER TABLE tbCorpCertInfoNew ADD CopyNumber int NULL;
 ALTER TABLE tbCorpCertInfoNew ADD AwardDepart nvarchar(100) NULL;
 ALTER TABLE tbCorpCertInfoNew ADD Memo nvarchar(1000) NULL;
 ALTER TABLE tbCorpCertInfoNew ADD IsPublic int NULL;
+-- 资质证书 (frmNewCertManageList): the copy count that the list copies from the certificate server and its editor asks for.
+ALTER TABLE tbCaseCorpCertInfo ADD CopyNumber int NULL;
