@@ -96,7 +96,7 @@ namespace KCSJ
         {
             get
             {
-                return false;
+                return true;
             }
         }
         /// <summary>

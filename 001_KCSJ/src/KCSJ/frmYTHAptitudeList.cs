@@ -6,7 +6,7 @@ using EcaClientCSFramework;
 namespace KCSJ
 {
     /// <summary>
-    /// YTH applications of the user's role and region (the filter of frmApplyQueryList), with check boxes: the checked
+    /// YTH applications of the user's role and region (the filter of frmApplyQueryList, with its check boxes): the checked
     /// rows are accepted in one batch (frmBtchAccpt) or approved in one batch (frmBatchCensor).
     /// </summary>
     public class frmYTHAptitudeList : frmApplyQueryList
@@ -14,14 +14,6 @@ namespace KCSJ
         public frmYTHAptitudeList(IECAPublic ecaPublic, BizTypeInfo bizType)
             : base(ecaPublic, bizType)
         {
-        }
-
-        protected override bool IsUseCheck
-        {
-            get
-            {
-                return true;
-            }
         }
 
         private void btnBtchAccpt_Click(object sender, EventArgs e)
