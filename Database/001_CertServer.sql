@@ -105,4 +105,6 @@ CREATE TABLE tbCertStateLog (
 -- The certificate-print user of the main client (password 123456 as MD5, Base64; bound to a key like every user).
 INSERT INTO tbManageUserInfo (ST_ID, ST_NAME, LoginName, Password, SecretKey, ManageDepartID, ManageDepartName, ManageDepartType, StateNum, StateIdentifier, CityNum, IsAdmin) VALUES (101, N'证书打印', N'kcsj', N'4QrcOUm6Wau+VuBX8g+IPg==', N'7C4E19A2B85D3F06', N'1', N'住房和城乡建设部', N'1', 11, N'京', N'', 0)
 -- The certificate types that a user may issue (GetUserInfoAttr hands them on as UserCertTypePower).
-CREATE TABLE tbUserCertTypePower (ST_ID int NOT NULL, CertTypeNum int NOT NULL)
+CREATE TABLE tbUserCertTypePower (ST_ID int NOT NULL, CertTypeNum int NOT NULL);
+-- The copies a certificate has (GetCertInfo hands it back; the certificate lists copy it as CopyNumber).
+ALTER TABLE tbCertificateInfo ADD Counterparts int NULL

@@ -28,11 +28,15 @@ namespace KCSJ
         private void btnOK_Click(object sender, EventArgs e)
         {
             string err;
-            if (!CertProxy.CreateInstance(_CertType).AddCertCopyCountForm(_CorpCode, _Cert["CertID"].ToString(), 0, (int)numCopy.Value, true, out err))
+            // The server records the copies the certificate then has (its Counterparts), which the lists show locally.
+            int nCount = (_Cert["Counterparts"] == DBNull.Value ? 0 : Convert.ToInt32(_Cert["Counterparts"])) + (int)numCopy.Value;
+            if (!CertProxy.CreateInstance(_CertType).AddCertCopyCountForm(_CorpCode, _Cert["CertID"].ToString(), nCount, (int)numCopy.Value, true, out err))
             {
                 MessageBox.Show(this, err, Text);
                 return;
             }
+            ECAPublicModule.ECAPublic.Database.ExecuteNonQuery("update tbCaseCorpCertInfo set CopyNumber=@n where CertCode=@c; update tbCorpCertInfoNew set CopyNumber=@n where CertCode=@c",
+                new[] { new SqlParameter("@n", nCount), new SqlParameter("@c", _Cert["CertID"].ToString()) });
             DialogResult = DialogResult.OK;
         }
     }

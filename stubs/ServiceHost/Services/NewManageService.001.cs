@@ -192,12 +192,13 @@ namespace ServiceHost.Services
             return Found(Db.Execute("UPDATE tbCaseCorpBasicInfo SET CorpCode=@p0 WHERE CorpCode=@p1", strCorpCode, strOldCorpCode) > 0, out strErrMsg);
         }
 
+        /// <summary>The certificate by its code (CertProxy's callers) or by its ID (MainLogic.GetCertInfo_New).</summary>
         [WebMethod]
         [SoapDocumentMethod(NmsNs + "GetCertInfo", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public DataSet GetCertInfo(string strUserID, string strLoginInfo, string strCertNum, out string strErrMsg)
         {
             strErrMsg = "";
-            return Db.Query("SELECT * FROM tbCertificateInfo WHERE CertID=@p0", strCertNum);
+            return Db.Query("SELECT * FROM tbCertificateInfo WHERE CertID=@p0 OR ID=@p0", strCertNum);
         }
 
         /// <summary>Moves a certificate from one state to the next and logs it; other states are refused.</summary>

@@ -1,5 +1,7 @@
 // Stand-in of the certificate server's NewManageService (the server can't be had): the method that 001's certificate
-// import (KCSJ.ImportCertInfo through CertProxy) calls, on the server's tables (Database/001_CertServer.sql).
+// import (KCSJ.ImportCertInfo through CertProxy) and its copies (KCSJ.frmZSZB) call, on the server's tables
+// (Database/001_CertServer.sql, 006_CertificateManage.sql).
+using System;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
@@ -16,6 +18,21 @@ namespace ServiceHost.Services
             if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return null;
             return Common.Belralin.CompressionDataSet(Db.Query("SELECT * FROM (SELECT c.CertID, c.CertTypeNum, c.OrganDate, c.EndDate, f.CorpName, f.CorpCode "
                 + "FROM tbCertificateInfo c JOIN tbCaseCorpBasicInfo f ON c.CorpID=f.CorpID) A WHERE " + strFilter), ref strErrMsg);
+        }
+
+        /// <summary>增补副本: nCertCopyCount copies (not yet printed, as the print program lists them) numbered after the
+        /// certificate's (strCertNum, its ID) copies, and nCounterparts, the copies it then has, as its Counterparts.</summary>
+        [WebMethod]
+        [SoapDocumentMethod(NmsNs + "AddCertCopyCountForm", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
+        public bool AddCertCopyCountForm(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertNum, string strCertID, int nCounterparts, int nCertCopyCount, bool IsNewCert, out string strErrMsg)
+        {
+            if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return false;
+            if (!Found(Db.Execute("UPDATE tbCertificateInfo SET Counterparts=@p0 WHERE ID=@p1", nCounterparts, int.Parse(strCertNum)) > 0, out strErrMsg)) return false;
+            int last = Convert.ToInt32(Db.Query("SELECT isnull(max(CopyNumber), 0) FROM tbCertificateCopyInfo WHERE CertNum=@p0", int.Parse(strCertNum)).Tables[0].Rows[0][0]);
+            for (int i = 1; i <= nCertCopyCount; i++)
+                Db.Execute("INSERT INTO tbCertificateCopyInfo (CertCopyID, CertNum, CopyNumber, OldCertCopyID, CertStateID) VALUES (@p0, @p1, @p2, '', 1)",
+                    NextID("tbCertificateCopyInfo", "CertCopyID"), int.Parse(strCertNum), last + i);
+            return true;
         }
     }
 }
