@@ -343,3 +343,13 @@ ALTER TABLE tbBJCorpCertInfoOld ADD CaseStatusNum int NULL;
 ALTER TABLE tbBJCorpCertInfoOld ADD Memo nvarchar(1000) NULL;
 ALTER TABLE tbBJCorpCertInfoOld ADD AddUserID int NULL;
 ALTER TABLE tbBJCorpCertInfoOldCopyPrint ADD CertCopyID varchar(80) NULL;
+
+-- The accept/refuse notice of a certificate change (frmApCertAlterAcceptReport): each level's notice data, and the
+-- names of the application types that the notice's item takes.
+ALTER TABLE TBAPTITUDECERTMEMO ADD ProAcceptDetail nvarchar(2000) NULL;
+ALTER TABLE TBAPTITUDECERTMEMO ADD RegionAcceptDetail nvarchar(2000) NULL;
+ALTER TABLE TBAPTITUDECERTMEMO ADD CenterAcceptDetail nvarchar(2000) NULL;
+CREATE TABLE TBUPFILETYPE (
+    UPFILETYPENUM int NOT NULL PRIMARY KEY,
+    UPFILETYPENAME nvarchar(100) NULL
+);
