@@ -113,10 +113,11 @@ namespace KCSJ
         private void frmCertManage_Load(object sender, EventArgs e)
         {
             this.BackColor = EcaClientCSFramework.CSForm.SMClientSKin.FormBackColor;
-            dtpAwardDate.Text = _ListDataRows[0]["AwardDate"].ToString();
-            dtpAvailableDate.Text = _ListDataRows[0]["CertEffectDate"].ToString();
+            // The dates go in as values: Mono's picker reads text only in its own long date format.
+            if (_ListDataRows[0]["AwardDate"].ToString() != "") dtpAwardDate.Value = Convert.ToDateTime(_ListDataRows[0]["AwardDate"]);
+            if (_ListDataRows[0]["CertEffectDate"].ToString() != "") dtpAvailableDate.Value = Convert.ToDateTime(_ListDataRows[0]["CertEffectDate"]);
 
-            dtpDealDate.Text = DateTime.Now.ToShortDateString();
+            dtpDealDate.Value = DateTime.Today;
             txtDealMan.Text = _EcaPublic.Login.CurUser.UserName;
         }
         #endregion

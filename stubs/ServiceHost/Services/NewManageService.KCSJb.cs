@@ -1,5 +1,5 @@
 // Stand-in of the certificate server's NewManageService (the server can't be had): the method that 001's certificate
-// import (KCSJ.ImportCertInfo through CertProxy) and its copies (KCSJ.frmZSZB) call, on the server's tables
+// import (KCSJ.ImportCertInfo through CertProxy), its copies (KCSJ.frmZSZB) and its firm's change (ModifyCorpBasicInfo) call, on the server's tables
 // (Database/001_CertServer.sql, 006_CertificateManage.sql).
 using System;
 using System.Web.Services;
@@ -18,6 +18,15 @@ namespace ServiceHost.Services
             if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return null;
             return Common.Belralin.CompressionDataSet(Db.Query("SELECT * FROM (SELECT c.CertID, c.CertTypeNum, c.OrganDate, c.EndDate, f.CorpName, f.CorpCode "
                 + "FROM tbCertificateInfo c JOIN tbCaseCorpBasicInfo f ON c.CorpID=f.CorpID) A WHERE " + strFilter), ref strErrMsg);
+        }
+
+        /// <summary>变更: the firm of the server's ID strCorpID, packed; null for an unknown user.</summary>
+        [WebMethod]
+        [SoapDocumentMethod(NmsNs + "GetSingleCorpBasicInfo", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
+        public byte[] GetSingleCorpBasicInfo(string strUserID, string strLoginInfo, string strCorpID, out string strErrMsg)
+        {
+            if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return null;
+            return Common.Belralin.CompressionDataSet(Db.Query("SELECT * FROM tbCaseCorpBasicInfo WHERE CorpID=@p0", int.Parse(strCorpID)), ref strErrMsg);
         }
 
         /// <summary>增补副本: nCertCopyCount copies (not yet printed, as the print program lists them) numbered after the
