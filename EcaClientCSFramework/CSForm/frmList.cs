@@ -244,6 +244,21 @@ namespace EcaClientCSFramework.CSForm
         {
             RefreshData();
         }
+
+        /// <summary>Shows, as a dialog, the form that create makes over the checked rows (a prompt when none is checked);
+        /// the list refreshes when it closes.</summary>
+        protected void ShowWithChecked(Func<DataTable, Form> create)
+        {
+            DataTable dt = ListTools.Selected(BizData, grdView, true).Tables[0];
+            if (dt.Rows.Count == 0)
+            {
+                MessageBox.Show("没有选中的行，请选择！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            Form frm = create(dt);
+            frm.FormClosed += frm_FormClosed;
+            frm.ShowDialog();
+        }
     }
 
     /// <summary>A list whose panel pnlDIY the screen fills itself.</summary>

@@ -1,7 +1,4 @@
 using System;
-using System.Data;
-using System.Linq;
-using System.Windows.Forms;
 using EcaClientCSFramework;
 using EcaClientCSFramework.CSForm;
 
@@ -28,18 +25,7 @@ namespace KCSJ
 
         private void btnTransferCensor_Click(object sender, EventArgs e)
         {
-            DataTable all = ((DataSet)BizData.Data).Tables[0];
-            DataTable dt = all.Clone();
-            foreach (DataRow row in all.Rows.Cast<DataRow>().Where(r => (bool)r["CheckAll"]))
-                dt.ImportRow(row);
-            if (dt.Rows.Count == 0)
-            {
-                MessageBox.Show("没有选中的行，请选择！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            Form frm = new frmCaseUserTransferCensor(dt);
-            frm.FormClosed += new FormClosedEventHandler(base.frm_FormClosed);
-            frm.ShowDialog();
+            ShowWithChecked(dt => new frmCaseUserTransferCensor(dt));
         }
     }
 }

@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Windows.Forms;
 using EcaClientCSFramework;
 
 namespace KCSJ
@@ -24,26 +22,6 @@ namespace KCSJ
         private void btnBatchCensor_Click(object sender, EventArgs e)
         {
             ShowWithChecked(dt => new frmBatchCensor(EcaPublic, dt));
-        }
-
-        private void ShowWithChecked(Func<DataTable, Form> create)
-        {
-            DataTable dt = ((DataSet)BizData.Data).Tables[0].Clone();
-            foreach (DataRow row in ((DataSet)BizData.Data).Tables[0].Rows)
-            {
-                if ((bool)row["CheckAll"])
-                {
-                    dt.Rows.Add(row.ItemArray);
-                }
-            }
-            if (dt.Rows.Count <= 0)
-            {
-                MessageBox.Show("没有选中的行，请选择！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            Form frm = create(dt);
-            frm.FormClosed += new FormClosedEventHandler(base.frm_FormClosed);
-            frm.ShowDialog();
         }
     }
 }
