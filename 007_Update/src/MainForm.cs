@@ -287,7 +287,7 @@ namespace Update
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
             }
-            Process.Start(strPath);
+            Process.Start(Path.Combine(System.Windows.Forms.Application.StartupPath, "CertificateManage.exe"));
             return true;
         }
         #endregion
@@ -477,7 +477,8 @@ namespace Update
             {
                 down.Dispose();
                 this.IsFileUpdate = false;
-                this.SetDownLoadLog3("1");
+                if (this.IsHandleCreated)
+                    this.SetDownLoadLog3("1");
             }
         }
         /// <summary>

@@ -13,7 +13,8 @@ namespace Tests.Update
     public class UpdateTests
     {
         // The updater works on the folder of the program that runs it, so it runs here in a process of its own, started
-        // from a folder of its own: this driver takes the user's place (the list, then "安装", then the closing message).
+        // from a folder of its own: this driver starts it through its Main and takes the user's place (the list, then
+        // "安装", then the closing message); the process's exit code tells whether it ended cleanly.
         const string Driver = @"
 using System; using System.Linq; using System.Reflection; using System.Threading; using System.Windows.Forms;
 static class Driver
@@ -21,17 +22,21 @@ static class Driver
     [STAThread]
     static void Main()
     {
-        var form = (Form)Activator.CreateInstance(Assembly.LoadFrom(Application.StartupPath + ""/Update.exe"").GetType(""Update.MainForm""), new object[] { new string[0] });
-        Call(form, ""InitDataShow"", (object)null);
-        var list = (System.Data.DataTable)form.GetType().GetField(""dt"", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        Console.WriteLine(string.Join("","", list.Rows.Cast<System.Data.DataRow>().Select(r => (string)r[""FileName""])));
+        Assembly update = Assembly.LoadFrom(Application.StartupPath + ""/Update.exe"");
+        bool installing = false;
         new Thread(() => { for (;;) { Thread.Sleep(100); foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-            if (f != form && f.Text == form.Text && f.IsHandleCreated) f.BeginInvoke(new Action(f.Close)); } }) { IsBackground = true }.Start();
-        Call(form, ""DownLoadFileForServer"");
-    }
-    static void Call(object target, string name, params object[] args)
-    {
-        target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+            if (f.IsHandleCreated) f.BeginInvoke(new Action(() => {
+                var list = f.GetType().GetField(""dt"", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (list == null) f.Close();
+                else if (list.GetValue(f) != null && !installing)
+                {
+                    installing = true;
+                    Console.WriteLine(string.Join("","", ((System.Data.DataTable)list.GetValue(f)).Rows.Cast<System.Data.DataRow>().Select(r => (string)r[""FileName""])));
+                    ((Button)f.Controls.Find(""button1"", true)[0]).PerformClick();
+                }
+            })); } }) { IsBackground = true }.Start();
+        update.EntryPoint.Invoke(null, new object[] { new string[0] });
+        Thread.Sleep(1000);
     }
 }";
 
@@ -70,6 +75,7 @@ static class Driver
             {
                 listed = run.StandardOutput.ReadLine();
                 Assert.True(run.WaitForExit(60000));
+                Assert.Equal(0, run.ExitCode);
             }
             Assert.Equal("changed.txt", listed);
             Assert.Equal("new", File.ReadAllText(Path.Combine(app, "changed.txt")));
