@@ -306,6 +306,7 @@ namespace Report{
 				strDefault		= tempNode.Attributes.GetNamedItem("Default").InnerText;
 				strExpression	= tempNode.InnerText;
 				if(!m_DataSet.Tables.Contains(strTableName)) continue;
+				if(m_DataSet.Tables[strTableName].Columns.Contains(strName)) m_DataSet.Tables[strTableName].Columns.Remove(strName);	//再次准备报表（如打印）时去掉上次加入的公式列
 				if(strType == "0") m_DataSet.Tables[strTableName].Columns.Add(strName, typeof(double));
 				else if(strType == "1") m_DataSet.Tables[strTableName].Columns.Add(strName, typeof(string));
 				else if(strType == "2") m_DataSet.Tables[strTableName].Columns.Add(strName, typeof(DateTime));

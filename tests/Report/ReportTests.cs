@@ -89,10 +89,13 @@ namespace Tests.Report
         [Fact]
         public void OverlayPrintLeavesOutElementsNotMarkedForPrint()
         {
-            Assert.True(Inked(Prepare("1", 1, true), 0, 260, 20));
-            var print = Prepare("1", 1, false);
-            Assert.False(Inked(print, 0, 260, 20));
-            Assert.True(Inked(print, 0, 510, 20));
+            // As ReportShowForm's "打印" does, the previewed report (with its formula field T.Twice) is prepared again.
+            var report = Prepare("1", 1, true);
+            Assert.True(Inked(report, 0, 260, 20));
+            string err;
+            Assert.True(report.PrepareReport(false, out err), err);
+            Assert.False(Inked(report, 0, 260, 20));
+            Assert.True(Inked(report, 0, 510, 20));
         }
 
         [Fact]
