@@ -82,6 +82,11 @@ namespace Tests.CertificatePrint
             for (int i = 0; i < 100 && tempds.GetValue(form) == null; i++) { Application.DoEvents(); Thread.Sleep(50); }
             // Every certificate of a firm on file: the seeds' three and any that another test has added.
             Assert.Equal(Count("select count(*) from tbCertificateInfo c inner join tbCaseCorpBasicInfo b on b.CorpID = c.CorpID"), ((DataSet)tempds.GetValue(form)).Tables[0].Rows.Count);
+            // The page it shows (1.htm) reads as the charset it declares (its own Chinese text, such as the font name, is
+            // written in the run's code page, the Chinese one; the data's text is written as character references).
+            string page = System.Text.Encoding.GetEncoding("gb2312").GetString(System.IO.File.ReadAllBytes(System.IO.Path.Combine(Application.StartupPath, "1.htm")));
+            Assert.Contains("charset=gb2312", page);
+            Assert.Contains("FONT-FAMILY: 宋体", page);
             var province = (ComboBox)typeof(CorpQueryForm).GetField("comboBox3", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             province.SelectedIndex = province.Items.Cast<NewItem>().ToList().FindIndex(item => item.Value == "31");
             Call(form, "button1_Click", null, null);
