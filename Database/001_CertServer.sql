@@ -104,6 +104,8 @@ CREATE TABLE tbCertStateLog (
 )
 -- The certificate-print user of the main client (password 123456 as MD5, Base64; bound to a key like every user).
 INSERT INTO tbManageUserInfo (ST_ID, ST_NAME, LoginName, Password, SecretKey, ManageDepartID, ManageDepartName, ManageDepartType, StateNum, StateIdentifier, CityNum, IsAdmin) VALUES (101, N'证书打印', N'kcsj', N'4QrcOUm6Wau+VuBX8g+IPg==', N'7C4E19A2B85D3F06', N'1', N'住房和城乡建设部', N'1', 11, N'京', N'', 0)
+-- The service account that 001's CertPrint logs out and cancels logouts of certificates with (provider 156 and its password).
+INSERT INTO tbManageUserInfo (ST_ID, ST_NAME, LoginName, Password, SecretKey, ManageDepartID, ManageDepartName, ManageDepartType, StateNum, StateIdentifier, CityNum, IsAdmin) VALUES (156, N'证书服务', N'156', N'<SERVICE_PASSWORD>', N'9D03A6F4E1B72C58', N'1', N'住房和城乡建设部', N'1', 11, N'京', N'', 0)
 -- The certificate types that a user may issue (GetUserInfoAttr hands them on as UserCertTypePower).
 CREATE TABLE tbUserCertTypePower (ST_ID int NOT NULL, CertTypeNum int NOT NULL);
 -- The copies a certificate has (GetCertInfo hands it back; the certificate lists copy it as CopyNumber).

@@ -15,13 +15,13 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] GetBatchInfoDataSet(string strFilter, string strSort, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) { return Page("Batch", strFilter, strSort, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg); }
         [WebMethod]
-        public bool DeleteBatchInfo(byte[] byData, string strGSGGType, out string strErrMsg) { return Delete(byData, out strErrMsg); }
+        public bool DeleteBatchInfo(byte[] byData, string strGSGGType, out string strErrMsg) { return Delete(Unpack(byData), out strErrMsg); }
         [WebMethod]
         public bool FBBatchInfo(byte[] byData, out string strErrMsg) { return Save("Batch", Unpack(byData), out strErrMsg); }
         [WebMethod]
         public byte[] GetBatchALLRegDataSet(string strBatchID, ref string strFirstCount, ref string strSecondCount, out string strErrMsg) { return View(strBatchID, out strErrMsg); }
         [WebMethod]
-        public bool DeleteBatchInfoDetail(byte[] byData, string strBatchID, string strGSGGType, out string strErrMsg) { return Delete(strBatchID, out strErrMsg); }
+        public bool DeleteBatchInfoDetail(byte[] byData, string strBatchID, string strGSGGType, out string strErrMsg) { return Delete(Unpack(byData), out strErrMsg); }
         [WebMethod]
         public bool SaveBatchInfoDetail(byte[] byData, string strBatchID, string strGSGGType, out string strErrMsg) { return Save("Batch", Unpack(byData), out strErrMsg); }
         [WebMethod]

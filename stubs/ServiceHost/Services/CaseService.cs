@@ -21,6 +21,6 @@ namespace ServiceHost.Services
         [WebMethod]
         public int PersonOutApply(string strServerUserNum, string strExecutor, string strUserID, string strFullCorpCode, string strDescription, out string strErrMsg) { strErrMsg = ""; return SetState(strServerUserNum, "OutApply", strDescription); }
         [WebMethod]
-        public int ExecSQL(string strSQL, out string strErrMsg) { strErrMsg = ""; Db.Execute(strSQL); return 1; }
+        public int ExecSQL(string strSQL, out string strErrMsg) { int n = Db.Execute(strSQL); strErrMsg = n > 0 ? "" : "没有数据被修改！"; return n > 0 ? 1 : 0; }
     }
 }

@@ -28,7 +28,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] OpenSQL(string strSQL, string strKey, out string strErrMsg) { return Pack(Db.Query(strSQL), out strErrMsg); }
         [WebMethod]
-        public bool ExecSQL(string strSQL, string strKey, out string strErrMsg) { strErrMsg = ""; Db.Execute(strSQL); return true; }
+        public bool ExecSQL(string strSQL, string strKey, out string strErrMsg) { int n = Db.Execute(strSQL); strErrMsg = n > 0 ? "" : "没有数据被修改！"; return n > 0; }
         [WebMethod]
         public byte[] GetSMSType(string strFilter, out string strErrMsg) { return Pack(Db.Query("SELECT Code, Name FROM OL_Dictionary WHERE DicType = @p0", "SMSType"), out strErrMsg); }
         [WebMethod]

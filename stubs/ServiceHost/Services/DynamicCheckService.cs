@@ -39,11 +39,11 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] GetDynamicCheckSummData2(string strStateNum, string strOwnerCity, int iYear, string strFilter, out string strErrMsg) { return View(strStateNum, out strErrMsg); }
         [WebMethod]
-        public int CensorDynamicCheckData(string strAptitudeNum, string strCensorMan, string strCensorDate, string strCensorAdvice, string strUserRole, int iType, string strCurApStatusNum, out string strErrMsg) { strErrMsg = ""; return SetState(strAptitudeNum, "Censor", strCensorAdvice); }
+        public int CensorDynamicCheckData(string strAptitudeNum, string strCensorMan, string strCensorDate, string strCensorAdvice, string strUserRole, int iType, string strCurApStatusNum, out string strErrMsg) { strErrMsg = ""; return SetState(strAptitudeNum, iType.ToString(), strCensorAdvice, strCensorMan + "|" + strUserRole); }
         [WebMethod]
-        public int CensorDynamicCheckSingleData(string strAptitudeNum, string strCensorMan, string strCensorDate, string strCensorAdvice, string strUserRole, string strCensorContent, string strCurApStatusNum, out string strErrMsg) { strErrMsg = ""; return SetState(strAptitudeNum, "Censor", strCensorAdvice); }
+        public int CensorDynamicCheckSingleData(string strAptitudeNum, string strCensorMan, string strCensorDate, string strCensorAdvice, string strUserRole, string strCensorContent, string strCurApStatusNum, out string strErrMsg) { strErrMsg = ""; return SetState(strAptitudeNum, strCensorContent, strCensorAdvice, strCensorMan + "|" + strUserRole); }
         [WebMethod]
-        public int CensorDynamicCheckData_GX(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out strErrMsg); }
+        public int CensorDynamicCheckData_GX(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
         public bool SaveImgAdmice(string strAptitudeNum, string strAdvice, string strImgType, string strProNum, out string strErrMsg) { return Save("ImgAdmice", out strErrMsg, strAptitudeNum, strAdvice, strImgType, strProNum); }
     }

@@ -225,7 +225,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public DataTable GetUserByNoIDCardImage(string strCorpID, out string strErrMsg) { strErrMsg = ""; return Rows(strCorpID).Tables[0]; }
         [WebMethod]
-        public bool CensorGXUserAlterInfoData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, string strUserShowName, out string strErrMsg) { return State(dt, "Censor", strCaseAdvice, out strErrMsg) >= 0; }
+        public bool CensorGXUserAlterInfoData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, string strUserShowName, out string strErrMsg) { return State(dt, "Censor", strCaseAdvice, out strErrMsg) > 0; }
         [WebMethod]
         public bool GetPrjDic(ref DataSet dsDic, out string strErrMsg) { dsDic = Unpack(Dic(out strErrMsg)); return true; }
         [WebMethod]

@@ -61,9 +61,9 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] GetHNUserLeaveInfoManageDataSet(string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) { return Page("UserLeave", strFilter, strOrder, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg); }
         [WebMethod]
-        public int CensorHNCorpBasicInfoData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg); }
+        public int CensorHNCorpBasicInfoData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorHNCorpBasicInfoData2(DataTable dt, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", null, out outdt, out strErrMsg); }
+        public int CensorHNCorpBasicInfoData2(DataTable dt, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", null, out outdt, out strErrMsg, strCensorUserID); }
         [WebMethod]
         public int CityReportHNCorpBasicInfoData(DataTable dt, out string strErrMsg) { return State(dt, "CityReport", null, out strErrMsg); }
         [WebMethod]
@@ -73,15 +73,15 @@ namespace ServiceHost.Services
         [WebMethod]
         public int CityReportHNUserLeaveData(DataTable dt, out string strErrMsg) { return State(dt, "CityReport", null, out strErrMsg); }
         [WebMethod]
-        public int CensorHNTechUserInfoData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCaseAdvice, out strErrMsg); }
+        public int CensorHNTechUserInfoData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, iType.ToString(), strCaseAdvice, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorHNCensorPrjInfoData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCaseAdvice, out strErrMsg); }
+        public int CensorHNCensorPrjInfoData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, iType.ToString(), strCaseAdvice, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorHNUserLeaveData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCaseAdvice, out strErrMsg); }
+        public int CensorHNUserLeaveData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, iType.ToString(), strCaseAdvice, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorHNUserInfoData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg); }
+        public int CensorHNUserInfoData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg, strCensorUserID); }
         [WebMethod]
-        public int CensorHNCensorPrjInfoData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg); }
+        public int CensorHNCensorPrjInfoData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg, strCensorUserID); }
         [WebMethod]
         public int PrjGoBack(DataTable dt, string strCaseStatusNum, out string strErrMsg) { return State(dt, "PrjGoBack", null, out strErrMsg); }
         [WebMethod]
@@ -91,11 +91,11 @@ namespace ServiceHost.Services
         [WebMethod]
         public int UserLeaveGoBack(DataTable dt, string strCaseStatusNum, out string strErrMsg) { return State(dt, "UserLeaveGoBack", null, out strErrMsg); }
         [WebMethod]
-        public int CensorHNUserLeaveData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg); }
+        public int CensorHNUserLeaveData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg, strCensorUserID); }
         [WebMethod]
         public string CheckUserRepeat(string strUserName, string strIDCard, string strCorpName, out string strErrMsg) { strErrMsg = ""; return First("SELECT CorpName FROM " + Table + " WHERE IDCard = @p0 AND coalesce(CorpName, '') <> @p1", strIDCard, strCorpName); }
         [WebMethod]
-        public int CensorHNCreditInfoData(string strTableName, DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCaseAdvice, out strErrMsg); }
+        public int CensorHNCreditInfoData(string strTableName, DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, iType.ToString(), strCaseAdvice, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
         public int CityReportHNCreditInfoData(string strTableName, DataTable dt, out string strErrMsg) { return State(dt, "CityReport", null, out strErrMsg); }
         [WebMethod]

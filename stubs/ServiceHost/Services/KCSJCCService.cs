@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Web.Services;
+using System.Xml;
+using System.Xml.Linq;
 
 namespace ServiceHost.Services
 {
@@ -46,14 +48,20 @@ namespace ServiceHost.Services
             return true;
         }
 
-        /// <summary>The check before the local firm software submits: no ID card may stand filed by two firms.</summary>
+        /// <summary>The check before the local firm software submits its package (strXML): iRegCode is 1 when it is a
+        /// package (an element with its PackageSn), iAptechUser 1 when no person it carries (an element's IDCard) stands
+        /// filed by a firm other than the package's (its CorpName).</summary>
         [WebMethod]
         public bool CheckUserInfoBeforeSubmit_LocalCompanySoft(string strXML, int iType, ref int iRegCode, ref int iAptechUser, ref string strErrMsg)
         {
-            DataTable dup = Db.Query("SELECT IDCard FROM CC_CasePerson GROUP BY IDCard HAVING COUNT(DISTINCT CorpName) > 1").Tables[0];
-            iRegCode = 1;
-            iAptechUser = dup.Rows.Count == 0 ? 1 : 0;
-            strErrMsg = dup.Rows.Count == 0 ? "" : "人员重复备案：" + string.Join("、", dup.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            XElement package = null;
+            try { package = XElement.Parse(strXML ?? ""); } catch (XmlException) { }
+            iRegCode = package != null && package.Attribute("PackageSn") != null ? 1 : 0;
+            if (iRegCode == 0) { strErrMsg = "数据包格式错误！"; return false; }
+            List<string> dup = package.DescendantsAndSelf().Select(e => (string)e.Attribute("IDCard")).Where(c => !string.IsNullOrEmpty(c)).Distinct()
+                .Where(c => Db.Query("SELECT ID FROM CC_CasePerson WHERE IDCard=@p0 AND coalesce(CorpName, '') <> @p1", c, (string)package.Attribute("CorpName") ?? "").Tables[0].Rows.Count > 0).ToList();
+            iAptechUser = dup.Count == 0 ? 1 : 0;
+            strErrMsg = dup.Count == 0 ? "" : "人员重复备案：" + string.Join("、", dup);
             return true;
         }
 

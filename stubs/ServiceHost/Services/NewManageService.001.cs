@@ -1,6 +1,7 @@
 // Stand-in for the certificate server's web service NewManageService (http://www.belralin.com.cn/), the methods that
 // 001's KCSJ.CertProxy and KCSJ.Common.CertPrint call, working on the server's tables (Database/001_CertServer.sql).
-// The caller's user and password come in strUserID/strLoginInfo; GetUserPrintlevel checks them.
+// The caller's user and password come in strUserID/strLoginInfo; GetUserPrintlevel checks them, also for the changes
+// of certificates and firm codes.
 using System;
 using System.Data;
 using System.Linq;
@@ -138,34 +139,35 @@ namespace ServiceHost.Services
         [SoapDocumentMethod(NmsNs + "IssueCertificateInfo", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool IssueCertificateInfo(string strUserID, string strLoginInfo, string strCertID, out string strErrMsg)
         {
-            return SetState(strUserID, "CertID", strCertID, 1, 2, "", out strErrMsg);
+            return SetState(strUserID, strLoginInfo, "CertID", strCertID, 1, 2, "", out strErrMsg);
         }
 
         [WebMethod]
         [SoapDocumentMethod(NmsNs + "CanceIssueCertificateInfo", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool CanceIssueCertificateInfo(string strUserID, string strLoginInfo, string strCertID, out string strErrMsg)
         {
-            return SetState(strUserID, "CertID", strCertID, 2, 1, "", out strErrMsg);
+            return SetState(strUserID, strLoginInfo, "CertID", strCertID, 2, 1, "", out strErrMsg);
         }
 
         [WebMethod]
         [SoapDocumentMethod(NmsNs + "LogoutCertificateInfo", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool LogoutCertificateInfo(string strUserID, string strLoginInfo, string strID, string strCertID, string strLogMark, out string strErrMsg)
         {
-            return SetState(strUserID, "ID", int.Parse(strID), 2, 3, strLogMark, out strErrMsg);
+            return SetState(strUserID, strLoginInfo, "ID", int.Parse(strID), 2, 3, strLogMark, out strErrMsg);
         }
 
         [WebMethod]
         [SoapDocumentMethod(NmsNs + "CancelLogoutCertificateInfo", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool CancelLogoutCertificateInfo(string strUserID, string strLoginInfo, string strID, string strCertID, out string strErrMsg)
         {
-            return SetState(strUserID, "ID", int.Parse(strID), 3, 2, "", out strErrMsg);
+            return SetState(strUserID, strLoginInfo, "ID", int.Parse(strID), 3, 2, "", out strErrMsg);
         }
 
         [WebMethod]
         [SoapDocumentMethod(NmsNs + "ExtendCertUsefulLife", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool ExtendCertUsefulLife(string strUserID, string strLoginInfo, string strCertNum, string strCertID, string strDate, out string strErrMsg)
         {
+            if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return false;
             return Found(Db.Execute("UPDATE tbCertificateInfo SET EndDate=@p0 WHERE ID=@p1", DateTime.Parse(strDate), int.Parse(strCertNum)) > 0, out strErrMsg);
         }
 
@@ -173,6 +175,7 @@ namespace ServiceHost.Services
         [SoapDocumentMethod(NmsNs + "DeleteCertInfo", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool DeleteCertInfo(string strUserID, string strLoginInfo, string strCertTypeNum, string strCorpCode, string strCertID, string strCorpName, out string strErrMsg)
         {
+            if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return false;
             return Found(Db.Execute("DELETE FROM tbCertificateInfo WHERE CertID=@p0 AND CorpID IN (SELECT CorpID FROM tbCaseCorpBasicInfo WHERE CorpCode=@p1 AND CorpName=@p2)",
                 strCertID, strCorpCode, strCorpName) > 0, out strErrMsg);
         }
@@ -189,6 +192,7 @@ namespace ServiceHost.Services
         [SoapDocumentMethod(NmsNs + "ModifyCorpCode", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool ModifyCorpCode(string strUserID, string strLoginInfo, string strOldCorpCode, string strCorpCode, out string strErrMsg)
         {
+            if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return false;
             return Found(Db.Execute("UPDATE tbCaseCorpBasicInfo SET CorpCode=@p0 WHERE CorpCode=@p1", strCorpCode, strOldCorpCode) > 0, out strErrMsg);
         }
 
@@ -201,9 +205,10 @@ namespace ServiceHost.Services
             return Db.Query("SELECT * FROM tbCertificateInfo WHERE CertID=@p0 OR ID=@p0", strCertNum);
         }
 
-        /// <summary>Moves a certificate from one state to the next and logs it; other states are refused.</summary>
-        private static bool SetState(string user, string key, object value, int from, int to, string mark, out string strErrMsg)
+        /// <summary>Moves a certificate from one state to the next and logs it, for a user whose login matches; other states are refused.</summary>
+        private bool SetState(string user, string login, string key, object value, int from, int to, string mark, out string strErrMsg)
         {
+            if (GetUserPrintlevel(user, login, out strErrMsg) < 0) return false;
             DataTable dt = Db.Query("SELECT ID, CertStateID FROM tbCertificateInfo WHERE " + key + "=@p0", value).Tables[0];
             if (!Found(dt.Rows.Count > 0, out strErrMsg)) return false;
             if (dt.Rows[0]["CertStateID"].ToString() != from.ToString())

@@ -93,26 +93,27 @@ namespace ServiceHost.Services
             return Pack(Db.Query("SELECT Image AS " + column + " FROM OL_Image WHERE ID = @p0", key), out strErrMsg);
         }
 
-        /// <summary>Review, report or return: the records named by the rows' ID take the new state and advice.</summary>
-        protected int State(DataTable dt, string state, string advice, out string strErrMsg)
+        /// <summary>Review, report or return: the records named by the rows' ID take the new state and advice (and a
+        /// review who reviewed, as "reviewer|role", in Content).</summary>
+        protected int State(DataTable dt, string state, string advice, out string strErrMsg, string reviewer = null)
         {
             strErrMsg = "";
             int n = 0;
             foreach (DataRow row in dt.Rows)
-                n += SetState(row["ID"].ToString(), state, advice);
+                n += SetState(row["ID"].ToString(), state, advice, reviewer);
             return n;
         }
 
-        protected int State(DataTable dt, string state, string advice, out DataTable outdt, out string strErrMsg)
+        protected int State(DataTable dt, string state, string advice, out DataTable outdt, out string strErrMsg, string reviewer = null)
         {
-            int n = State(dt, state, advice, out strErrMsg);
+            int n = State(dt, state, advice, out strErrMsg, reviewer);
             outdt = dt.Rows.Count == 0 ? dt.Clone() : Rows(dt.Rows[0]["ID"].ToString()).Tables[0];
             return n;
         }
 
-        protected int SetState(string key, string state, string advice)
+        protected int SetState(string key, string state, string advice, string reviewer = null)
         {
-            return Db.Execute("UPDATE " + Table + " SET State = @p0, Advice = coalesce(@p1, Advice), UpdateDate = @p2 WHERE ID = @p3 OR CorpID = @p3", state, advice, DateTime.Now, key);
+            return Db.Execute("UPDATE " + Table + " SET State = @p0, Advice = coalesce(@p1, Advice), UpdateDate = @p2, Content = coalesce(@p4, Content) WHERE ID = @p3 OR CorpID = @p3", state, advice, DateTime.Now, key, reviewer);
         }
 
         /// <summary>Save: each row replaces the record with its ID (a new ID where it has none), in the columns the table has.</summary>
@@ -214,6 +215,17 @@ namespace ServiceHost.Services
         {
             strErrMsg = "";
             return Db.Execute("DELETE FROM " + Table + " WHERE ID = @p0", key.ToString()) > 0;
+        }
+
+        /// <summary>Delete of the records that the rows of a (packed) DataSet name by their ID; false when none was there.</summary>
+        protected bool Delete(DataSet ds, out string strErrMsg)
+        {
+            int n = 0;
+            foreach (DataTable dt in ds.Tables)
+                foreach (DataRow row in dt.Rows)
+                    n += Delete(row["ID"], out strErrMsg) ? 1 : 0;
+            strErrMsg = n > 0 ? "" : "没有可删除的记录！";
+            return n > 0;
         }
     }
 }
