@@ -61,6 +61,16 @@ namespace Tests.WelnoRio
                 Assert.False(bridge.AutoActivateProduct(ds, out strErrMsg));
                 Assert.Equal("", bridge.ReadRegInfo());
                 Assert.Equal(-1, bridge.TestIsViald("1", "1234-5678-9012-3456", "1", out strErrMsg));
+
+                // A client never activated gets no platform messages, not even those addressed to an empty code.
+                global::ServiceHost.Db.Execute("insert into tbP2pMessageManage(ID,RecvRegCode,Title,IsReceive) values(@p0,'','平台通知',0)", new Random().Next(1000, int.MaxValue));
+                QEIDownLoadDataState state = new QEIDownLoadDataState();
+                Assert.True(ml.ReadRecvMessageDataForServer(state, out strErrMsg), strErrMsg);
+                WaitEnd(state);
+                Assert.False(state.Result);
+                Assert.Equal("产品未激活！", state.ErrMsg);
+                int nPageIndex = 1, nRecordSetCount = 0, nPageCount = 0;
+                Assert.Empty(ml.ReadRecvMessageDataTable("", "", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg).Rows);
             }
         }
 

@@ -1,7 +1,7 @@
 // Stand-in for the information service platform's ClientService (the platform's server can't be had): the web methods
 // that 005 WelnoRio calls and that its jobs need, on the central database. The SOAP header carries the caller's
-// registration code (Password), which is its mailbox. Activation and the licence check are a licence server: they
-// always refuse.
+// registration code (Password), which is its mailbox; the calls that need it answer "产品未激活！" to a caller without
+// one. Activation and the licence check are a licence server: they always refuse.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -25,6 +25,16 @@ namespace ServiceHost.Platform
         private string RegCode
         {
             get { return AuthenticationHeaderValue == null ? "" : AuthenticationHeaderValue.Password ?? ""; }
+        }
+
+        /// <summary>
+        /// Whether the caller was activated (it has a registration code); a call that needs the registration answers
+        /// "产品未激活！" otherwise.
+        /// </summary>
+        private bool Activated(out string strErrMsg)
+        {
+            strErrMsg = RegCode == "" ? "产品未激活！" : "";
+            return RegCode != "";
         }
 
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
@@ -94,7 +104,8 @@ namespace ServiceHost.Platform
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
         public byte[] ReadRegisterInfo(out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!Activated(out strErrMsg))
+                return null;
             string strUserType = AuthenticationHeaderValue == null ? "" : AuthenticationHeaderValue.UserName;
             string strTable = strUserType == "2" ? "tbP2pManageDepartInfo" : strUserType == "3" ? "tbP2pCorpPeopleInfo" : "tbP2pCorpBasicInfo";
             DataSet ds = Db.Query("select i.*,r.BeginDate,r.EndDate,r.ShortMsgCount,r.ConsumeShortMsgCount,r.HPhoneCount from " + strTable
@@ -184,9 +195,11 @@ namespace ServiceHost.Platform
         private bool Quotas(out string strBeginDate, out string strEndDate, out string strBeginDate2, out string strEndDate2, out string strHPhoneCount, out string strErrMsg)
         {
             DataTable reg = Db.Query("select BeginDate,EndDate,ShortMsgCount,ConsumeShortMsgCount,HPhoneCount from tbP2pRegInfo where RegCode=@p0", RegCode).Tables[0];
-            strBeginDate = strEndDate = strBeginDate2 = strEndDate2 = strErrMsg = "";
+            strBeginDate = strEndDate = strBeginDate2 = strEndDate2 = "";
             strHPhoneCount = "0";
-            if (RegCode == "" || reg.Rows.Count == 0)
+            if (!Activated(out strErrMsg))
+                return false;
+            if (reg.Rows.Count == 0)
             {
                 strErrMsg = "注册码无效！";
                 return false;
@@ -219,7 +232,8 @@ namespace ServiceHost.Platform
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
         public string GetPhoneListInfoByMsgNum(string strUserType, string strMsgNum, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!Activated(out strErrMsg))
+                return "";
             DataTable dt = Db.Query("select PhoneList from tbP2pSubscribeManage where RegCode=@p0 and MsgNum=@p1", RegCode, strMsgNum).Tables[0];
             return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
         }
@@ -230,7 +244,8 @@ namespace ServiceHost.Platform
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
         public bool UpdatetbP2pSubscribeManageInfo(string strUserType, DataSet ds, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!Activated(out strErrMsg))
+                return false;
             Db.Execute("delete from tbP2pSubscribeManage where RegCode=@p0", RegCode);
             foreach (DataRow dr in ds.Tables[0].Rows)
                 Db.Execute("insert into tbP2pSubscribeManage(RegCode,MsgNum,PhoneList) values(@p0,@p1,@p2)", RegCode, dr["MsgNum"], dr["PhoneList"]);
@@ -313,7 +328,8 @@ namespace ServiceHost.Platform
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
         public byte[] GetReceiveMessageManageDataSet2(string strMsgIDList, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!Activated(out strErrMsg))
+                return null;
             HashSet<string> have = new HashSet<string>((strMsgIDList ?? "").Split(','));
             DataSet ds = Db.Query("select ID,Title,Mark,SendUserName,SendDate,AffixName from tbP2pMessageManage where RecvRegCode=@p0", RegCode);
             DataTable dt = ds.Tables[0];
@@ -329,7 +345,8 @@ namespace ServiceHost.Platform
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
         public bool UpdateReceiveMessageStatus(string strLists, string strUserName, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!Activated(out strErrMsg))
+                return false;
             foreach (string id in strLists.Split(','))
                 Db.Execute("update tbP2pMessageManage set IsReceive=1, ReceiveDate=@p0 where ID=@p1 and RecvRegCode=@p2", DateTime.Now, int.Parse(id), RegCode);
             return true;
@@ -342,12 +359,8 @@ namespace ServiceHost.Platform
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
         public bool SendMessage2(string strUserType, string strCorpType, string strRecvFilter, string strFilter, string strGroupNo, string strSignName, string strHPhoneMark, string strMark, string strUserID, string strUserName, int IsHandShortMessage, int IsMsg, int IsColorMsg, string strFileName, byte[] buf, out string strErrMsg)
         {
-            strErrMsg = "";
-            if (RegCode == "")
-            {
-                strErrMsg = "产品未激活！";
+            if (!Activated(out strErrMsg))
                 return false;
-            }
             string strTitle = strMark.Split('\n')[0].Trim();
             if (strTitle.Length > 50)
                 strTitle = strTitle.Substring(0, 50);
@@ -380,7 +393,8 @@ namespace ServiceHost.Platform
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
         public byte[] GetSendMessageManageDataSet(string strUserType, string strReceiveType, string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!Activated(out strErrMsg))
+                return null;
             DataTable dt = Db.Query("select * from tbP2pSendMessageManage where SendRegCode=@p0 order by ID desc", RegCode).Tables[0];
             dt.TableName = "tbP2pSendMessageManage";
             return MessageInfoService.Page(dt, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, ref strErrMsg);
@@ -392,7 +406,8 @@ namespace ServiceHost.Platform
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
         public byte[] GetSendMessageDetailsManageDataSet(string strSendMessageID, string strReceiveType, string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!Activated(out strErrMsg))
+                return null;
             DataTable dt = Db.Query("select m.ID,m.RecvRegCode,r.CorpName,m.IsReceive,m.ReceiveDate from tbP2pMessageManage m left join tbP2pRegInfo r on r.RegCode=m.RecvRegCode where m.SendMessageID=@p0 and m.SendRegCode=@p1 order by m.ID",
                 int.Parse(strSendMessageID), RegCode).Tables[0];
             dt.TableName = "tbP2pMessageManage";
@@ -426,12 +441,8 @@ namespace ServiceHost.Platform
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
         public bool SendHPhoneMessageInfo(DataSet ds, string strSequenceID, string strUserType, string strUserID, string strUserName, string strHPhoneMark, string IsPlanSend, string strPlanDate, out string strErrMsg)
         {
-            strErrMsg = "";
-            if (RegCode == "")
-            {
-                strErrMsg = "产品未激活！";
+            if (!Activated(out strErrMsg))
                 return false;
-            }
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 object id = Db.Query("select max(ID) from tbP2pHPhoneMessage").Tables[0].Rows[0][0];
@@ -448,7 +459,8 @@ namespace ServiceHost.Platform
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]
         public byte[] GetSendShortMessageStatus(string strSequenceIDs, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!Activated(out strErrMsg))
+                return null;
             DataSet ds = Db.Query("select SequenceID,HPhone,Status,SendDate from tbP2pHPhoneMessage where RegCode=@p0", RegCode);
             HashSet<string> ids = new HashSet<string>(strSequenceIDs.Split(',').Select(s => s.Trim().Trim('\'')));
             foreach (DataRow dr in ds.Tables[0].Select().Where(r => !ids.Contains(r["SequenceID"].ToString())))
