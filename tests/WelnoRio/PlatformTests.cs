@@ -108,6 +108,27 @@ namespace Tests.WelnoRio
             }
         }
 
+        /// <summary>The main window's status bar shows the unread count once the receive that the login starts ends.</summary>
+        [Fact]
+        public void StatusBarShowsTheUnreadCountOnceTheReceiveEnds()
+        {
+            global::ServiceHost.Host host;
+            string strRegCode;
+            MainLogic ml = LoginWithPlatform(out host, out strRegCode);
+            using (host)
+            using (MainForm form = new MainForm())
+            {
+                global::ServiceHost.Db.Execute("insert into tbP2pMessageManage(ID,RecvRegCode,Title,IsReceive) values(@p0,@p1,'平台通知',0)", new Random().Next(1000, int.MaxValue), strRegCode);
+                System.Windows.Forms.ToolStripItem label = form.Controls.OfType<System.Windows.Forms.StatusStrip>().Single().Items[0];
+                Assert.Equal("未读消息：0", label.Text);
+                new OutBridge().RecvMyMessageAsync();
+                Stopwatch sw = Stopwatch.StartNew();
+                while (label.Text == "未读消息：0" && sw.Elapsed.TotalSeconds < 20)
+                    System.Windows.Forms.Application.DoEvents();
+                Assert.Equal("未读消息：1", label.Text);
+            }
+        }
+
         [Fact]
         public void HandsetMessagesAreQueuedAndTheirStateIsFetched()
         {

@@ -428,6 +428,8 @@ namespace WelnoRio.OperationLogic
                 tempQEIDownLoadDataState.SetDUpdateText("消息接收结束！\r\n");
                 tempQEIDownLoadDataState.IsEnd = true;
                 tempQEIDownLoadDataState.Result = result;
+                if (toolStripLabel1 != null)
+                    toolStripLabel1.Text = string.Format("未读消息：{0}", m_UserInfo.MessageCount);
             }
         }
         #endregion
