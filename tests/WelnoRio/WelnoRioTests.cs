@@ -120,6 +120,42 @@ namespace Tests.WelnoRio
             }
         }
 
+        /// <summary>注册信息 from the main window's menu: the firm typed into the grid, Enter, 保存 (the server refuses: not
+        /// activated) keeps the firm's row only.</summary>
+        [Fact]
+        public void RegistrationScreenSavesTheFirmsRowOnly()
+        {
+            string strDir, strErrMsg;
+            MainLogic ml = Login("1", out strDir);
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                Control item = Tests.ValneRa.DynamicCheckTests.All(form).Single(c => c.GetType().Name == "ToolBoxItem" && c.Text == "注册信息");
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(item, new object[] { EventArgs.Empty });
+                DataGridView grid = Tests.ValneRa.DynamicCheckTests.All(form).OfType<DataGridView>().Single();
+                foreach (string[] cell in new[] { new[] { "CorpName", "测试企业A" }, new[] { "CorpCode", "C001" } })
+                {
+                    grid.CurrentCell = grid[cell[0], 0];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = cell[1];
+                }
+                typeof(DataGridView).GetMethod("ProcessDataGridViewKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Enter) });
+                using (Tests.ValneRa.DynamicCheckTests.CloseBoxes("提示"))
+                    Tests.ValneRa.DynamicCheckTests.All(form).OfType<ToolStrip>().Single(t => !(t is StatusStrip)).Items[0].PerformClick();
+            }
+            Assert.True(ml.CurrentUserInfo.InitConnection(out strErrMsg), strErrMsg);
+            using (BelralinCommand cmd = ml.CurrentUserInfo.CreateCommand())
+            {
+                cmd.CommandText = "select CorpName, CorpCode, count(*) from tbP2pCorpBasicInfo";
+                using (BelralinDataReader dr = cmd.ExecuteReader())
+                {
+                    Assert.True(dr.Read());
+                    Assert.Equal("测试企业A|C001|1", dr["CorpName"] + "|" + dr["CorpCode"] + "|" + dr["count(*)"]);
+                }
+            }
+            ml.CurrentUserInfo.CloseConnection();
+        }
+
         [Fact]
         public void RegistrationIsKeptLocallyAndNeedsActivationForTheServer()
         {

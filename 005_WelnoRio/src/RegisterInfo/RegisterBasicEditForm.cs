@@ -20,6 +20,8 @@ namespace WelnoRio.RegisterInfo
             m_TableName = strTableName;
             Text = "注册信息";
             dataGridView1.Dock = DockStyle.Fill;
+            // One registration: the grid edits the row that InitDataShow gives it and adds none.
+            dataGridView1.AllowUserToAddRows = false;
             ToolStrip toolStrip1 = new ToolStrip();
             toolStrip1.Items.Add("保存", null, delegate(object sender, EventArgs e) { Save(); });
             Controls.AddRange(new Control[] { dataGridView1, toolStrip1 });
