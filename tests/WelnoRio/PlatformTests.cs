@@ -61,6 +61,16 @@ namespace Tests.WelnoRio
                 Assert.False(bridge.AutoActivateProduct(ds, out strErrMsg));
                 Assert.Equal("", bridge.ReadRegInfo());
                 Assert.Equal(-1, bridge.TestIsViald("1", "1234-5678-9012-3456", "1", out strErrMsg));
+
+                // A client never activated gets no platform messages, not even those addressed to an empty code.
+                global::ServiceHost.Db.Execute("insert into tbP2pMessageManage(ID,RecvRegCode,Title,IsReceive) values(@p0,'','平台通知',0)", new Random().Next(1000, int.MaxValue));
+                QEIDownLoadDataState state = new QEIDownLoadDataState();
+                Assert.True(ml.ReadRecvMessageDataForServer(state, out strErrMsg), strErrMsg);
+                WaitEnd(state);
+                Assert.False(state.Result);
+                Assert.Equal("产品未激活！", state.ErrMsg);
+                int nPageIndex = 1, nRecordSetCount = 0, nPageCount = 0;
+                Assert.Empty(ml.ReadRecvMessageDataTable("", "", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg).Rows);
             }
         }
 
@@ -95,6 +105,27 @@ namespace Tests.WelnoRio
                 DataRow sent = Assert.Single(ml.GetSendMessageManageDataSet("", "", "", 10, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg).Tables[0].Rows.Cast<DataRow>());
                 DataTable receivers = ml.GetSendMessageDetailsManageDataSet(sent["ID"].ToString(), "", "", "", 1000, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg).Tables[0];
                 Assert.Equal(1, Convert.ToInt32(receivers.Select("RecvRegCode='" + strReceiver + "'")[0]["IsReceive"]));
+            }
+        }
+
+        /// <summary>The main window's status bar shows the unread count once the receive that the login starts ends.</summary>
+        [Fact]
+        public void StatusBarShowsTheUnreadCountOnceTheReceiveEnds()
+        {
+            global::ServiceHost.Host host;
+            string strRegCode;
+            MainLogic ml = LoginWithPlatform(out host, out strRegCode);
+            using (host)
+            using (MainForm form = new MainForm())
+            {
+                global::ServiceHost.Db.Execute("insert into tbP2pMessageManage(ID,RecvRegCode,Title,IsReceive) values(@p0,@p1,'平台通知',0)", new Random().Next(1000, int.MaxValue), strRegCode);
+                System.Windows.Forms.ToolStripItem label = form.Controls.OfType<System.Windows.Forms.StatusStrip>().Single().Items[0];
+                Assert.Equal("未读消息：0", label.Text);
+                new OutBridge().RecvMyMessageAsync();
+                Stopwatch sw = Stopwatch.StartNew();
+                while (label.Text == "未读消息：0" && sw.Elapsed.TotalSeconds < 20)
+                    System.Windows.Forms.Application.DoEvents();
+                Assert.Equal("未读消息：1", label.Text);
             }
         }
 
