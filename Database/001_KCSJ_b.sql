@@ -66,7 +66,7 @@ CREATE TABLE tbOldMICorpBasicInfo (
     StateNum varchar(10) NULL,
     OwnerCity varchar(20) NULL
 );
-CREATE TABLE tbOldMICorpCertInfo (CorpID varchar(50) NULL, CertCode varchar(50) NULL);
+CREATE TABLE tbOldMICorpCertInfo (CorpID varchar(50) NULL, FullCorpCode varchar(20) NULL, CertCode varchar(50) NULL);
 
 -- The query lists' dictionaries: trades, application and acceptance states, acceptance batches.
 INSERT INTO tbTradeTypeDic VALUES (901, '工程勘察综合类');
