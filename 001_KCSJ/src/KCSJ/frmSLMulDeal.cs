@@ -57,13 +57,8 @@ namespace KCSJ
             _Row = row;
             ((DataView)grid.DataSource).Table.ImportRow(row);
             Controls[1].Text = "打印";
-        }
-
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            if (DialogResult == DialogResult.OK)
-                PrintedFile = Print(_Row);
-            base.OnFormClosing(e);
+            // A child of the main window, not a dialog: 打印 writes the receipt at once.
+            Controls[1].Click += (s, e) => PrintedFile = Print(_Row);
         }
 
         internal static string Print(DataRow row)
