@@ -218,7 +218,7 @@ namespace KCSJ
                         // other than 200 or 300 is sent with an empty type name. A missing
                         // CertPrint object throws and lands in the catch.
                         bool isSucess = (EcaPublic.GetObject("CertPrint") as CertPrint).DeleteCertificateInfo(
-                            strCertificateType, strFullCorpCode, strCorpCode, strCertCode, out strHasSignCertXML);
+                            strCertificateType, strCorpCode, strCertCode, dr["CorpName"].ToString(), out strHasSignCertXML);
                         if (!isSucess)
                         {
                             // When the service explains the failure, its text is shown as is.
