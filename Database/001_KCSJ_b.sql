@@ -187,3 +187,11 @@ ALTER TABLE tbCorpCertInfoNew ADD Memo nvarchar(1000) NULL;
 ALTER TABLE tbCorpCertInfoNew ADD IsPublic int NULL;
 -- 资质证书 (frmNewCertManageList): the copy count that the list copies from the certificate server and its editor asks for.
 ALTER TABLE tbCaseCorpCertInfo ADD CopyNumber int NULL;
+-- The on-site review sheet (frmcropcheck) of an expert's opinion: the application's firm (capital, technical head) and
+-- range, which the sheet fills before a review is stored.
+ALTER TABLE tbAptitudeBasicInfo ADD RegPrin decimal(18,4) NULL;
+ALTER TABLE tbAptitudeBasicInfo ADD TechMan nvarchar(50) NULL;
+ALTER TABLE tbAptitudeBasicInfo ADD ProTitle nvarchar(50) NULL;
+ALTER TABLE tbAptitudeBasicInfo ADD JobSeniority nvarchar(50) NULL;
+ALTER TABLE tbAptitudeBasicInfo ADD Degree nvarchar(50) NULL;
+ALTER TABLE tbAptitude ADD AppArea nvarchar(200) NULL;

@@ -7,7 +7,8 @@ using EcaClientCSFramework;
 
 namespace KCSJ
 {
-    /// <summary>Assigns an expert to the checked applications: one tbAptitudeExperCensor row each, in the user's
+    /// <summary>Assigns an expert to the checked applications: one tbAptitudeExperCensor row each (the firm, trade,
+    /// level and kind of the application, which the opinions list and the review sheet read), in the user's
     /// department.</summary>
     public class frmAssignExpert : Form
     {
@@ -38,8 +39,9 @@ namespace KCSJ
             }
             Dictionary<string, string> userAttr = _ecaPublic.GetObject("UserAttr") as Dictionary<string, string>;
             foreach (DataRow dr in _dt.Rows)
-                _ecaPublic.Database.ExecuteNonQuery("insert into tbAptitudeExperCensor(AptitudeExperCensor,AptitudeNum,ExpertName,ManageDepNum) values(@id,@n,@e,@d)",
-                    new[] { new SqlParameter("@id", Guid.NewGuid().ToString()), new SqlParameter("@n", dr["AptitudeNum"]),
+                _ecaPublic.Database.ExecuteNonQuery("insert into tbAptitudeExperCensor(AptitudeExperCensor,AptitudeNum,FullCorpCode,TradeTypeNum,ApLevel,ApTypeNum,ExpertName,ManageDepNum) values(@id,@n,@f,@t,@l,@a,@e,@d)",
+                    new[] { new SqlParameter("@id", Guid.NewGuid().ToString()), new SqlParameter("@n", dr["AptitudeNum"]), new SqlParameter("@f", dr["FullCorpCode"]),
+                        new SqlParameter("@t", dr["Trade"]), new SqlParameter("@l", dr["AppLevel"]), new SqlParameter("@a", dr["ATypeNum"]),
                         new SqlParameter("@e", txtExpert.Text.Trim()), new SqlParameter("@d", userAttr["MANAGEDEPNUM"]) });
             DialogResult = DialogResult.OK;
         }
