@@ -121,7 +121,8 @@ CREATE TABLE tbCaseUserInfo (
     CaseStatusNum int NULL,
     CaseDate datetime NULL,
     CityCensorID int NULL,
-    ProvinceCensorID int NULL
+    ProvinceCensorID int NULL,
+    Picture image NULL
 );
 CREATE TABLE tbCaseYTH_Project (
     CorpID int NULL,
