@@ -4,7 +4,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using EcaClientCSFramework;
+using EcaClientCSFramework.CSForm;
 using EcaFramework.EcaModel;
 using RALVAZA.Tools.ECAExcept;
 using Xunit;
@@ -26,6 +29,12 @@ namespace Tests.Framework
                 "<add key='EcaSysDBConnStr' value='Data Source=" + db + "'/>" +
                 "<add key='WebSrvUrl' value='http://127.0.0.1:8090/'/><add key='NEEDSECRETKEY' value='1'/></appSettings></configuration>");
             return file;
+        }
+
+        /// <summary>Clicks the list's toolbar button of that name, as the user does.</summary>
+        internal static void Press(frmList list, string button)
+        {
+            ((ToolStrip)typeof(frmList).GetField("toolStrip1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).Items[button].PerformClick();
         }
 
         internal static IECAPublic Open()
