@@ -87,6 +87,10 @@ namespace DevExpress.XtraGrid
             var props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             if (props != null && view.Columns.Count == 0) view.Columns.AddRange(props.Cast<PropertyDescriptor>()
                 .Select((p, i) => new GridColumn { FieldName = p.Name, Caption = p.Name, Name = "col" + p.Name, VisibleIndex = i }).ToArray());
+            // The current cell leaves while its row still exists (a ticked check box keeps its row in edit, and Mono's
+            // grid, clearing its columns, would leave that cell after the new rows are bound).
+            Grid.EndEdit();
+            Grid.CurrentCell = null;
             Grid.Columns.Clear();
             Grid.AutoSizeColumnsMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             foreach (var c in view.VisibleColumns)
