@@ -69,7 +69,8 @@ CREATE TABLE SLB_tb_CorpSQInfo (
     CensorMan nvarchar(50) NULL,
     CensorDate datetime NULL,
     BGRemarks nvarchar(500) NULL,
-    BGContent nvarchar(2000) NULL
+    BGContent nvarchar(2000) NULL,
+    ZBType int NULL
 )
 CREATE TABLE SLB_tb_SBCorpBaseInfo (
     Row_GUID nvarchar(50) NOT NULL PRIMARY KEY,

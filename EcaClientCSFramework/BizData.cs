@@ -42,11 +42,14 @@ namespace EcaClientCSFramework
             set { _filter = value; _data = null; }
         }
 
+        /// <summary>The values of the @names that Filter holds (a list's query), passed with the query as parameters.</summary>
+        public List<SqlParameter> FilterValues { get; } = new List<SqlParameter>();
+
         /// <summary>The rows (table 0), read at first use: the type's Sql (or Table) under the type's filter, its node's
-        /// filter and Filter.</summary>
+        /// filter and Filter (with FilterValues).</summary>
         public DataSet Data
         {
-            get { return _data ?? (_data = _public.Database.ExecuteSql(SelectSql())); }
+            get { return _data ?? (_data = _public.Database.ExecuteSql(SelectSql(), FilterValues.ToArray())); }
         }
 
         public void Refresh() { _data = null; }

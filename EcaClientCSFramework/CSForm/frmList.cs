@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -32,6 +34,7 @@ namespace EcaClientCSFramework.CSForm
         protected GridControl grdList = new GridControl { Name = "grdList", Dock = DockStyle.Fill };
         protected GridView grdView = new GridView { Name = "grdView" };
         protected ucPageNav ucPageNav = new ucPageNav { Name = "ucPageNav", Dock = DockStyle.Bottom };
+        private DataSet _shown;
 
         public frmList()
         {
@@ -109,10 +112,18 @@ namespace EcaClientCSFramework.CSForm
                 .Select(f => new OrderColInfo { FieldName = f.Trim() }).ToList();
         }
 
-        /// <summary>The condition of a query combo box: its field equal to the chosen value.</summary>
+        /// <summary>The condition of a query combo box: its field equal to the chosen value (a parameter).</summary>
         protected virtual string GetComboBoxFilter(ComboBox box)
         {
-            return ((QueryColInfo)box.Tag).FieldName + "='" + box.SelectedValue.ToString().Replace("'", "''") + "'";
+            return ((QueryColInfo)box.Tag).FieldName + "=" + QueryValue(box.SelectedValue);
+        }
+
+        /// <summary>A value of the query in progress: a parameter @qN of the rows' query, its name in the condition.</summary>
+        private string QueryValue(object value)
+        {
+            List<SqlParameter> values = ((BizData)BizData).FilterValues;
+            values.Add(new SqlParameter("@q" + values.Count, value));
+            return "@q" + (values.Count - 1);
         }
 
         /// <summary>One label and control (qryControl_FIELD: a combo box over the lookup table, else a text box) per query
@@ -144,17 +155,21 @@ namespace EcaClientCSFramework.CSForm
             pnlQuery.Height = _queryFields.GetPreferredSize(new Size(Width, 0)).Height + 30;
         }
 
-        /// <summary>Shows the rows that meet BizTypeFilter and every filled query control.</summary>
+        /// <summary>The characters that a like pattern reads as wildcards (and its escape '!'), taken as typed.</summary>
+        private static readonly Regex LikeText = new Regex(@"[%_\[!]");
+
+        /// <summary>Shows the rows that meet BizTypeFilter and every filled query control (its values as parameters).</summary>
         protected void Query()
         {
             var conds = new List<string> { BizTypeFilter };
+            ((BizData)BizData).FilterValues.Clear();
             foreach (Control c in _queryFields.Controls)
             {
                 var q = c.Tag as QueryColInfo;
                 if (q == null) continue;
                 var box = c as ComboBox;
                 if (box != null && box.SelectedIndex >= 0 && box.SelectedValue != null) conds.Add(GetComboBoxFilter(box));
-                else if (box == null && c.Text.Trim() != "") conds.Add(q.FieldName + " like '%" + c.Text.Trim().Replace("'", "''") + "%'");
+                else if (box == null && c.Text.Trim() != "") conds.Add(q.FieldName + " like " + QueryValue("%" + LikeText.Replace(c.Text.Trim(), "!$0") + "%") + " escape '!'");
             }
             BizData.Filter = string.Join(" and ", conds.Where(f => !string.IsNullOrEmpty(f)).Select(f => "(" + f + ")"));
             RefreshData();
@@ -170,13 +185,16 @@ namespace EcaClientCSFramework.CSForm
                 if (order != bizType.OrderBy) { bizType.OrderBy = order == "" ? null : order; ((BizData)BizData).Refresh(); }
             }
             ListTools.EnsureCheck(BizData, IsUseCheck);
-            DataSet ds = GridDataSource;
+            DataSet ds = _shown = GridDataSource;
             grdList.DataSource = ds.Tables[0].DefaultView;
             ucPageNav.RecordCount = ds.Tables[0].Rows.Count;
         }
 
+        /// <summary>Reads the rows again. The DataSet that GridDataSource gave loses its tables first: a screen that keeps
+        /// it builds it anew when it is null or has no tables, so the grid and the handlers see the new rows.</summary>
         protected virtual void RefreshData()
         {
+            if (_shown != null) _shown.Tables.Clear();
             ((BizData)BizData).Refresh();
             InitFormBizDataList();
         }

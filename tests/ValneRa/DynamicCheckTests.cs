@@ -47,7 +47,7 @@ namespace Tests.ValneRa
             public void Dispose() { Stop = true; Thread.Join(); }
         }
 
-        static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        internal static System.Collections.Generic.IEnumerable<Control> All(Control c)
         {
             foreach (Control x in c.Controls) { yield return x; foreach (Control y in All(x)) yield return y; }
         }

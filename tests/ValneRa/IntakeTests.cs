@@ -29,6 +29,16 @@ namespace Tests.ValneRa
         }
     
 
+        /// <summary>The intake list of the navigation node, opened from the main window, and its grid.</summary>
+        static frmAcceptList OpenList(EcaClientCSFramework.Startup.frmMain main, string nav, out DevExpress.XtraGrid.Views.Grid.GridView view)
+        {
+            var node = EcaClientCSFramework.ModelStore.GetNavigation().SelectMany(n => n.Children).Single(n => n.BizNav.Name == nav);
+            var list = (frmAcceptList)main.OpenForm(node);
+            view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(EcaClientCSFramework.CSForm.frmList)
+                .GetField("grdView", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(list);
+            return list;
+        }
+
         [Fact]
         public void ReceiveFromTheListSetsTheProvinceState()
         {
@@ -40,10 +50,8 @@ namespace Tests.ValneRa
             main.Show();
             try
             {
-                var node = EcaClientCSFramework.ModelStore.GetNavigation().SelectMany(n => n.Children).Single(n => n.BizNav.Name == "资质申请接收");
-                var list = (frmAcceptList)main.OpenForm(node);
+                var list = OpenList(main, "资质申请接收", out var view);
                 var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-                var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(EcaClientCSFramework.CSForm.frmList).GetField("grdView", f).GetValue(list);
                 DataRow row = Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)).Single(r => r["Row_GUID"].ToString() == guid);
                 row["CheckAll"] = true;
                 using (DynamicCheckTests.CloseBoxes("提示"))
@@ -54,6 +62,73 @@ namespace Tests.ValneRa
             Assert.Equal("7:管理员", sq[0] + ":" + sq[1]);
         }
     
+
+        /// <summary>查看 on the two intake lists opens the focused application in the receive mode; 准予接收 (a new
+        /// application) and 不予接收 (a change) from there are stored, and the list no longer offers it.</summary>
+        [Fact]
+        public void ViewFromTheIntakeListsOpensTheReceiveModeWhoseDecisionIsStored()
+        {
+            var eca = DynamicCheckTests.Session();
+            eca.Login.LoadUser("admin");
+            var main = new EcaClientCSFramework.Startup.frmMain(eca);
+            main.Show();
+            var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            try
+            {
+                foreach (string[] a in new[] { new[] { "资质申请接收", "btnReceive_Click", "7" }, new[] { "资质变更接收", "btnNotReceive_Click", "8" } })
+                {
+                    DataSet ds = JSSLComm.GetNewData(a[0] == "资质变更接收");
+                    DataRow sq = ds.Tables["SLB_tb_CorpSQInfo"].Rows[0];
+                    string guid = sq["Row_GUID"].ToString();
+                    sq["CorpName"] = "查看设计院";
+                    sq["QMSDState"] = 1;
+                    sq["EISendDest"] = 1;
+                    sq["FullCorpCode"] = "1110000003";
+                    sq["zzlx"] = 2;
+                    Assert.Equal(0, JSSLComm.SaveData(ds));
+                    var list = OpenList(main, a[0], out var view);
+                    var grid = DynamicCheckTests.All(list).OfType<System.Windows.Forms.DataGridView>().First();
+                    grid.CurrentCell = grid.Rows[Enumerable.Range(0, view.RowCount).Single(i => view.GetDataRow(i)["Row_GUID"].ToString() == guid)].Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+                    using (DynamicCheckTests.CloseBoxes("提示"))
+                        typeof(frmAcceptList).GetMethod("btnView_Click", f).Invoke(list, new object[] { null, System.EventArgs.Empty });
+                    var detail = main.MdiChildren.OfType<frmAcceptCL>().Single(d => !d.IsDisposed);
+                    Assert.True(((System.Windows.Forms.ToolStripItem)typeof(frmAcceptCL).GetField("btnReceive", f).GetValue(detail)).Visible);
+                    using (DynamicCheckTests.CloseBoxes("提示"))
+                        typeof(frmAcceptCL).GetMethod(a[1], f).Invoke(detail, new object[] { null, System.EventArgs.Empty });
+                    Assert.True(detail.IsDisposed);
+                    DataRow stored = global::ServiceHost.Db.Query("SELECT QMSDState, ProvinceReceiveMan FROM SLB_tb_CorpSQInfo WHERE Row_GUID=@p0", guid).Tables[0].Rows[0];
+                    Assert.Equal(a[2] + ":管理员", stored[0] + ":" + stored[1]);
+                    Assert.DoesNotContain(Enumerable.Range(0, view.RowCount), i => view.GetDataRow(i)["Row_GUID"].ToString() == guid);
+                }
+            }
+            finally { main.Close(); }
+        }
+
+        /// <summary>The query box of a list takes a quote and a % as typed: it lists the applications whose names hold
+        /// the text, and no others.</summary>
+        [Fact]
+        public void QueryOfTheIntakeListTakesAQuoteAndAPercentAsTyped()
+        {
+            var eca = DynamicCheckTests.Session();
+            eca.Login.LoadUser("admin");
+            string mark = System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            foreach (string name in new[] { mark + "'甲设计院", mark + "50%乙设计院", mark + "50丙设计院" })
+                global::ServiceHost.Db.Execute("INSERT INTO SLB_tb_CorpSQInfo (Row_GUID, SQType, QMSDState, EISendDest, FullCorpCode, CorpName) VALUES (@p0, 20, 1, 1, '1110000004', @p1)",
+                    System.Guid.NewGuid().ToString("B"), name);
+            var main = new EcaClientCSFramework.Startup.frmMain(eca);
+            main.Show();
+            try
+            {
+                var list = OpenList(main, "资质申请接收", out var view);
+                foreach (string[] q in new[] { new[] { "'", "'甲设计院" }, new[] { "50%", "50%乙设计院" } })
+                {
+                    list.Controls.Find("QRYCONTROL_SLB_TB_CORPSQINFO.CORPNAME", true)[0].Text = mark + q[0];
+                    ((System.Windows.Forms.Button)list.Controls.Find("btnQuery", true)[0]).PerformClick();
+                    Assert.Equal(new[] { mark + q[1] }, Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["CorpName"].ToString()).ToArray());
+                }
+            }
+            finally { main.Close(); }
+        }
 
         [Fact]
         public void ReviewFromTheReviewListPassesTheApplication()
@@ -136,10 +211,8 @@ namespace Tests.ValneRa
             string shown = null;
             try
             {
-                var node = EcaClientCSFramework.ModelStore.GetNavigation().SelectMany(n => n.Children).Single(n => n.BizNav.Name == "资质申请接收");
-                var list = (frmAcceptList)main.OpenForm(node);
+                var list = OpenList(main, "资质申请接收", out var view);
                 var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-                var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(EcaClientCSFramework.CSForm.frmList).GetField("grdView", f).GetValue(list);
                 ((EcaClientCSFramework.IBizData)typeof(EcaClientCSFramework.CSForm.frmList).GetField("BizData", f).GetValue(list)).Filter = "SLB_tb_CorpSQInfo.Row_GUID='" + guid + "'";
                 typeof(EcaClientCSFramework.CSForm.frmList).GetMethod("RefreshData", f).Invoke(list, null);
                 view.GetDataRow(view.FocusedRowHandle)["CheckAll"] = true;

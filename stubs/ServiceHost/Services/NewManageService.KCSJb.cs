@@ -9,15 +9,22 @@ namespace ServiceHost.Services
 {
     public partial class NewManageService : WebService
     {
-        /// <summary>The certificates with their firm's name and code under the caller's condition (on those columns),
-        /// packed; null for an unknown user.</summary>
+        /// <summary>The certificates with their firm's name and code of the firms that the caller's condition names
+        /// (<c>CorpCode in ('code', ...)</c>, as the import sends it; the codes are bound as parameters), packed; null
+        /// for an unknown user or another condition.</summary>
         [WebMethod]
         [SoapDocumentMethod(NmsNs + "GetCorpCertInfoDataSetNew", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public byte[] GetCorpCertInfoDataSetNew(string strUserID, string strLoginInfo, string strFilter, out string strErrMsg)
         {
             if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return null;
-            return Common.Belralin.CompressionDataSet(Db.Query("SELECT * FROM (SELECT c.CertID, c.CertTypeNum, c.OrganDate, c.EndDate, f.CorpName, f.CorpCode "
-                + "FROM tbCertificateInfo c JOIN tbCaseCorpBasicInfo f ON c.CorpID=f.CorpID) A WHERE " + strFilter), ref strErrMsg);
+            var m = System.Text.RegularExpressions.Regex.Match(strFilter ?? "", @"^\s*CorpCode\s+in\s*\(\s*(?:'((?:[^']|'')*)'\s*(?:,\s*|(?=\))))+\)\s*$",
+                System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            if (!m.Success) { strErrMsg = "不支持的条件：" + strFilter; return null; }
+            object[] codes = new object[m.Groups[1].Captures.Count];
+            string[] names = new string[codes.Length];
+            for (int i = 0; i < codes.Length; i++) { codes[i] = m.Groups[1].Captures[i].Value.Replace("''", "'"); names[i] = "@p" + i; }
+            return Common.Belralin.CompressionDataSet(Db.Query("SELECT c.CertID, c.CertTypeNum, c.OrganDate, c.EndDate, f.CorpName, f.CorpCode "
+                + "FROM tbCertificateInfo c JOIN tbCaseCorpBasicInfo f ON c.CorpID=f.CorpID WHERE f.CorpCode IN (" + string.Join(",", names) + ")", codes), ref strErrMsg);
         }
 
         /// <summary>变更: the firm of the server's ID strCorpID, packed; null for an unknown user.</summary>

@@ -208,13 +208,13 @@ namespace BELRALIN.ValneRa
             RefreshData();
         }
         /// <summary>
-        /// Editing is refused while any row carries a CheckAll value. Only the focused row is
-        /// opened, in the same mode that btnView_Click uses.
+        /// Editing is refused while any row has no CheckAll value (the casts of the other handlers
+        /// need one). Only the focused row is opened, in the same mode that btnView_Click uses.
         /// </summary>
         protected override void btnEdit_Click(object sender, EventArgs e)
         {
-            // The Select matches every row whose CheckAll is set, whether true or false.
-            DataRow[] drs = this.BizData.Data.Tables[0].Select("CheckAll is not null");
+            // The Select matches every row whose CheckAll is not set, neither true nor false.
+            DataRow[] drs = this.BizData.Data.Tables[0].Select("CheckAll is null");
             if (drs.Length > 0)
             {
                 MessageBox.Show("请先设置要操作数据前得勾选状态", "提示");
@@ -242,7 +242,7 @@ namespace BELRALIN.ValneRa
         protected override void btnView_Click(object sender, EventArgs e)
         {
 
-            DataRow[] drs = this.BizData.Data.Tables[0].Select("CheckAll is not null");
+            DataRow[] drs = this.BizData.Data.Tables[0].Select("CheckAll is null");
             if (drs.Length > 0)
             {
                 MessageBox.Show("请先设置要操作数据前得勾选状态", "提示");
