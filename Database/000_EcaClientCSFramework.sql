@@ -36,3 +36,7 @@ INSERT INTO Sys_UserAttr (ST_ID, AttrName, AttrValue) VALUES (1, 'STATENUM', '11
 INSERT INTO Sys_UserAttr (ST_ID, AttrName, AttrValue) VALUES (1, 'MANAGEDEPNUM', '01');
 INSERT INTO Sys_UserAttr (ST_ID, AttrName, AttrValue) VALUES (1, 'MANAGEDEPNAME', '省建设厅');
 INSERT INTO Sys_UserAttr (ST_ID, AttrName, AttrValue) VALUES (1, 'FULLCORPCODE', '01');
+-- The info-service platform that frmP2PClient signs in to: the stand-in host on this machine (its SOA services and
+-- the platform's own), as started by the README.
+INSERT INTO Sys_UserAttr (ST_ID, AttrName, AttrValue) VALUES (1, 'WELNORIOSOAURL', 'http://127.0.0.1:8090/');
+INSERT INTO Sys_UserAttr (ST_ID, AttrName, AttrValue) VALUES (1, 'CCIRP2PSERVICEURL', 'http://127.0.0.1:8090/');

@@ -1,5 +1,8 @@
+using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Xml;
 
 namespace Tests
 {
@@ -14,6 +17,20 @@ namespace Tests
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
             return port;
+        }
+
+        /// <summary>An address of the shipped settings or data on the test's port instead of the stand-in host's 8090.</summary>
+        internal static string OnPort(string url, int port)
+        {
+            return url.Replace(":8090/", ":" + port + "/");
+        }
+
+        /// <summary>A setting of the main client as shipped (010_BELRALIN/App.config), on the test's port.</summary>
+        internal static string Shipped(string key, int port)
+        {
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "010_BELRALIN", "App.config"));
+            return OnPort(((XmlElement)doc.SelectSingleNode("//appSettings/add[@key='" + key + "']")).GetAttribute("value"), port);
         }
     }
 }

@@ -17,7 +17,9 @@ namespace Tests.ValneRa
             {
                 eca.Login.LoadUser("admin");
                 var attr = (Dictionary<string, string>)eca.GetObject("UserAttr");
-                attr["WELNORIOSOAURL"] = attr["CCIRP2PSERVICEURL"] = "http://127.0.0.1:" + port + "/";
+                // The seeded platform addresses, on the test's port.
+                foreach (string key in new[] { "WELNORIOSOAURL", "CCIRP2PSERVICEURL" })
+                    attr[key] = Loopback.OnPort(attr[key], port);
                 // The program's folder, as Application.StartupPath gives it to the main client (the test host's differs).
                 global::WelnoRio.OperationLogic.MainLogic.CreateInstance().CurrentUserInfo.ApplicationPath = System.AppDomain.CurrentDomain.BaseDirectory;
                 frmP2PClient.IsLogin = false;
