@@ -101,7 +101,7 @@ namespace Tests.MainClient
                 };
                 timer.Start();
                 int port = Loopback.FreePort();
-                ECAPublicModule.NetworkConfig.WebSrvUrl = "http://127.0.0.1:" + port + "/";
+                ECAPublicModule.NetworkConfig.WebSrvUrl = Loopback.OnPort(ECAPublicModule.NetworkConfig.WebSrvUrl, port);
                 try { Program.RunMain(p); }
                 finally { Application.ThreadException -= onError; timer.Dispose(); }
                 Assert.Null(error);

@@ -105,13 +105,10 @@ namespace Tests.MakerLibs
         [Fact]
         public void FinishedApplicationReachesTheZjtServiceAtTheSettingsUrl()
         {
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = Loopback.FreePort();
             string settings = Path.Combine(Path.GetTempPath(), "zjt" + Guid.NewGuid().ToString("N") + ".config");
             File.WriteAllText(settings, "<configuration><appSettings><add key=\"EcaSysDBProvider\" value=\"SqlServerStandIn.SqlStandInFactory, SqlServerStandIn\"/>"
-                + "<add key=\"ZJTWebSrvUrl\" value=\"http://127.0.0.1:" + port + "/ZJTWebServices.asmx\"/></appSettings></configuration>");
+                + "<add key=\"ZJTWebSrvUrl\" value=\"" + Loopback.Shipped("ZJTWebSrvUrl", port) + "\"/></appSettings></configuration>");
             ECAPublicModule.Init(settings);
             string barCode = "T" + Guid.NewGuid().ToString("N").Substring(0, 10);
             using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.ZJTWebServices).Assembly))

@@ -62,7 +62,7 @@ namespace Tests.ValneRa
                 foreach (string name in new[] { "CCServer", "KCSJCCService" })
                     Db.Execute("UPDATE NS_ServiceUrl SET Url=@p0 WHERE ServiceName=@p1", "http://127.0.0.1:" + port + "/" + name + ".asmx", name);
                 Db.Execute("UPDATE tbP2pConfigUrl SET Url=@p0 WHERE ID=202", "http://127.0.0.1:" + port + "/KCSJCCService.asmx");
-                ECAPublicModule.NetworkConfig.WebSrvUrl = "http://127.0.0.1:" + port + "/NameServer.asmx";
+                ECAPublicModule.NetworkConfig.WebSrvUrl = Loopback.Shipped("WebSrvUrl", port);
                 string tag = Guid.NewGuid().ToString("N").Substring(0, 10), corp = "甲" + tag, other = "乙" + tag, a = "A" + tag, b = "B" + tag;
                 Db.Execute("INSERT INTO DTKH_AptitudeTech (AptitudeTechNum, FullCorpCode, AptitudeNum, CorpName, StateNum, UserName, IDCard) VALUES (@p0, @p1, @p2, @p3, '11', N'张三', @p4)", "T" + tag, "F" + tag, "N" + tag, corp, a);
                 Db.Execute("INSERT INTO DTKH_AptitudeTech (AptitudeTechNum, FullCorpCode, AptitudeNum, CorpName, StateNum, UserName, IDCard) VALUES (@p0, @p1, @p2, @p3, '11', N'李四', @p4)", "U" + tag, "F" + tag, "N" + tag, corp, b);
