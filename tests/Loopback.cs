@@ -25,12 +25,22 @@ namespace Tests
             return url.Replace(":8090/", ":" + port + "/");
         }
 
+        static readonly string ShippedFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "010_BELRALIN", "App.config");
+
         /// <summary>A setting of the main client as shipped (010_BELRALIN/App.config), on the test's port.</summary>
         internal static string Shipped(string key, int port)
         {
             var doc = new XmlDocument();
-            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "010_BELRALIN", "App.config"));
+            doc.Load(ShippedFile);
             return OnPort(((XmlElement)doc.SelectSingleNode("//appSettings/add[@key='" + key + "']")).GetAttribute("value"), port);
+        }
+
+        /// <summary>A settings file of the main client's shipped settings with only the database file and the port changed.</summary>
+        internal static string ShippedSettings(string db, int port)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "client" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(file, OnPort(File.ReadAllText(ShippedFile), port).Replace("Data Source=eca.db", "Data Source=" + db));
+            return file;
         }
     }
 }

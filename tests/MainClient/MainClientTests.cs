@@ -35,12 +35,7 @@ namespace Tests.MainClient
         /// <summary>Opens the session as Main does, through the shipped settings with only the database file changed.</summary>
         static IECAPublic Session()
         {
-            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "010_BELRALIN", "App.config");
-            string dir = Path.Combine(Path.GetTempPath(), "mc" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string settings = Path.Combine(dir, "client.config");
-            File.WriteAllText(settings, File.ReadAllText(shipped).Replace("Data Source=eca.db", "Data Source=" + Path.Combine(dir, "eca.db")));
-            return ECAPublicModule.Init(settings);
+            return ECAPublicModule.Init(Loopback.ShippedSettings(Path.Combine(Path.GetTempPath(), "mc" + Guid.NewGuid().ToString("N") + ".db"), 8090));
         }
 
         static void AddUser(IECAPublic p, int id, string login, string endDate)
