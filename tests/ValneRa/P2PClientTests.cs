@@ -17,7 +17,7 @@ namespace Tests.ValneRa
             eca.Login.LoadUser("admin");
             var attr = (Dictionary<string, string>)eca.GetObject("UserAttr");
             foreach (string key in new[] { "WELNORIOSOAURL", "CCIRP2PSERVICEURL" })
-                attr[key] = attr[key].Replace(":8090/", ":" + port + "/");
+                attr[key] = Loopback.OnPort(attr[key], port);
             // The program's folder, as Application.StartupPath gives it to the main client (the test host's differs).
             global::WelnoRio.OperationLogic.MainLogic.CreateInstance().CurrentUserInfo.ApplicationPath = System.AppDomain.CurrentDomain.BaseDirectory;
             frmP2PClient.IsLogin = false;
