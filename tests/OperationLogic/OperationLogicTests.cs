@@ -225,7 +225,7 @@ namespace Tests.OperationLogic
             Record("OL_BeiJing", "Year", id);
             DataTable outdt;
             Assert.True(new BeiJingOutProRecordManageClass().CensorBJApYearUltimateData(Ids(id), "2", "同意", "1", "u1", out outdt, out strErrMsg));
-            Assert.Equal("Censor", outdt.Rows[0]["State"]);
+            Assert.Equal("2", outdt.Rows[0]["State"]);
             Assert.Equal("同意", outdt.Rows[0]["Advice"]);
         }
 

@@ -53,13 +53,13 @@ namespace ServiceHost.Services
         [WebMethod]
         public bool DeleteAnHuiDingQiData(string strRecordNum, out string strErrMsg) { return Delete(strRecordNum, out strErrMsg); }
         [WebMethod]
-        public int CensorAnHuiOutProRecordData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg); }
+        public int CensorAnHuiOutProRecordData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorAnHuiDanXiangData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg); }
+        public int CensorAnHuiDanXiangData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorAnHuiFirstRecordData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg); }
+        public int CensorAnHuiFirstRecordData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorAnHuiUserAlterRecordData(DataTable dt, string strCensorUserID, string strCensorUserName, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", null, out outdt, out strErrMsg); }
+        public int CensorAnHuiUserAlterRecordData(DataTable dt, string strCensorUserID, string strCensorUserName, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), null, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
         public byte[] GetAnHuiCheckUserDataSet(string strRecordNum, int iType, out string strErrMsg) { return View(strRecordNum, out strErrMsg); }
         [WebMethod]
@@ -85,7 +85,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public bool SaveAnHuiCheckRecordNew(string strRecordNum, int iIsAdd, string strCheckDate, string strCheckRecord, string strRegMan, string strRowGUID, out string strErrMsg) { return Save("CheckRecord", out strErrMsg, strRecordNum, iIsAdd, strCheckDate, strCheckRecord, strRegMan, strRowGUID); }
         [WebMethod]
-        public int CensorAnHuiCorpAlterRecordData(DataTable dt, string strCensorUserID, string strCensorUserName, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg); }
+        public int CensorAnHuiCorpAlterRecordData(DataTable dt, string strCensorUserID, string strCensorUserName, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
         public bool SaveAnHuiGoodRecord(string strCorpID, int iIsAdd, string PraiseItem, string PraiseDepart, string PraiseNumber, int PraiseID, string strRegUserName, string strRegDate, string strAddUserId, out string strErrMsg) { return Save("GoodRecord", out strErrMsg, strCorpID, iIsAdd, PraiseItem, PraiseDepart, PraiseNumber, PraiseID, strRegUserName, strRegDate, strAddUserId); }
         [WebMethod]

@@ -53,17 +53,17 @@ namespace ServiceHost.Services
         [WebMethod]
         public void InserBJ_ZZJDJC_RepeatUserInfo(DataTable dt, string strFullCorpCode, string strCaseYear, out string strErrMsg) { Save("ZZJDJC_RepeatUser", dt, out strErrMsg); }
         [WebMethod]
-        public bool CensorBJApYearOutProRecordData(DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg) > 0; }
+        public bool CensorBJApYearOutProRecordData(DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, strCaseStatusNum, strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole) > 0; }
         [WebMethod]
-        public bool CensorBJApYearUltimateData(DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg) > 0; }
+        public bool CensorBJApYearUltimateData(DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, strCaseStatusNum, strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole) > 0; }
         [WebMethod]
-        public bool CensorBJApYearOutProAcceptDailyData(DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg) > 0; }
+        public bool CensorBJApYearOutProAcceptDailyData(DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, strCaseStatusNum, strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole) > 0; }
         [WebMethod]
-        public bool CensorBJApYearOutProRecordDailyData(DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg) > 0; }
+        public bool CensorBJApYearOutProRecordDailyData(DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, strCaseStatusNum, strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole) > 0; }
         [WebMethod]
-        public bool CensorBJApDailyYearUltimateData(DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg) > 0; }
+        public bool CensorBJApDailyYearUltimateData(DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, strCaseStatusNum, strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole) > 0; }
         [WebMethod]
-        public bool CensorBJApYearUltimateData2(DataTable dt, string strCaseStatusNum, string strProCaseAdvice, string strFinalCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strProCaseAdvice, out outdt, out strErrMsg) > 0; }
+        public bool CensorBJApYearUltimateData2(DataTable dt, string strCaseStatusNum, string strProCaseAdvice, string strFinalCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, strCaseStatusNum, strProCaseAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole) > 0; }
         [WebMethod]
         public DataSet SelectBJ_ZZJDJC_RepeatUserInfo(string strFullCorpCode, string strCaseYear, out string strErrMsg) { strErrMsg = ""; return Rows(strFullCorpCode); }
         [WebMethod]
@@ -75,7 +75,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public DataSet SelectDailyCorpRepeatUserInfo(string strCaseYear, out string strErrMsg) { strErrMsg = ""; return Rows(strCaseYear); }
         [WebMethod]
-        public bool CensorBJApYearOutProAcceptData(bool IsNoCheck, DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg) > 0; }
+        public bool CensorBJApYearOutProAcceptData(bool IsNoCheck, DataTable dt, string strCaseStatusNum, string strCensorAdvice, string strUserRole, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, strCaseStatusNum, strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole) > 0; }
         [WebMethod]
         public bool ReturnBJApYearOutProRecordData(DataTable dt, string strCaseStatusNum, out string strErrMsg) { return State(dt, "Return", null, out strErrMsg) > 0; }
         [WebMethod]
@@ -97,6 +97,6 @@ namespace ServiceHost.Services
         [WebMethod]
         public void InserBJ_RCSHZ_RepeatUserInfo(DataTable dt, string strFullCorpCode, string strCaseYear, string strCaseNum, out string strErrMsg) { Save("RCSHZ_RepeatUser", dt, out strErrMsg); }
         [WebMethod]
-        public bool DeleteRCSHZDate(out string strErrMsg) { strErrMsg = ""; return Db.Execute("DELETE FROM " + Table + " WHERE Kind = @p0", "RCSHZ_RepeatUser") >= 0; }
+        public bool DeleteRCSHZDate(out string strErrMsg) { int n = Db.Execute("DELETE FROM " + Table + " WHERE Kind = @p0", "RCSHZ_RepeatUser"); strErrMsg = n > 0 ? "" : "没有可删除的记录！"; return n > 0; }
     }
 }

@@ -33,8 +33,14 @@ namespace ServiceHost.Platform
         /// </summary>
         private bool Activated(out string strErrMsg)
         {
-            strErrMsg = RegCode == "" ? "产品未激活！" : "";
-            return RegCode != "";
+            return Activated(RegCode, out strErrMsg);
+        }
+
+        /// <summary>The same for a registration code sent as an argument (MessageInfoService's strRowID).</summary>
+        internal static bool Activated(string strRegCode, out string strErrMsg)
+        {
+            strErrMsg = string.IsNullOrEmpty(strRegCode) ? "产品未激活！" : "";
+            return !string.IsNullOrEmpty(strRegCode);
         }
 
         [WebMethod, SoapHeader("AuthenticationHeaderValue")]

@@ -107,11 +107,11 @@ namespace ServiceHost.Services
         [WebMethod]
         public byte[] GetGXCorpBasicInfoManageDataSet_Alter(string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg) { return Page("CorpBasic", strFilter, strOrder, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, out strErrMsg); }
         [WebMethod]
-        public int CensorGXCorpBasicInfoData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg); }
+        public int CensorGXCorpBasicInfoData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorGXCorpBasicInfoData2(DataTable dt, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", null, out outdt, out strErrMsg); }
+        public int CensorGXCorpBasicInfoData2(DataTable dt, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", null, out outdt, out strErrMsg, strCensorUserID); }
         [WebMethod]
-        public int CensorGXCorpBasicAlterData2(DataTable dt, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", null, out outdt, out strErrMsg); }
+        public int CensorGXCorpBasicAlterData2(DataTable dt, string strCensorUserID, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", null, out outdt, out strErrMsg, strCensorUserID); }
         [WebMethod]
         public int CityReportGXCorpBasicInfoData(DataTable dt, out string strErrMsg) { return State(dt, "CityReport", null, out strErrMsg); }
         [WebMethod]
@@ -129,15 +129,15 @@ namespace ServiceHost.Services
         [WebMethod]
         public int CityReportGXCorpBasicAlterInfoData(DataTable dt, out string strErrMsg) { return State(dt, "CityReport", null, out strErrMsg); }
         [WebMethod]
-        public int CensorGXTechUserInfoData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCaseAdvice, out strErrMsg); }
+        public int CensorGXTechUserInfoData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, iType.ToString(), strCaseAdvice, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorGXCensorPrjInfoData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out strErrMsg); }
+        public int CensorGXCensorPrjInfoData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorGXUserLeaveData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCaseAdvice, out strErrMsg); }
+        public int CensorGXUserLeaveData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, iType.ToString(), strCaseAdvice, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorGXUserInfoData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg); }
+        public int CensorGXUserInfoData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg, strCensorUserID); }
         [WebMethod]
-        public int CensorGXCensorPrjInfoData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg); }
+        public int CensorGXCensorPrjInfoData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg, strCensorUserID); }
         [WebMethod]
         public int PrjGoBack(DataTable dt, string strCaseStatusNum, out string strErrMsg) { return State(dt, "PrjGoBack", null, out strErrMsg); }
         [WebMethod]
@@ -147,13 +147,13 @@ namespace ServiceHost.Services
         [WebMethod]
         public int UserLeaveGoBack(DataTable dt, string strCaseStatusNum, out string strErrMsg) { return State(dt, "UserLeaveGoBack", null, out strErrMsg); }
         [WebMethod]
-        public int CensorGXUserLeaveData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg); }
+        public int CensorGXUserLeaveData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg, strCensorUserID); }
         [WebMethod]
         public int CorpAlterGoBack(DataTable dt, string strCaseStatusNum, out string strErrMsg) { return State(dt, "CorpAlterGoBack", null, out strErrMsg); }
         [WebMethod]
         public string CheckUserRepeat(string strUserName, string strIDCard, string strCorpName, out string strErrMsg) { strErrMsg = ""; return First("SELECT CorpName FROM " + Table + " WHERE IDCard = @p0 AND coalesce(CorpName, '') <> @p1", strIDCard, strCorpName); }
         [WebMethod]
-        public int CensorGXCreditInfoData(string strTableName, DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out strErrMsg); }
+        public int CensorGXCreditInfoData(string strTableName, DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
         public int CityReportGXCreditInfoData(string strTableName, DataTable dt, out string strErrMsg) { return State(dt, "CityReport", null, out strErrMsg); }
         [WebMethod]
@@ -187,13 +187,13 @@ namespace ServiceHost.Services
         [WebMethod]
         public bool DeleteGXCreditData(string strTableName, int ServerId, out string strErrMsg) { return Delete(ServerId, out strErrMsg); }
         [WebMethod]
-        public int HelpCheckOutGXCorpBasicInfoData(DataTable dt, string strCensorUserID, string strCensorAdvice, int iHelpCheckStatus, out DataTable outdt, out string strErrMsg) { return State(dt, "HelpCheckOut", strCensorAdvice, out outdt, out strErrMsg); }
+        public int HelpCheckOutGXCorpBasicInfoData(DataTable dt, string strCensorUserID, string strCensorAdvice, int iHelpCheckStatus, out DataTable outdt, out string strErrMsg) { return State(dt, iHelpCheckStatus.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID); }
         [WebMethod]
-        public int CensorOutGXCorpBasicInfoData(DataTable dt, string strCensorUserID, string strCensorAdvice, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, "CensorOut", strCensorAdvice, out outdt, out strErrMsg); }
+        public int CensorOutGXCorpBasicInfoData(DataTable dt, string strCensorUserID, string strCensorAdvice, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID); }
         [WebMethod]
-        public int CensorOutGXRenewCorpBasicInfo(DataTable dt, string strCensorUserID, string strCensorAdvice, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, "CensorOut", strCensorAdvice, out outdt, out strErrMsg); }
+        public int CensorOutGXRenewCorpBasicInfo(DataTable dt, string strCensorUserID, string strCensorAdvice, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID); }
         [WebMethod]
-        public int CensorOutGXIntoCityRegInfo(DataTable dt, string strCensorUserID, string strCensorAdvice, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, "CensorOut", strCensorAdvice, out outdt, out strErrMsg); }
+        public int CensorOutGXIntoCityRegInfo(DataTable dt, string strCensorUserID, string strCensorAdvice, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID); }
         [WebMethod]
         public int GenerateOutGXCaseCert(DataTable dt, out string strCertCode, out string strCertEffectDate, out string strErrMsg) { return GenerateCert(dt, out strCertCode, out strCertEffectDate, out strErrMsg); }
         [WebMethod]
@@ -225,12 +225,12 @@ namespace ServiceHost.Services
         [WebMethod]
         public DataTable GetUserByNoIDCardImage(string strCorpID, out string strErrMsg) { strErrMsg = ""; return Rows(strCorpID).Tables[0]; }
         [WebMethod]
-        public bool CensorGXUserAlterInfoData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, string strUserShowName, out string strErrMsg) { return State(dt, "Censor", strCaseAdvice, out strErrMsg) > 0; }
+        public bool CensorGXUserAlterInfoData(DataTable dt, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, string strUserShowName, out string strErrMsg) { return State(dt, iType.ToString(), strCaseAdvice, out strErrMsg, strCensorUserID + "|" + strUserRole) > 0; }
         [WebMethod]
         public bool GetPrjDic(ref DataSet dsDic, out string strErrMsg) { dsDic = Unpack(Dic(out strErrMsg)); return true; }
         [WebMethod]
-        public int CensorGXCorpBasicAlterData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, string strUserShowName, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg); }
+        public int CensorGXCorpBasicAlterData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, string strUserShowName, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
-        public int CensorGXUserAlterData2(DataTable dt, string strCensorUserID, string strUserShowName, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg); }
+        public int CensorGXUserAlterData2(DataTable dt, string strCensorUserID, string strUserShowName, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg, strCensorUserID); }
     }
 }

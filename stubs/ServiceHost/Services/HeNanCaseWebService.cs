@@ -45,10 +45,10 @@ namespace ServiceHost.Services
         [WebMethod]
         public bool DeleteOutHeNan(string strServerUserNum, out string strErrMsg) { return Delete(strServerUserNum, out strErrMsg); }
         [WebMethod]
-        public int CensorHeNanDanXiangData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out outdt, out strErrMsg); }
+        public int CensorHeNanDanXiangData(DataTable dt, string strCensorUserID, string strCensorAdvice, string strUserRole, int iType, out DataTable outdt, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out outdt, out strErrMsg, strCensorUserID + "|" + strUserRole); }
         [WebMethod]
         public bool SaveHeNanCheckPersonResult(byte[] btResult, string strRecordNum, string strFullCorpCode, int PCFirstCensorItemNum, int iStatusNum, out string strErrMsg) { return Save("CheckPersonResult", Unpack(btResult), out strErrMsg); }
         [WebMethod]
-        public int CensorHNOutCorpData(DataTable dt, string strCensorAdvice, int iType, out string strErrMsg) { return State(dt, "Censor", strCensorAdvice, out strErrMsg); }
+        public int CensorHNOutCorpData(DataTable dt, string strCensorAdvice, int iType, out string strErrMsg) { return State(dt, iType.ToString(), strCensorAdvice, out strErrMsg); }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the information service platform's MessageInfoService (can't be had): the server-side mailbox of the
 // management departments (login type 2, which keep no local database), on the central database; the registration
-// code comes as an argument. Activation is a licence server: it always refuses.
+// code comes as an argument; the calls that take it answer "产品未激活！" to a caller without one, as ClientService does.
+// Activation is a licence server: it always refuses.
 using System;
 using System.Data;
 using System.Linq;
@@ -34,7 +35,9 @@ namespace ServiceHost.Platform
         [WebMethod]
         public bool ReadRecvMessageDataForServer(string strRowID, bool IsSystemUser, string strUserID, string strUserName, out int nRecordSetCount, out int nMessageCount, out string strErrMsg)
         {
-            strErrMsg = "";
+            nRecordSetCount = nMessageCount = 0;
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return false;
             nRecordSetCount = Convert.ToInt32(Db.Query("select count(ID) " + Inbox, strRowID).Tables[0].Rows[0][0]);
             nMessageCount = Convert.ToInt32(Db.Query("select count(ID) " + Inbox + " and (IsLook is null or IsLook=0)", strRowID).Tables[0].Rows[0][0]);
             return true;
@@ -46,7 +49,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public byte[] ReadRecvMessageDataTable(string strRowID, bool IsSystemUser, string strUserID, string strFilter, string strOrder, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return null;
             DataTable dt = Db.Query("select ID,Title,Mark,SendUserName,SendDate,ReceiveDate,AffixName,IsLook " + Inbox + " order by IsLook, SendDate desc", strRowID).Tables[0];
             return Page(dt, nPageSize, ref nPageIndex, ref nRecordSetCount, ref nPageCount, ref strErrMsg);
         }
@@ -69,21 +73,24 @@ namespace ServiceHost.Platform
         [WebMethod]
         public byte[] ReadRecvMessageDataDetailsTable(string strRowID, string strID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return null;
             return Common.Belralin.CompressionDataSet(Db.Query("select * " + Inbox + " and ID=@p1", strRowID, int.Parse(strID)), ref strErrMsg);
         }
 
         [WebMethod]
         public bool UpdateRecvMessageIsLook(string strRowID, string strID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return false;
             return Db.Execute("update tbP2pMessageManage set IsLook=1 where RecvRegCode=@p0 and ID=@p1", strRowID, int.Parse(strID)) > 0;
         }
 
         [WebMethod]
         public bool DeleteRecvMessageInfo(string strRowID, string strID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return false;
             return Db.Execute("update tbP2pMessageManage set IsDelete=1 where RecvRegCode=@p0 and ID=@p1", strRowID, int.Parse(strID)) > 0;
         }
 
@@ -93,7 +100,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public byte[] GetHandMessageGroupManageDataSet(string strRowID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return null;
             return Common.Belralin.CompressionDataSet(Db.Query("select * from tbP2pHandMessageGroupDic where RegCode=@p0 order by ParentID,SortNum", strRowID), ref strErrMsg);
         }
 
@@ -103,7 +111,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public bool UpdateHandMessageGroupInfo(string strRowID, ref string strID, string strName, string strParentID, int IsPublic, string strUserID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return false;
             DataTable same = Db.Query("select ID from tbP2pHandMessageGroupDic where RegCode=@p0 and ParentID=@p1 and Name=@p2 and IsPublic=@p3", strRowID, int.Parse(strParentID), strName, IsPublic).Tables[0];
             if (same.Rows.Count > 0 && same.Rows[0][0].ToString() != strID)
             {
@@ -148,7 +157,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public byte[] GetLinkManManageManageDataSet(string strRowID, string strGroupID, string strFilter, int IsPublic, string strUserID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return null;
             return Common.Belralin.CompressionDataSet(Db.Query("select * from tbP2pLinkManManage where RegCode=@p0 and GroupID=@p1 and IsPublic=@p2 order by ID", strRowID, int.Parse(strGroupID), IsPublic), ref strErrMsg);
         }
 
@@ -158,7 +168,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public bool UpdateKeHuLinkManInfo(string strRowID, ref string strKeyID, DataSet ds, DataSet specds, string strUserID, bool bInsert, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return false;
             DataColumnCollection columns = Db.Query("select * from tbP2pLinkManManage where 1=0").Tables[0].Columns;
             DataRow dr = ds.Tables[0].Rows[0];
             string[] names = ds.Tables[0].Columns.Cast<DataColumn>().Select(c => c.ColumnName)
@@ -200,14 +211,16 @@ namespace ServiceHost.Platform
         [WebMethod]
         public byte[] GetShortMessageGroupManageDataSet(string strRowID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return null;
             return Common.Belralin.CompressionDataSet(Db.Query("select * from tbP2pCommonShortMessageGroupDic where RegCode=@p0 order by ParentID,SortNum", strRowID), ref strErrMsg);
         }
 
         [WebMethod]
         public bool UpdateShortMessageGroupInfo(string strRowID, ref string strID, string strUserID, string strName, string strParentID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return false;
             DataTable same = Db.Query("select ID from tbP2pCommonShortMessageGroupDic where RegCode=@p0 and ParentID=@p1 and Name=@p2", strRowID, int.Parse(strParentID), strName).Tables[0];
             if (same.Rows.Count > 0 && same.Rows[0][0].ToString() != strID)
             {
@@ -246,7 +259,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public byte[] GetCommonShortMessageManageDataSet(string strRowID, string strUserID, string strGroupID, string strFilter, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return null;
             DataSet ds = Db.Query("select * from tbP2pCommonShortMessageManage where RegCode=@p0 order by ID desc", strRowID);
             string[] groups = strGroupID.Split(',');
             foreach (DataRow dr in ds.Tables[0].Select().Where(r => strGroupID != "-1" && !groups.Contains(r["GroupID"].ToString())))
@@ -257,7 +271,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public bool UpdateCommonShortMessageManageInfo(string strRowID, ref string strID, string strUserID, string strGroupID, string strMark, bool IsNew, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return false;
             if (!IsNew)
                 return Db.Execute("update tbP2pCommonShortMessageManage set Mark=@p0,GroupID=@p1 where ID=@p2", strMark, int.Parse(strGroupID), int.Parse(strID)) > 0;
             strID = NextID("tbP2pCommonShortMessageManage").ToString();
@@ -278,7 +293,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public byte[] GetSendHphoneManageDataSet(string strRowID, string strUserID, string IsPlanSend, string strStatus, string strFilter, string strSort, int nPageSize, ref int nPageIndex, ref int nRecordSetCount, ref int nPageCount, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return null;
             DataTable dt = Db.Query("select LinkManName,HPhone,SendDate,Mark from tbP2pHPhoneMessage where RegCode=@p0 and UserID=@p1 and IsPlanSend=@p2 and Status=@p3 order by ID",
                 strRowID, strUserID, int.Parse(IsPlanSend), int.Parse(strStatus)).Tables[0];
             dt.TableName = "tbP2pMessageDetails";
@@ -291,7 +307,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public byte[] ReadCheckUserResultInfo(string strRowID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return null;
             return Common.Belralin.CompressionDataSet(Db.Query("select *,case IsRegUserCheck when 1 then '注册人员查重' else '备案人员查重' end as IsRegUserCheckName from tbP2pCheckUserResultInfoManage where RowID=@p0 order by CreateDate desc", strRowID), ref strErrMsg);
         }
 
@@ -305,7 +322,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public bool ClearCheckUserResultInfo(string strRowID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return false;
             Db.Execute("delete from tbP2pCheckUserResultInfoManage where RowID=@p0", strRowID);
             return true;
         }
@@ -372,7 +390,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public byte[] GetAllSendLinkManManageDataSet(string strRowID, string strUserID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return null;
             DataSet ds = new DataSet();
             DataTable groups = Db.Query("select * from tbP2pHandMessageGroupDic where RegCode=@p0 order by ParentID,SortNum", strRowID).Tables[0].Copy();
             groups.TableName = "tbP2pHandMessageGroupDic";
@@ -392,7 +411,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public bool BatchSaveKeHuLinkManInfo(string strRowID, ref DataSet ds, string strGroupID, string strUserID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return false;
             DataTable dt = ds.Tables[0];
             if (!dt.Columns.Contains("ErrMsg"))
                 dt.Columns.Add("ErrMsg");
@@ -407,7 +427,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public bool UpdloadImportOutLookLinkManInfo(string strRowID, DataSet ds, string strGroupID, string strUserID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return false;
             foreach (DataRow dr in ds.Tables[0].Rows)
                 SaveContact(strRowID, strGroupID, strUserID, dr["FullName"], dr["CompanyName"], dr["Phone"], dr["MobileTelephone"], dr["Homephone"], dr["fax"], dr["mail"], dr["Department"], dr["JobTitle"], dr["Birthday"], dr["Address"]);
             return true;
@@ -439,7 +460,8 @@ namespace ServiceHost.Platform
         [WebMethod]
         public bool BatchSaveCommonShortMessageManageInfo(string strRowID, ref DataSet ds, string strGroupID, string strUserID, out string strErrMsg)
         {
-            strErrMsg = "";
+            if (!ClientService.Activated(strRowID, out strErrMsg))
+                return false;
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 if (dr["MARK"].ToString().Trim() == "")

@@ -1,7 +1,8 @@
 // Stand-in for the certificate server's web service NewManageService (http://www.belralin.com.cn/), the methods that
 // 001's KCSJ.CertProxy and KCSJ.Common.CertPrint call, working on the server's tables (Database/001_CertServer.sql).
-// The caller's user and password come in strUserID/strLoginInfo; GetUserPrintlevel checks them, also for the changes
-// of certificates and firm codes.
+// The caller's user and password come in strUserID/strLoginInfo; GetUserPrintlevel checks them, also for every call
+// that CertProxy makes with them. ReadSingleExecSQL, GetCertInfo and ExchangeCertBasicInfo_Qmsd are also called by
+// CertPrintManage's MainLogic, whose credentials are redacted in the source ("<SYM_KEY_NAME>"), so they check none.
 using System;
 using System.Data;
 using System.Linq;
@@ -33,7 +34,9 @@ namespace ServiceHost.Services
             out string strManageDepartID, out string strManageDepartName, out string strLoginTime, out string strManageDepartType,
             out string strStateNum, out string strStateIdentifier, out string strCityNum, out bool IsAdmin, out DataSet PowerValue, out string strErrMsg)
         {
-            DataTable dt = Db.Query("SELECT * FROM tbManageUserInfo WHERE LoginName=@p0", strName).Tables[0];
+            string strLoginErr;
+            bool login = GetUserPrintlevel(strUserID, strLoginInfo, out strLoginErr) >= 0;
+            DataTable dt = Db.Query("SELECT * FROM tbManageUserInfo WHERE LoginName=@p0 AND @p1=1", strName, login ? 1 : 0).Tables[0];
             DataRow r = dt.Rows.Count > 0 ? dt.Rows[0] : dt.NewRow();
             strID = r["ST_ID"].ToString();
             strShowName = r["ST_NAME"].ToString();
@@ -50,7 +53,7 @@ namespace ServiceHost.Services
             PowerValue = Db.Query("SELECT CertTypeNum FROM tbUserCertTypePower WHERE ST_ID=@p0", strID);
             PowerValue.DataSetName = "PowerValue";
             PowerValue.Tables[0].TableName = "UserCertTypePower";
-            strErrMsg = dt.Rows.Count == 0 ? "无此用户！" : "";
+            strErrMsg = !login ? strLoginErr : dt.Rows.Count == 0 ? "无此用户！" : "";
             return dt.Rows.Count > 0;
         }
 
@@ -76,6 +79,8 @@ namespace ServiceHost.Services
         [SoapDocumentMethod(NmsNs + "RequisitionCertCode", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public string RequisitionCertCode(string strUserID, string strLoginInfo, string strCertTypeNum, string strProvinceNum, string strCorpName, string strDMZ, bool IsForeignCorp, out string strCorpID, out string strErrMsg)
         {
+            strCorpID = "";
+            if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return "";
             DataTable corp = Db.Query("SELECT CorpID FROM tbCaseCorpBasicInfo WHERE CorpName=@p0 AND CertTypeNum=@p1", strCorpName, int.Parse(strCertTypeNum)).Tables[0];
             strCorpID = corp.Rows.Count > 0 ? corp.Rows[0][0].ToString() : NextID("tbCaseCorpBasicInfo", "CorpID").ToString();
             if (corp.Rows.Count == 0)
@@ -90,6 +95,7 @@ namespace ServiceHost.Services
         [SoapDocumentMethod(NmsNs + "AppendCorpAndCertBasicInfo", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool AppendCorpAndCertBasicInfo(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertID, string strCorpBasicInfoXml, string strCertBasicInfoXml, out string strErrMsg)
         {
+            if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return false;
             string corpName = Value(strCorpBasicInfoXml, "CorpName");
             DataTable corp = Db.Query("SELECT CorpID FROM tbCaseCorpBasicInfo WHERE CorpName=@p0 AND CertTypeNum=@p1", corpName, int.Parse(strCertTypeNum)).Tables[0];
             strErrMsg = corp.Rows.Count == 0 ? "企业基本信息不存在！" : "";
@@ -105,6 +111,7 @@ namespace ServiceHost.Services
         [SoapDocumentMethod(NmsNs + "ModifyCertBasicInfo_New", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool ModifyCertBasicInfo_New(string strUserID, string strLoginInfo, string strCertTypeNum, string strCertID, string strCertBasicInfoXml, int nGrade, out string strErrMsg)
         {
+            if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return false;
             return Found(Apply("tbCertificateInfo", "CertID", strCertID, strCertBasicInfoXml), out strErrMsg);
         }
 
@@ -112,6 +119,7 @@ namespace ServiceHost.Services
         [SoapDocumentMethod(NmsNs + "ModifyCorpBasicInfo_New", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool ModifyCorpBasicInfo_New(string strUserID, string strLoginInfo, string strCorpBasicInfoXml, string strCertTypeNum, string strCorpCode, string strCertID, int nGrade, out string strErrMsg)
         {
+            if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return false;
             DataTable corp = Db.Query("SELECT CorpID FROM tbCaseCorpBasicInfo WHERE CorpCode=@p0 AND CertTypeNum=@p1", strCorpCode, int.Parse(strCertTypeNum)).Tables[0];
             return Found(corp.Rows.Count > 0 && Apply("tbCaseCorpBasicInfo", "CorpID", corp.Rows[0][0], strCorpBasicInfoXml), out strErrMsg);
         }
@@ -120,6 +128,12 @@ namespace ServiceHost.Services
         [WebMethod]
         [SoapDocumentMethod(NmsNs + "ExchangeCertBasicInfo", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool ExchangeCertBasicInfo(string strUserID, string strLoginInfo, string strID, string strCertID, string strCertTypeNum, string strCorpBasicInfoXml, string strCertBasicInfoXml, out string strErrMsg)
+        {
+            if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return false;
+            return Exchange(strID, strCorpBasicInfoXml, strCertBasicInfoXml, out strErrMsg);
+        }
+
+        private static bool Exchange(string strID, string strCorpBasicInfoXml, string strCertBasicInfoXml, out string strErrMsg)
         {
             DataTable cert = Db.Query("SELECT CorpID FROM tbCertificateInfo WHERE ID=@p0", int.Parse(strID)).Tables[0];
             if (!Found(cert.Rows.Count > 0, out strErrMsg)) return false;
@@ -132,7 +146,7 @@ namespace ServiceHost.Services
         [SoapDocumentMethod(NmsNs + "ExchangeCertBasicInfo_Qmsd", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public bool ExchangeCertBasicInfo_Qmsd(string strUserID, string strLoginInfo, string strID, string strCertID, string strCertTypeNum, string strCorpBasicInfoXml, string strCertBasicInfoXml, out string strErrMsg)
         {
-            return ExchangeCertBasicInfo(strUserID, strLoginInfo, strID, strCertID, strCertTypeNum, strCorpBasicInfoXml, strCertBasicInfoXml, out strErrMsg);
+            return Exchange(strID, strCorpBasicInfoXml, strCertBasicInfoXml, out strErrMsg);
         }
 
         [WebMethod]
@@ -184,6 +198,7 @@ namespace ServiceHost.Services
         [SoapDocumentMethod(NmsNs + "ReadCorpCode", RequestNamespace = NmsNs, ResponseNamespace = NmsNs)]
         public string ReadCorpCode(string strUserID, string strLoginInfo, string strCertTypeNum, string strCorpName, out string strErrMsg)
         {
+            if (GetUserPrintlevel(strUserID, strLoginInfo, out strErrMsg) < 0) return "";
             DataTable dt = Db.Query("SELECT CorpCode FROM tbCaseCorpBasicInfo WHERE CorpName=@p0 AND CertTypeNum=@p1", strCorpName, int.Parse(strCertTypeNum)).Tables[0];
             return Found(dt.Rows.Count > 0, out strErrMsg) ? dt.Rows[0][0].ToString() : "";
         }

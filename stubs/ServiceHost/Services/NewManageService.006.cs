@@ -154,11 +154,11 @@ namespace ServiceHost.Services
                 strErrMsg = "证书打印号“" + strPrintNumber + "”已经使用！";
                 return false;
             }
+            int n = nType == 0
+                ? Db.Execute("update tbCertificateInfo set PrintNumber=@p0, PrintDate=getdate(), CertStateID=2 where ID=@p1", strPrintNumber, strID)
+                : Db.Execute("update tbCertificateCopyInfo set PrintNumber=@p0, PrintDate=getdate(), CertStateID=2 where CertNum=@p1 and CopyNumber=@p2", strPrintNumber, strID, strCopyNumber);
+            if (n == 0) { strErrMsg = "证书不存在！"; return false; }
             Record(strID, strCertID, strCopyNumber, strPrintNumber, nType, strUserID, DateTime.Now);
-            if (nType == 0)
-                Db.Execute("update tbCertificateInfo set PrintNumber=@p0, PrintDate=getdate(), CertStateID=2 where ID=@p1", strPrintNumber, strID);
-            else
-                Db.Execute("update tbCertificateCopyInfo set PrintNumber=@p0, PrintDate=getdate(), CertStateID=2 where CertNum=@p1 and CopyNumber=@p2", strPrintNumber, strID, strCopyNumber);
             return true;
         }
 

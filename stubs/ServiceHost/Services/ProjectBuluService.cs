@@ -33,7 +33,7 @@ namespace ServiceHost.Services
         [WebMethod]
         public int PrjGoBack(DataTable dt, string strCaseStatusNum, out string strErrMsg) { return State(dt, "PrjGoBack", null, out strErrMsg); }
         [WebMethod]
-        public int CensorProjectBuluCensorPrjInfoData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg); }
+        public int CensorProjectBuluCensorPrjInfoData2(DataTable dt, string strCensorUserID, out string strErrMsg) { return State(dt, "Censor", null, out strErrMsg, strCensorUserID); }
         [WebMethod]
         public int ReportProjectBuluCensorPrjInfoData(DataTable dt, string strUserRole, out string strErrMsg) { return State(dt, "Report", null, out strErrMsg); }
         [WebMethod]
@@ -41,6 +41,6 @@ namespace ServiceHost.Services
         [WebMethod]
         public bool CensorDataToNewTable(string ServerPrjNum, string strProvine, out string strErrMsg) { strErrMsg = ""; return SetState(ServerPrjNum, "Censor", null) > 0; }
         [WebMethod]
-        public int CensorProjectBuluCensorPrjInfoData(DataTable dt, string strStateNum, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, "Censor", strCaseAdvice, out strErrMsg); }
+        public int CensorProjectBuluCensorPrjInfoData(DataTable dt, string strStateNum, string strCensorUserID, string strCaseAdvice, string strUserRole, int iType, out string strErrMsg) { return State(dt, iType.ToString(), strCaseAdvice, out strErrMsg, strCensorUserID + "|" + strUserRole); }
     }
 }
