@@ -353,9 +353,11 @@ namespace ServiceHost.Platform
         {
             if (!Activated(out strErrMsg))
                 return false;
+            int n = 0;
             foreach (string id in strLists.Split(','))
-                Db.Execute("update tbP2pMessageManage set IsReceive=1, ReceiveDate=@p0 where ID=@p1 and RecvRegCode=@p2", DateTime.Now, int.Parse(id), RegCode);
-            return true;
+                n += Db.Execute("update tbP2pMessageManage set IsReceive=1, ReceiveDate=@p0 where ID=@p1 and RecvRegCode=@p2", DateTime.Now, int.Parse(id), RegCode);
+            strErrMsg = n > 0 ? "" : "没有数据被修改！";
+            return n > 0;
         }
 
         /// <summary>

@@ -174,6 +174,11 @@ namespace ServiceHost.Platform
             DataRow dr = ds.Tables[0].Rows[0];
             string[] names = ds.Tables[0].Columns.Cast<DataColumn>().Select(c => c.ColumnName)
                 .Where(n => columns.Contains(n) && dr[n] != DBNull.Value && !new[] { "ID", "RegCode", "UserID" }.Contains(n, StringComparer.OrdinalIgnoreCase)).ToArray();
+            if (!bInsert && Db.Query("select ID from tbP2pLinkManManage where ID=@p0 and RegCode=@p1", int.Parse(strKeyID), strRowID).Tables[0].Rows.Count == 0)
+            {
+                strErrMsg = "联系人不存在！";
+                return false;
+            }
             if (bInsert)
             {
                 object max = Db.Query("select max(ID) from tbP2pLinkManManage").Tables[0].Rows[0][0];
