@@ -42,5 +42,12 @@ namespace Tests
             File.WriteAllText(file, OnPort(File.ReadAllText(ShippedFile), port).Replace("Data Source=eca.db", "Data Source=" + db));
             return file;
         }
+
+        /// <summary>A session of the main client's shipped settings on the test's port, on a new database file of its own
+        /// (or on the given one, such as "eca.db" that the services' stand-in shares).</summary>
+        internal static EcaClientCSFramework.IECAPublic ShippedSession(int port = 8090, string db = null)
+        {
+            return EcaClientCSFramework.ECAPublicModule.Init(ShippedSettings(db ?? Path.Combine(Path.GetTempPath(), "eca" + Guid.NewGuid().ToString("N") + ".db"), port));
+        }
     }
 }

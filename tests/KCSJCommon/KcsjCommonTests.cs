@@ -34,8 +34,7 @@ namespace Tests.KCSJCommon
 
         static IECAPublic Session()
         {
-            var ecaPublic = new EcaPublic(new EcaDatabase("SqlServerStandIn.SqlStandInFactory, SqlServerStandIn", "Data Source=eca.db"));
-            ECAPublicModule.ECAPublic = ecaPublic;
+            IECAPublic ecaPublic = Loopback.ShippedSession(8090, "eca.db");   // the database the services' stand-in shares
             ecaPublic.Login.LoadUser("admin");   // what a passed login and key check leave behind
             return ecaPublic;
         }

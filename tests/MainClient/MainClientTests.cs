@@ -35,7 +35,7 @@ namespace Tests.MainClient
         /// <summary>Opens the session as Main does, through the shipped settings with only the database file changed.</summary>
         static IECAPublic Session()
         {
-            return ECAPublicModule.Init(Loopback.ShippedSettings(Path.Combine(Path.GetTempPath(), "mc" + Guid.NewGuid().ToString("N") + ".db"), 8090));
+            return Loopback.ShippedSession();
         }
 
         static void AddUser(IECAPublic p, int id, string login, string endDate)

@@ -15,10 +15,11 @@ namespace Tests.ValneRa
     /// <summary>002: the staff duplicate check of a firm of the dynamic checks, opened over the DTKH rows.</summary>
     public class DynamicCheckTests
     {
-        /// <summary>A session of its own on the shared test database (another test may have left one on its own file).</summary>
-        internal static IECAPublic Session()
+        /// <summary>A session of its own, of the shipped settings on the test's port, on the test database that the services'
+        /// stand-in shares (another test may have left one on its own file).</summary>
+        internal static IECAPublic Session(int port = 8090)
         {
-            return ECAPublicModule.ECAPublic = new EcaPublic(new EcaDatabase("SqlServerStandIn.SqlStandInFactory, SqlServerStandIn", "Data Source=eca.db"));
+            return Loopback.ShippedSession(port, "eca.db");
         }
 
         /// <summary>Closes the message boxes under the caption until disposed; disposing waits for the closer to stop,
@@ -55,14 +56,13 @@ namespace Tests.ValneRa
         [Fact]
         public void RepeatCheckSavesAndShowsTheDuplicates()
         {
-            IECAPublic eca = Session();
             int port = Loopback.FreePort();
+            IECAPublic eca = Session(port);
             using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.CCServer).Assembly))
             {
                 foreach (string name in new[] { "CCServer", "KCSJCCService" })
                     Db.Execute("UPDATE NS_ServiceUrl SET Url=@p0 WHERE ServiceName=@p1", "http://127.0.0.1:" + port + "/" + name + ".asmx", name);
                 Db.Execute("UPDATE tbP2pConfigUrl SET Url=@p0 WHERE ID=202", "http://127.0.0.1:" + port + "/KCSJCCService.asmx");
-                ECAPublicModule.NetworkConfig.WebSrvUrl = Loopback.Shipped("WebSrvUrl", port);
                 string tag = Guid.NewGuid().ToString("N").Substring(0, 10), corp = "甲" + tag, other = "乙" + tag, a = "A" + tag, b = "B" + tag;
                 Db.Execute("INSERT INTO DTKH_AptitudeTech (AptitudeTechNum, FullCorpCode, AptitudeNum, CorpName, StateNum, UserName, IDCard) VALUES (@p0, @p1, @p2, @p3, '11', N'张三', @p4)", "T" + tag, "F" + tag, "N" + tag, corp, a);
                 Db.Execute("INSERT INTO DTKH_AptitudeTech (AptitudeTechNum, FullCorpCode, AptitudeNum, CorpName, StateNum, UserName, IDCard) VALUES (@p0, @p1, @p2, @p3, '11', N'李四', @p4)", "U" + tag, "F" + tag, "N" + tag, corp, b);
