@@ -49,6 +49,8 @@ namespace KCSJ
     {
         private readonly string _CorpCodes;
         private readonly Dictionary<string, string> _MapID, _MapFullID;
+        /// <summary>The certificate server's types as the local ones that the certificate lists filter on (frmNewCertManageList2).</summary>
+        private static readonly Dictionary<string, string> LocalType = new Dictionary<string, string> { { "1", "200" }, { "2", "300" }, { "6", "801" } };
 
         public ImportCertInfo(string corpCodes, Dictionary<string, string> mapID, Dictionary<string, string> mapFullID)
         {
@@ -67,9 +69,11 @@ namespace KCSJ
                 string code = r["CorpCode"].ToString().ToUpper();
                 if (!_MapID.ContainsKey(code) || p.Database.ExecuteSql("select CertCode from tbCorpCertInfoNew where CertCode=@c", new SqlParameter("@c", r["CertID"].ToString())).Tables[0].Rows.Count > 0)
                     continue;
+                string type;
+                LocalType.TryGetValue(r["CertTypeNum"].ToString(), out type);
                 p.Database.ExecuteNonQuery("insert into tbCorpCertInfoNew (CorpID,FullCorpCode,CorpName,CertCode,CertTypeNum,AwardDate,EndDate) values (@id,@fcc,@name,@c,@t,@a,@e)",
                     new[] { new SqlParameter("@id", _MapID[code]), new SqlParameter("@fcc", _MapFullID[code]), new SqlParameter("@name", r["CorpName"].ToString()),
-                        new SqlParameter("@c", r["CertID"].ToString()), new SqlParameter("@t", certType), new SqlParameter("@a", r["OrganDate"]), new SqlParameter("@e", r["EndDate"]) });
+                        new SqlParameter("@c", r["CertID"].ToString()), new SqlParameter("@t", (object)type ?? DBNull.Value), new SqlParameter("@a", r["OrganDate"]), new SqlParameter("@e", r["EndDate"]) });
                 n++;
             }
             strErrMsg = "导入证书 " + n + " 条。";
