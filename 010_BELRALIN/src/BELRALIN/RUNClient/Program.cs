@@ -27,8 +27,8 @@ namespace BELRALIN.RUNClient
         public static void RunMain(IECAPublic ecaPublic)
         {
             BELRALIN.MI.OperationLogic.UserInfo.CreateInstance().UserAttr = (Dictionary<string, string>)ecaPublic.GetObject("UserAttr");
-            // WebSrvUrl is the name server's address; the platform's and the certificate server's services are on its host.
-            string url = ECAPublicModule.NetworkConfig.WebSrvUrl.Substring(0, ECAPublicModule.NetworkConfig.WebSrvUrl.LastIndexOf('/') + 1);
+            // WebSrvUrl is the name server's address; the platform's and the certificate server's services are on its host (without the trailing '/').
+            string url = ECAPublicModule.NetworkConfig.WebSrvUrl.Substring(0, ECAPublicModule.NetworkConfig.WebSrvUrl.LastIndexOf('/'));
             ecaPublic.AddObject("P2P_USER", new KCSJ.Common.P2PUser { ServerIP = url });
             ecaPublic.AddObject("CertPrint", new KCSJ.Common.CertPrint { ServerIP = url, UserName = (string)ECAPublicModule.GlobalConfigMan["CertPrintUserName"],
                 PassWord = (string)ECAPublicModule.GlobalConfigMan["CertPrintPassWord"], CertPrintSysUserName = ecaPublic.Database.ExecuteSql(
