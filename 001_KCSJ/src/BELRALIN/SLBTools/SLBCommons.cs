@@ -821,7 +821,7 @@ namespace BELRALIN.SLBTools
             if (string.IsNullOrEmpty(levelNum)) levelNum = "-1001 or 1=1";
             if (!string.IsNullOrEmpty(pzInfoWhere)) pzInfoWhere = " and "+pzInfoWhere;
             string strType = type == 1 ? "JSPZID" : "ZBPZID";
-            string s= "select tb_PZInfo.* from tb_PZInfo  where Row_GUID in(  select distinct SLB_tbCorpAptitudeDatumInfo.{3} from SLB_tbCorpAptitudeDatumInfo  inner join SLB_tbDeclareContent on SLB_tbDeclareContent.SQGUID2=SLB_tbCorpAptitudeDatumInfo.Row_GUID  where (CorpName {5}) and (SLB_tbDeclareContent.zzlx={6}) and (SLB_tbDeclareContent.ThingSubID={7})  and (SLB_tbDeclareContent.TradeID={0}) and (SpecialityID={1}) and (TitleLevelID={2}) and (ThingSubID={2})   ) {4} ";
+            string s= "select tb_PZInfo.* from tb_PZInfo  where Row_GUID in(  select distinct SLB_tbCorpAptitudeDatumInfo.{3} from SLB_tbCorpAptitudeDatumInfo  inner join SLB_tbDeclareContent on SLB_tbDeclareContent.SQGUID2=SLB_tbCorpAptitudeDatumInfo.Row_GUID  where (CorpName {5}) and (SLB_tbDeclareContent.zzlx={6}) and (SLB_tbDeclareContent.ThingSubID={7})  and (SLB_tbDeclareContent.TradeID={0}) and (SpecialityID={1}) and (TitleLevelID={2}) and (ThingSubID={7})   ) {4} ";
             s= string.Format(s,tradeNum, tradeBoundNum, levelNum, strType, pzInfoWhere, corpName, zzlx, strApthing);
             try
             {
@@ -863,7 +863,7 @@ namespace BELRALIN.SLBTools
             if (string.IsNullOrEmpty(levelNum)) levelNum = "-1001 or 1=1";
             if (!string.IsNullOrEmpty(pzInfoWhere)) pzInfoWhere = " and " + pzInfoWhere;
             string strType = type == 1 ? "JSPZID" : "ZBPZID";
-            string s = "select tb_PZInfo.* from tb_PZInfo  where Row_GUID in(  select distinct SLB_tbCorpAptitudeDatumInfo.{3} from SLB_tbCorpAptitudeDatumInfo  inner join SLB_tbDeclareContent on SLB_tbDeclareContent.SQGUID2=SLB_tbCorpAptitudeDatumInfo.Row_GUID  where (CorpName {5}) and ( SLB_tbCorpAptitudeDatumInfo.OrgID {8}) and (SLB_tbDeclareContent.zzlx={6}) and (SLB_tbDeclareContent.ThingSubID={7})  and (SLB_tbDeclareContent.TradeID={0}) and (SpecialityID={1}) and (TitleLevelID={2}) and (ThingSubID={2})   ) {4} ";
+            string s = "select tb_PZInfo.* from tb_PZInfo  where Row_GUID in(  select distinct SLB_tbCorpAptitudeDatumInfo.{3} from SLB_tbCorpAptitudeDatumInfo  inner join SLB_tbDeclareContent on SLB_tbDeclareContent.SQGUID2=SLB_tbCorpAptitudeDatumInfo.Row_GUID  where (CorpName {5}) and ( SLB_tbCorpAptitudeDatumInfo.OrgID {8}) and (SLB_tbDeclareContent.zzlx={6}) and (SLB_tbDeclareContent.ThingSubID={7})  and (SLB_tbDeclareContent.TradeID={0}) and (SpecialityID={1}) and (TitleLevelID={2}) and (ThingSubID={7})   ) {4} ";
             s = string.Format(s, tradeNum, tradeBoundNum, levelNum, strType, pzInfoWhere, corpName, zzlx, strApthing, zzjgdm);
             try
             {
@@ -942,7 +942,7 @@ namespace BELRALIN.SLBTools
             string p = (sum % 10).ToString();
             barCode = string.Format("{0}{1}{2}", strCodeType, code, p);
 
-            return code;
+            return barCode;
         }
 
         /// <summary>
@@ -959,7 +959,7 @@ namespace BELRALIN.SLBTools
             }
             char[] sourceChar = strBarCode.ToCharArray();
             //根据流水码，计算自己的验证码
-            string str1 = strBarCode.Remove(0, 1).Substring(0, strBarCode.Length - 1);
+            string str1 = strBarCode.Remove(0, 1).Substring(0, strBarCode.Length - 2);
             int sum = 0;
 
             foreach (char c in str1.ToCharArray())
@@ -967,12 +967,12 @@ namespace BELRALIN.SLBTools
                 sum += Convert.ToInt32(c);
             }
 
-            if (sourceChar[sourceChar.Length].CompareTo(sum % 10) == 0)
+            if (sourceChar[sourceChar.Length - 1].ToString() == (sum % 10).ToString())
             {
                 return true;
             }
             else
-                return true;
+                return false;
         }
         /// <summary>
         /// 得到开始流水号和结束流水号
@@ -1000,9 +1000,9 @@ namespace BELRALIN.SLBTools
             sbd.AppendLine("DECLARE @CertHead varchar(5) ");
             sbd.AppendLine("DECLARE @CertMin varchar(50) ");
             sbd.AppendLine("DECLARE @CertMax varchar(50) ");
-            sbd.AppendLine(string.Format("SELECT top 1 @CertHead=isnull(CertPrintHead,CertHead) FROM tbCertPrintNumberApplyManage WHERE CertTypeID={0} and CertLX={1}", strZZLx, iCertLx));
-            sbd.AppendLine(string.Format("SELECT top 1 @CertMin=CertPrintNumber FROM tb_CertApplyDetail WHERE CertPrintNumber like @CertHead+'%' and PrintStatus=1 AND CertTypeID={1} AND CertLX={2} order by CertPrintNumber ASC", UserID, strZZLx, iCertLx));
-            sbd.AppendLine(string.Format("SELECT top 1 @CertMax=CertPrintNumber FROM tb_CertApplyDetail WHERE CertPrintNumber like @CertHead+'%' and PrintStatus=1 AND CertTypeID={1} AND CertLX={2} order by CertPrintNumber DESC", UserID, strZZLx, iCertLx));
+            sbd.AppendLine(string.Format("SELECT top 1 @CertHead=isnull(CertPrintHead,CertHead) FROM tbCertPrintNumberApplyManage WHERE (CertTypeID={0}) and CertLX={1}", strZZLx, iCertLx));
+            sbd.AppendLine(string.Format("SELECT top 1 @CertMin=CertPrintNumber FROM tb_CertApplyDetail WHERE CertPrintNumber like @CertHead+'%' and PrintStatus=1 AND (CertTypeID={1}) AND CertLX={2} order by CertPrintNumber ASC", UserID, strZZLx, iCertLx));
+            sbd.AppendLine(string.Format("SELECT top 1 @CertMax=CertPrintNumber FROM tb_CertApplyDetail WHERE CertPrintNumber like @CertHead+'%' and PrintStatus=1 AND (CertTypeID={1}) AND CertLX={2} order by CertPrintNumber DESC", UserID, strZZLx, iCertLx));
             sbd.AppendLine("SELECT @CertMin as CertMin,@CertMax as CertMax,@CertHead as CertHead");
             DataTable dtCert = ECAPublic.Database.ExecuteSql(sbd.ToString()).Tables[0];
             if (!(dtCert.Rows.Count > 0))
@@ -1048,8 +1048,8 @@ namespace BELRALIN.SLBTools
 
                 StringBuilder sbd = new StringBuilder();
                 sbd.AppendLine("DECLARE @CertHead varchar(5) ");
-                sbd.AppendLine(string.Format("SELECT top 1 @CertHead=isnull(CertPrintHead,CertHead) FROM tbCertPrintNumberApplyManage WHERE CertTypeID={0} and CertLX={1}", strZZLx, iCertLx));
-                sbd.AppendLine(string.Format("SELECT distinct top {3} CertPrintNumber FROM tb_CertApplyDetail WHERE CertPrintNumber like @CertHead+'%' and PrintStatus=1 AND CertTypeID={1} AND CertLX={2} order by CertPrintNumber ASC", UserID, strZZLx, iCertLx,iFBCount));
+                sbd.AppendLine(string.Format("SELECT top 1 @CertHead=isnull(CertPrintHead,CertHead) FROM tbCertPrintNumberApplyManage WHERE (CertTypeID={0}) and CertLX={1}", strZZLx, iCertLx));
+                sbd.AppendLine(string.Format("SELECT distinct top {3} CertPrintNumber FROM tb_CertApplyDetail WHERE CertPrintNumber like @CertHead+'%' and PrintStatus=1 AND (CertTypeID={1}) AND CertLX={2} order by CertPrintNumber ASC", UserID, strZZLx, iCertLx,iFBCount));
                 dt = ECAPublic.Database.ExecuteSql(sbd.ToString()).Tables[0];
                 if (!(dt.Rows.Count > 0))
                 {
