@@ -229,15 +229,15 @@ namespace BELRALIN.ValneRa
                 string[] strTags = strTag.Split(":".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                 if (conl is TextBox)
                 {
-                    // A Tag with fewer than three parts throws here.
-                    if (strTags[2].Equals(strType))
+                    // A Tag with fewer than three parts is skipped here.
+                    if (strTags.Length > 2 && strTags[2].Equals(strType))
                     {
                         conl.Text = drBind[strTags[1]].ToString();
                     }
                 }
                 else if (conl is DateTimePicker)
                 {
-                    if (strTags[2].Equals(strType))
+                    if (strTags.Length > 2 && strTags[2].Equals(strType))
                     {
                         // An empty field unchecks the picker instead of parsing.
                         if (drBind[strTags[1]].ToString().Length > 0)
