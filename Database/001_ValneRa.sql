@@ -164,7 +164,8 @@ CREATE TABLE SLB_tbBGSX (
     SXID int NULL,
     OldContent nvarchar(2000) NULL,
     AlteredContent nvarchar(2000) NULL,
-    BianGengBiaoZhi nvarchar(50) NULL
+    BianGengBiaoZhi nvarchar(50) NULL,
+    OrgID nvarchar(50) NULL
 )
 CREATE TABLE SLB_tbZBGHSX (
     Row_GUID nvarchar(50) NOT NULL PRIMARY KEY,
@@ -175,7 +176,8 @@ CREATE TABLE SLB_tbZBGHSX (
     FBenCount int NULL,
     BuZhengCertNum nvarchar(50) NULL,
     GengHuanCause nvarchar(500) NULL,
-    certcode nvarchar(50) NULL
+    certcode nvarchar(50) NULL,
+    OrgID nvarchar(50) NULL
 )
 CREATE TABLE SLB_tbCorpAptitudeContent (
     Row_GUID nvarchar(50) NOT NULL PRIMARY KEY,

@@ -150,9 +150,10 @@ namespace BELRALIN.ValneRa.JSSL
                 if (row["AlteredContent"] == null ||row["AlteredContent"].ToString().Equals("") ) return;
                 if (row["OldContent"] == null ||row["OldContent"].ToString().Equals("") ) return;
 
-                // A new Row_GUID is issued on every validation pass, so a row's GUID changes each
-                // time the grid loses focus.
-                row["Row_GUID"] = Guid.NewGuid().ToString("B");
+                // A Row_GUID is issued only to a row that has none, so a row keeps its GUID
+                // across validation passes.
+                if (row["Row_GUID"] == DBNull.Value || row["Row_GUID"].ToString().Equals(""))
+                    row["Row_GUID"] = Guid.NewGuid().ToString("B");
                 // Every grid row is tied to the application's GUID and OrgID.
                 row["SQGUID"] = Data.Tables[JSSLTable.SLB_tb_CorpSQInfo.ToString()].Rows[0]["Row_GUID"].ToString();
                 row["OrgID"]  = Data.Tables[JSSLTable.SLB_tb_CorpSQInfo.ToString()].Rows[0]["OrgID"].ToString();
@@ -476,7 +477,7 @@ namespace BELRALIN.ValneRa.JSSL
             }
             else
             {
-                delOld("ZXID=7", JSSLTable.SLB_tbBGSX.ToString());
+                delOld("", JSSLTable.SLB_tbBGSX.ToString());
             }
 
             if (chkGH.Checked)
