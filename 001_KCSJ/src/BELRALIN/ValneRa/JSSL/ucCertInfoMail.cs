@@ -35,7 +35,7 @@ namespace BELRALIN.ValneRa.JSSL
 
         private DataSet _Data;
 
-        private static Dictionary<int, object> dicCertUC = new Dictionary<int, object>();
+        private Dictionary<int, object> dicCertUC = new Dictionary<int, object>();
 
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
         private CalendarColumn calendarColumn1;
@@ -52,7 +52,7 @@ namespace BELRALIN.ValneRa.JSSL
 
         private void InitUC()
         {
-            // The shared static map holds one instance per editor, so it always has more than one
+            // This control's map holds one instance per editor, so it always has more than one
             // key once filled; rebuilding disposes each instance once per key it is stored under,
             // and several keys point at the same instance.
             if (dicCertUC.Count > 1)
