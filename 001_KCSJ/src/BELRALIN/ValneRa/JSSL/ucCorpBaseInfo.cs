@@ -279,7 +279,6 @@ namespace BELRALIN.ValneRa.JSSL
                     }
                     return true;
                 case 4://施工总包资质
-                case 16://外商
                     {
                         if (ucShiGong1.SG_txtLegalMan.Text.Trim().Equals(""))
                         {
@@ -408,7 +407,7 @@ namespace BELRALIN.ValneRa.JSSL
                         }
                     }
                     return true;
-                case 15://广告制作
+                case 16://外商
                     {
                         if (ucWaiShang1.WS_txtLegalMan.Text.Trim().Equals(""))
                         {
