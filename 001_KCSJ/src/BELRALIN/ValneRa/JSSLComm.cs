@@ -189,8 +189,9 @@ namespace BELRALIN.ValneRa
 
                     dtAptitudeInfo.Rows.Add(dr);
 
-                    // The filter "1=1" loads the content table with no restriction.
-                    DataTable dtAptitudeContent = ((DataSet)EcaClientCSFramework.ECAPublicModule.ECAPublic.GetBizData(DicJSSLTable[JSSLTable.SLB_tbCorpAptitudeContent.ToString()], "1=1").Data).Tables[0];
+                    // The filter "1<>1" loads only the content table's schema, as the new
+                    // qualification rows have no content yet.
+                    DataTable dtAptitudeContent = ((DataSet)EcaClientCSFramework.ECAPublicModule.ECAPublic.GetBizData(DicJSSLTable[JSSLTable.SLB_tbCorpAptitudeContent.ToString()], "1<>1").Data).Tables[0];
                     dtAptitudeContent.TableName = JSSLTable.SLB_tbCorpAptitudeContent.ToString();
                     ds.Tables.Add(dtAptitudeContent.Copy());
                 }
@@ -250,9 +251,9 @@ namespace BELRALIN.ValneRa
         {
             int i = 0;
             string SQGUID = "";
-            // The application GUID is captured up front so a failed save can remove everything
-            // stored under it.
-            if (data.Tables[JSSLTable.SLB_tb_CorpSQInfo.ToString()].Rows.Count > 0)
+            // The GUID of a new application is captured up front so a failed save can remove
+            // everything stored under it.
+            if (data.Tables[JSSLTable.SLB_tb_CorpSQInfo.ToString()].Rows.Count > 0 && data.Tables[JSSLTable.SLB_tb_CorpSQInfo.ToString()].Rows[0].RowState == DataRowState.Added)
                 SQGUID = data.Tables[JSSLTable.SLB_tb_CorpSQInfo.ToString()].Rows[0]["Row_Guid"].ToString();
 
             foreach (DataTable dt in data.Tables)
@@ -328,11 +329,11 @@ namespace BELRALIN.ValneRa
                     }
                     catch
                     {
-                        // On failure, the rows already stored for the whole application are
+                        // On failure, the rows already stored for a whole new application are
                         // removed by its GUID, not only those of the current table.
                         if (SQGUID.Length > 0)
                             deleteData(SQGUID);
-                        return i++;
+                        return ++i;
                     }
                 }
                 #endregion
