@@ -140,9 +140,8 @@ namespace BELRALIN.ValneRa
 
                 //市住建委、监理、且注册地为市辖区的企业
                 string strJianlCity = @" and (SLB_tb_CorpSQInfo.QmsdState in (1,2,3))  and (SLB_tb_CorpSQInfo.EISendDest in (1,2,3)) and (SLB_tb_CorpSQInfo.ManageDepNum is null) and substring(SLB_tb_CorpSQInfo.FullCorpCode,2,2)='43' ";
-                // A role that is not listed adds nothing, so the filter stays "SQType=30 ". The
-                // same happens when anything in the try block throws, because the catch discards
-                // the error.
+                // A role that is not listed adds nothing, so the filter stays "SQType=30 ". When
+                // anything in the try block throws, the catch returns a filter that matches no rows.
                 switch (this.EcaPublic.Login.CurUser.RoleID)
                 {
                     case "2":   //受理中心
@@ -168,6 +167,7 @@ namespace BELRALIN.ValneRa
             }
             catch
             {
+                sqlWhere = "SQType=30 and 1=0 ";
             }
 
             return sqlWhere;
@@ -225,6 +225,7 @@ namespace BELRALIN.ValneRa
             }
             catch
             {
+                sqlWhere = "SQType=30 and 1=0 ";
             }
 
             return sqlWhere;
