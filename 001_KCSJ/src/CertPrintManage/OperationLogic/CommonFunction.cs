@@ -58,7 +58,7 @@ namespace CertPrintManage.OperationLogic
 
                         // Rows with the same trade and the same grade are merged into one phrase.
                         // For example, rows (A, x, 甲级) and (A, y, 甲级) become "A（x、y）专业甲级".
-                        drs = copyTemp.Select(string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]));
+                        drs = copyTemp.Select(copyTemp.Rows[0]["TitleLevelID"] != DBNull.Value ? string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]) : string.Format("TRADETYPEID={0} and TitleLevelID is null", copyTemp.Rows[0]["TRADETYPEID"].ToString()));
                         // A single match takes the else branch, which formats the row on its own.
                         if (drs != null && drs.Length > 1)
                         {
@@ -435,7 +435,7 @@ namespace CertPrintManage.OperationLogic
                     strTradeTypeBoundName = copyTemp.Rows[0]["TradeTypeBoundName"].ToString();
                     strTitleLevelName = copyTemp.Rows[0]["TitleLevelName"].ToString();
 
-                        drs = copyTemp.Select(string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]));
+                        drs = copyTemp.Select(copyTemp.Rows[0]["TitleLevelID"] != DBNull.Value ? string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]) : string.Format("TRADETYPEID={0} and TitleLevelID is null", copyTemp.Rows[0]["TRADETYPEID"].ToString()));
                         if (drs != null && drs.Length > 1)
                         {
                             strRes = "";
@@ -958,7 +958,7 @@ namespace CertPrintManage.OperationLogic
                     strTradeTypeBoundName = copyTemp.Rows[0]["TradeTypeBoundName"].ToString();
                     strTitleLevelName = copyTemp.Rows[0]["TitleLevelName"].ToString();
 
-                        drs = copyTemp.Select(string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]));
+                        drs = copyTemp.Select(copyTemp.Rows[0]["TitleLevelID"] != DBNull.Value ? string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]) : string.Format("TRADETYPEID={0} and TitleLevelID is null", copyTemp.Rows[0]["TRADETYPEID"].ToString()));
                         if (drs != null && drs.Length > 1)
                         {
                             strRes = "";
