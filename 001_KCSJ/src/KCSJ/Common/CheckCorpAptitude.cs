@@ -68,7 +68,7 @@ namespace KCSJ.Common
         {
             if (_AddGuid != null)
                 Add_GUID = _AddGuid;
-            GetpublicData.GetZdFzdUser(ref tempdt,_AddGuid, type,"in");
+            GetpublicData.GetZdFzdUser(ref tempdt,Add_GUID, type,"in");
             GetRdData(ref tempdt, ref UserData, FullCorpCode, type);
             // The table name carries the type, so the managing and supporting result tables do not
             // clash, e.g. type 1 gives "Table_ZDFZD1".
@@ -230,9 +230,11 @@ namespace KCSJ.Common
                 int RdRowIndex = 0;
                 foreach (DataRow dr in tempdt.Rows)
                 {
-                    // Rows in dt are matched to tempdt rows by position, so each tempdt row
-                    // receives the summary built from the same loop pass. A row with an empty
-                    // TradeBoundName adds no summary row.
+                    // Rows in dt are matched in order to tempdt rows with a TradeBoundName, so each
+                    // such row receives the summary built from the same loop pass. A row with an
+                    // empty TradeBoundName adds no summary row.
+                    if (string.IsNullOrEmpty(dr["TradeBoundName"].ToString()))
+                        continue;
                     dr["TradeBoundNameRD"] = dt.Rows[RdRowIndex][0];
                     dr["PersonnelCount_RD"] = dt.Rows[RdRowIndex][1];
                     RdRowIndex++;
