@@ -68,8 +68,8 @@ namespace KCSJ.Common
         {
             if (_AddGuid != null)
                 Add_GUID = _AddGuid;
-            // The stored _AddGuid is passed, not the Add_GUID argument.
-            GetpublicData.GetZdFzdUser(ref tempdt, _AddGuid, type, "in");
+            // The stored _AddGuid takes precedence; otherwise the Add_GUID argument is passed.
+            GetpublicData.GetZdFzdUser(ref tempdt, Add_GUID, type, "in");
             GetRdData(ref tempdt, ref UserData, FullCorpCode, type);
             // The table name carries the type; for example, type 2 gives "Table_ZDFZD2".
             tempdt.TableName = "Table_ZDFZD" + type;
@@ -199,13 +199,14 @@ namespace KCSJ.Common
                 }
             }
 
-            // Summary rows are copied back by position. Alignment with tempdt holds only when no
-            // row was skipped above.
+            // Summary rows are copied back by position, passing over the same rows skipped above.
             if (NewTempdt.Rows.Count > 0)
             {
                 int inum = 0;
                 foreach (DataRow irow in tempdt.Rows)
                 {
+                    if (string.IsNullOrEmpty(irow["TradeBoundName"].ToString()))
+                    { continue; }
                     irow["TradeBoundNameRD"] = NewTempdt.Rows[inum][0];
                     irow["PersonnelCount_RD"] = NewTempdt.Rows[inum][1];
 
