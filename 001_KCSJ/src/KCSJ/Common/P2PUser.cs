@@ -177,6 +177,7 @@ namespace KCSJ.Common
             if (AffixFileName.Trim() != "")
             {
                 dsFile = LoadAffix(AffixFileName, out strErrMsg);
+                if (dsFile == null) { mgs.Dispose(); return false; }
                 if (dsFile != null)
                 {
                     dr2 = ds.Tables[0].NewRow();
