@@ -144,6 +144,14 @@ namespace KCSJ.Forms.Form
             {
                 this.btnViewFile.Click += new EventHandler(btnViewFile_Click);
             }
+            if (this.btnPrintOutProvince != null)
+            {
+                this.btnPrintOutProvince.Click += new EventHandler(btnPrintOutProvince_Click);
+            }
+            if (this.btnPrintCorpApply != null)
+            {
+                this.btnPrintCorpApply.Click += new EventHandler(btnPrintCorpApply_Click);
+            }
         }
 
         /// <summary>
