@@ -274,6 +274,7 @@ namespace KCSJ
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
@@ -362,6 +363,7 @@ namespace KCSJ
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
@@ -627,7 +629,7 @@ namespace KCSJ
                         {
                             tempStr += "\t";
                         }
-                        tempStr += datagridview.Rows[j].Cells[k].Value.ToString();
+                        tempStr += Convert.ToString(datagridview.Rows[j].Cells[k].Value);
                     }
                     sw.WriteLine(tempStr);
                 }
