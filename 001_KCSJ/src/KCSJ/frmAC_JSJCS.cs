@@ -268,6 +268,7 @@ namespace KCSJ
                 int KCSJResult = 0;
                 int RegResult = 0;
                 bool blnIsCaseType = true;
+                bool blnSaved = false;
                 string sqlStr = "select ParamValue from tbSysParamInfo where ParamName = 'PeopleCCType'";
                 object PeopleCC = ECAPublicModule.ECAPublic.Database.ExecuteScalar(sqlStr);
                 // "1", a missing value or any other value takes the record-first path. Only "2"
@@ -348,7 +349,7 @@ namespace KCSJ
                             }
                             // This save runs only when checkRegPerson succeeded and returned a
                             // list. Otherwise the earlier stored row for item 13 stays as it was.
-                            SaveCheckPersonResult(myMessages1, _CurData["AptitudeNum"].ToString(), _CurData["FullCorpCode"].ToString(), 13, iCheckRegResult);
+                            blnSaved |= SaveCheckPersonResult(myMessages1, _CurData["AptitudeNum"].ToString(), _CurData["FullCorpCode"].ToString(), 13, iCheckRegResult);
                         }
 
                         List<BELRALIN.WBDT.Data.PersonListPackage> plist1 = new List<PersonListPackage>();
@@ -400,7 +401,7 @@ namespace KCSJ
                             }
                             // Same rule as for item 13. A failed or empty second check leaves the
                             // stored item 12 row untouched.
-                            SaveCheckPersonResult(myMessages, _CurData["AptitudeNum"].ToString(), _CurData["FullCorpCode"].ToString(), 12, iCheckRegResult);
+                            blnSaved |= SaveCheckPersonResult(myMessages, _CurData["AptitudeNum"].ToString(), _CurData["FullCorpCode"].ToString(), 12, iCheckRegResult);
                         }
                     }
                 }
@@ -428,14 +429,21 @@ namespace KCSJ
                         {
                             iCheckRegResult1 = 1;
                         }
-                        SaveCheckPersonResult(myMessages1, _CurData["AptitudeNum"].ToString(), _CurData["FullCorpCode"].ToString(), 13, iCheckRegResult);
-                        SaveCheckPersonResult(myMessages, _CurData["AptitudeNum"].ToString(), _CurData["FullCorpCode"].ToString(), 12, iCheckRegResult1);
+                        blnSaved |= SaveCheckPersonResult(myMessages1, _CurData["AptitudeNum"].ToString(), _CurData["FullCorpCode"].ToString(), 13, iCheckRegResult);
+                        blnSaved |= SaveCheckPersonResult(myMessages, _CurData["AptitudeNum"].ToString(), _CurData["FullCorpCode"].ToString(), 12, iCheckRegResult1);
                     }
                 }
-                // The grids are reloaded and the success message is shown whether or not any save
-                // ran. A save failure inside SaveCheckPersonResult does not reach the catch below.
+                // The grids are reloaded either way. The success message is shown only when at
+                // least one save succeeded. A save failure inside SaveCheckPersonResult does not reach the catch below.
                 InitForm();
-                MessageBox.Show("重新查重成功！", "提示", MessageBoxButtons.OK);
+                if (blnSaved)
+                {
+                    MessageBox.Show("重新查重成功！", "提示", MessageBoxButtons.OK);
+                }
+                else
+                {
+                    MessageBox.Show("重新查重失败！" + strMessage, "提示", MessageBoxButtons.OK);
+                }
             }
             catch (Exception ee)
             {
@@ -460,12 +468,14 @@ namespace KCSJ
                     // Column 0 is the XH sequence column. It is hidden while exporting, so the
                     // file leaves it out, and shown again afterwards.
                     gridView1.Columns[0].Visible=false;
-                    // The suffix is inserted after every occurrence of the default name in the
-                    // full path. For example, "查重结果_X.xls" becomes "查重结果_X_技术骨干.xls".
-                    gridView1.ExportToXls(saveFileDialog.FileName.Replace(filename, filename + "_技术骨干"));
+                    // The suffix is inserted after the chosen file name, before its extension.
+                    // For example, "查重结果_X.xls" becomes "查重结果_X_技术骨干.xls".
+                    string strExportPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(saveFileDialog.FileName), System.IO.Path.GetFileNameWithoutExtension(saveFileDialog.FileName));
+                    string strExportExt = System.IO.Path.GetExtension(saveFileDialog.FileName);
+                    gridView1.ExportToXls(strExportPath + "_技术骨干" + strExportExt);
                     gridView1.Columns[0].Visible=true;
                     gridView2.Columns[0].Visible=false;
-                    gridView2.ExportToXls(saveFileDialog.FileName.Replace(filename, filename + "_注册人员"));
+                    gridView2.ExportToXls(strExportPath + "_注册人员" + strExportExt);
                     gridView2.Columns[0].Visible=true;
                     MessageBox.Show("导出成功！", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 }
