@@ -440,6 +440,7 @@ namespace KCSJ
                                 passResult = "02";
                             else
                                 passResult = "03";
+                            string failedReport = "";
                             try
                             {
                                 //获取条码号                               
@@ -448,26 +449,39 @@ namespace KCSJ
 
                                     string BarCode = dr["BarCode"].ToString();//条码号 
                                     // Only companies whose FullCorpCode starts with "011" are
-                                    // reported. A code shorter than 3 characters throws, and the
-                                    // empty catch below then silently skips every remaining row.
-                                    if (dr["FullCorpCode"].ToString().Substring(0, 3) != "011")
+                                    // reported.
+                                    if (!dr["FullCorpCode"].ToString().StartsWith("011", StringComparison.Ordinal))
                                     {
                                         continue;
                                     }
-                                    // This makes one web service call per row. Any failure lands
-                                    // in the empty catch, so the batch still reports success and
-                                    // the database updates stay in place.
-                                    ZJTWebServicesInterface.ZJTWebServices.办结接口(BarCode, sjhgTime, content, passResult);
+                                    // This makes one web service call per row. A failed call is
+                                    // recorded and the remaining rows are still reported; the
+                                    // database updates stay in place.
+                                    try
+                                    {
+                                        ZJTWebServicesInterface.ZJTWebServices.办结接口(BarCode, sjhgTime, content, passResult);
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        failedReport += BarCode + "：" + ex.Message + "；";
+                                    }
 
                                 }
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                failedReport += ex.Message + "；";
+                            }
+                            // The approvals above are already saved, so a failed report is shown
+                            // and the dialog still closes with OK.
+                            if (failedReport != "")
+                            {
+                                MessageBox.Show("办结接口调用失败：" + failedReport, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
                         }
                     }
-                    // The dialog returns OK only after every row and the external report finished
-                    // without an exception escaping.
+                    // The dialog returns OK once every row is saved; a failed external report has
+                    // been shown above.
                     MessageBox.Show("批量审批成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.DialogResult = System.Windows.Forms.DialogResult.OK;
                     this.Close();
