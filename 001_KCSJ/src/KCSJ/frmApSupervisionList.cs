@@ -158,8 +158,12 @@ namespace KCSJ
             defOrderCol.Add("6", "");
             defOrderCol.Add("5", "");              
 
-            // A role missing from this table makes the indexer throw; role 10 is not listed.
-            string colRoles = defOrderCol[EcaPublic.Login.CurUser.RoleID];
+            // A role missing from this table keeps every default order column; role 10 is not listed.
+            string colRoles;
+            if (!defOrderCol.TryGetValue(EcaPublic.Login.CurUser.RoleID, out colRoles))
+            {
+                colRoles = "";
+            }
             bool flag;
             foreach (OrderColInfo oi in ordCol)
             {
