@@ -31,10 +31,10 @@ namespace KCSJ
 
                 // A blank attribute becomes "-9999", so a user with no region gets a filter that
                 // is meant to match no rows instead of one with an empty comparison.
-                string _managedepnum = userArr["MANAGEDEPNUM"] != "" ? userArr["MANAGEDEPNUM"].ToString() : "-9999";
-                string _statenum = userArr["STATENUM"] != "" ? userArr["STATENUM"].ToString() : "-9999";
-                string _managedepname = userArr["MANAGEDEPNAME"] != "" ? userArr["MANAGEDEPNAME"].ToString() : "";
-                string _citynum = userArr["OWNERCITY"] != "" ? userArr["OWNERCITY"].ToString() : "-9999";
+                string _managedepnum = AttrOrDefault(userArr, "MANAGEDEPNUM", "-9999");
+                string _statenum = AttrOrDefault(userArr, "STATENUM", "-9999");
+                string _managedepname = AttrOrDefault(userArr, "MANAGEDEPNAME", "");
+                string _citynum = AttrOrDefault(userArr, "OWNERCITY", "-9999");
 
                 // Each role filter is a SQL fragment with a {0} placeholder, and any value put
                 // into it has its single quotes doubled first so it stays inside the quoted
@@ -91,6 +91,12 @@ namespace KCSJ
             catch { }
             return f;
 
+        }
+
+        private static string AttrOrDefault(Dictionary<string, string> arr, string key, string fallback)
+        {
+            string v;
+            return arr != null && arr.TryGetValue(key, out v) && !string.IsNullOrEmpty(v) ? v : fallback;
         }
         protected override bool IsUseCheck
         {
