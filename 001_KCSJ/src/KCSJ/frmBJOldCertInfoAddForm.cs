@@ -386,6 +386,15 @@ namespace KCSJ
             }
             catch (Exception ex)
             {
+                try
+                {
+                    // Rows already written for this certificate are removed so an unsuccessful save leaves none behind.
+                    ECAPublic.Database.ExecuteNonQuery("delete from tbBJCorpCertInfoOldCopyPrint where CertID=@CertID", new SqlParameter[] { new SqlParameter("@CertID", CurRowView["ServerCertNum"]) });
+                    ECAPublic.Database.ExecuteNonQuery("delete from tbBJCorpCertInfoOld where ServerCertNum=@ServerCertNum", new SqlParameter[] { new SqlParameter("@ServerCertNum", CurRowView["ServerCertNum"]) });
+                }
+                catch
+                {
+                }
                 return false;
             }
         }
