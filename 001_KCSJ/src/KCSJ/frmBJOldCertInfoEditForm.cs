@@ -76,6 +76,9 @@ namespace KCSJ
                 (this["cmbTitleLevel"] as ComboBox).SelectedValue = titleLevel;
 
             this["lbInfo"].Text = "证书行业";
+            if (this["txtCorpName"] != null)
+                strOldCorpName = this["txtCorpName"].Text.Trim();
+            strOldAwardDate = this["dtpAwardDate"].Text;
         }
 
         #region 私有方法
@@ -498,11 +501,15 @@ namespace KCSJ
 
             }
             // The company details are written here, during validation, and only when all earlier
-            // checks have passed. A failure inside SaveModifyedCorpInfo returns false, but that
-            // result is not checked, so validation still succeeds.
+            // checks have passed. A failure inside SaveModifyedCorpInfo returns false, and
+            // validation then fails so the certificate is not saved.
             if (this["tpCorpBasic"] != null)
             {
-                SaveModifyedCorpInfo();
+                if (!SaveModifyedCorpInfo())
+                {
+                    MessageBox.Show("企业信息保存失败！", "提示", System.Windows.Forms.MessageBoxButtons.OK);
+                    return false;
+                }
             }
 
             return true;
