@@ -526,7 +526,7 @@ namespace KCSJ
                             left join tbISPublicDic on tbISPublicDic.IsPublic=tbBJCorpCertInfoOld.IsPublic 
                             left join tbCertTypeDic on tbCertTypeDic.CertTypeNum=tbBJCorpCertInfoOld.CertTypeNum                        
                                 where {0} order by tbcorpbasicinfo.CorpName";
-                if (this.BizTypeFilter != "")
+                if (this.BizTypeFilter.Trim() != "")
                 {
                     whereStr = this.BizTypeFilter;
                 }
