@@ -28,7 +28,7 @@ namespace KCSJ
         protected override void SaveData()
         {
             string IsUse = "";
-            if (chbIsUsable.Checked)
+            if (chbIsUsable == null || chbIsUsable.Checked)
             {
                 IsUse = "1";
             }
