@@ -18,7 +18,7 @@ namespace SqlServerStandIn
     internal sealed class TSql
     {
         static readonly Regex Token = new Regex(
-            @"\s+|--[^\n]*|/\*.*?\*/|N?'(?:[^']|'')*'|\[[^\]]*\]|""[^""]*""|[\w@#$.]+|<>|<=|>=|!=|.", RegexOptions.Singleline);
+            @"\s+|--[^\n]*|/\*.*?\*/|N?'(?:[^']|'')*'|\[[^\]]*\]|""[^""]*""|\d+(?=(?i:WHERE)\b)|[\w@#$.]+|<>|<=|>=|!=|.", RegexOptions.Singleline);
         static readonly string[] Starts = { "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "ELSE", "BEGIN", "END", "EXEC", "EXECUTE", "CREATE" };
 
         internal static void Register()
@@ -75,6 +75,8 @@ namespace SqlServerStandIn
                 if (t == ")") depth--;
                 if (start) all.Add(cur = new List<string>());
                 cur.Add(t);
+                // "=4WHERE": SQL Server ends the number before the keyword; a space keeps them apart here.
+                if (char.IsDigit(t[0]) && m.Index + t.Length < sql.Length && char.IsLetter(sql[m.Index + t.Length])) cur.Add(" ");
                 force = u == "BEGIN" || u == "END" && !caseEnd || u == "ELSE" && cases == 0;
                 prev = u;
             }

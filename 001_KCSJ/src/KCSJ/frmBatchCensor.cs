@@ -161,9 +161,8 @@ namespace KCSJ
                     camanageDepName.Add(row["CorpName"].ToString());
                     string ideaStr = "";
                     string ideaMsg = "";
-                    // Role 10 has no case of its own and falls to default. It writes the expert
-                    // columns from txtExpertWorkDay, rtxtGGIdea and rtxtGSIdea, even though
-                    // CheckForm checks rtxtCityCensorIdea for that role.
+                    // Role 10 shares the case of role 6 and writes the region columns from
+                    // rtxtCityCensorIdea, the box that CheckForm checks for that role.
                     switch (RoleID)
                     {
                         case "2":
@@ -218,6 +217,7 @@ namespace KCSJ
                                 , ideaDate, QSJstatu, AptituseType));
                             _EcaPublic.Database.ExecuteNonQuery(string.Format(sqlOtherStatusUpdate, CYJstatu, AptituseType, EscapeSql(fCorpCode)));
                             break;
+                        case "10":
                         case "6":
                             if (comDeclareResult.SelectedIndex == 0)
                             {
