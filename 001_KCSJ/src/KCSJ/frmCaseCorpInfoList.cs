@@ -237,11 +237,13 @@ namespace KCSJ
                 }
                 DataView dt = (DataView)this.grdList.DataSource;
                 int num = 0;
+                DataRowView checkedRow = null;
                 foreach (DataRowView view in dt)
                 {
                     if (Convert.ToBoolean(view["CheckAll"]))
                     {
                         num++;
+                        checkedRow = view;
                     }
                 }
                 if (num > 1)
@@ -250,7 +252,12 @@ namespace KCSJ
                 }
                 else
                 {
-                    DataRowView row = this.grdView.GetRow(this.grdView.FocusedRowHandle) as DataRowView;
+                    DataRowView row = checkedRow;
+                    if (row == null)
+                    {
+                        MessageBox.Show("没有行被选中!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        return;
+                    }
                     frmCorpAptitudeCount corpAptitude = new frmCorpAptitudeCount(row);
                     // The count form is shown only when the company has trade data to check;
                     // otherwise it is never shown.
