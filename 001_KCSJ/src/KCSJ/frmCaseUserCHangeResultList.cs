@@ -74,7 +74,7 @@ namespace KCSJ
         {
             get
             {
-                // The decorated copy is built once and cached; later calls return it even if
+                // The decorated copy is built once per refresh and cached; later calls return it even if
                 // BizData.Data has changed, as long as _ds still has tables.
                 if (_ds == null || _ds.Tables.Count == 0)
                 {
@@ -111,6 +111,7 @@ namespace KCSJ
 
         protected override void RefreshData()
         {
+            _ds = null;
             base.RefreshData();
         }
 
