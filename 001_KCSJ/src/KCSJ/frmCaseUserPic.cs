@@ -188,10 +188,9 @@ namespace KCSJ
         string _strCorpID = "";     //传入单位ID
 
         /// <summary>
-        /// This field is static, so every instance of this control shares one dataset. Loading data
-        /// in one instance replaces what the others display.
+        /// Each instance of this control holds its own dataset.
         /// </summary>
-        private static DataSet ds;    //数据集
+        private DataSet ds;    //数据集
         #endregion
 
         #region 初始化窗体和数据
