@@ -609,6 +609,7 @@ namespace KCSJ
                     string strtemtext = "";
                     string strLastTRADETYPENAME = "";
                     string strLasttitleLevelName = "";
+                    bool blnLastHasBound = false;
                    List<string> arSP = new List<string>(CertPrintManage.OperationLogic.CommonFunction.arSP);
                    List<string> arSP2 = new List<string>(CertPrintManage.OperationLogic.CommonFunction.arSP2);
                     for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
@@ -619,11 +620,10 @@ namespace KCSJ
                         // and level are consecutive. Each later one is inserted before the last
                         // ")" of the previous entry, merging scopes. Example: "A(x)专业一级；" plus
                         // scope y gives "A(x、y)专业一级；".
-                        if (strLastTRADETYPENAME == ds.Tables[0].Rows[i]["TRADETYPENAME"].ToString() && strLasttitleLevelName == ds.Tables[0].Rows[i]["TitleLevelName"].ToString())
+                        if (strLastTRADETYPENAME == ds.Tables[0].Rows[i]["TRADETYPENAME"].ToString() && strLasttitleLevelName == ds.Tables[0].Rows[i]["TitleLevelName"].ToString() && blnLastHasBound)
                         {
-                            // This relies on the earlier entry having a ")". If the first row of a
-                            // group had an empty scope name, LastIndexOf finds an earlier entry's
-                            // bracket or returns -1, and Substring(0, -1) throws.
+                            // This relies on the earlier entry having a ")", so merging happens
+                            // only when the first row of the group had a scope name.
                             int index1 = strtemtext.LastIndexOf(")");
                             string str1 = strtemtext.Substring(0, index1);
                             string str2 = strtemtext.Substring(index1);
@@ -662,6 +662,7 @@ namespace KCSJ
                             strtemtext = strtemtext + "；";
                             strLastTRADETYPENAME = ds.Tables[0].Rows[i]["TRADETYPENAME"].ToString();
                             strLasttitleLevelName = ds.Tables[0].Rows[i]["TitleLevelName"].ToString();
+                            blnLastHasBound = ds.Tables[0].Rows[i]["TRADEBOUNDNAME"].ToString() != "";
                         }
                     }
                     // Each entry ends with "；"; the final one is dropped so the summary has no
