@@ -399,7 +399,7 @@ namespace KCSJ
                         {
                             sreCertCode = "2";
                         }
-                        strSql = "Update " + _strCertTableName + " set CertStatusNum=" + sreCertCode + ",AwardDate='" + dtpAwardDate.Value.ToString("yyyy-MM-dd") + "',CertEffectDate='" + dtpAvailableDate.Value.ToString("yyyy-MM-dd") + "' Where ServerCertNum='" + EscapeSql(strArrCert[i]) + "'";
+                        strSql = "Update " + _strCertTableName + " set CertStatusNum=" + sreCertCode + ",CertEffectDate='" + dtpAvailableDate.Value.ToString("yyyy-MM-dd") + "' Where ServerCertNum='" + EscapeSql(strArrCert[i]) + "'";
                     }
                     else
                     {
