@@ -92,7 +92,7 @@ namespace KCSJ
         {
             // The district is looked up by its display name, so typing a name also sets the
             // number.
-            DataRow[] dr = dsAdminArea.Tables[0].Select("cityName ='" + comQX.Text.Replace("'", "''") + "'");
+            DataRow[] dr = dsAdminArea == null ? new DataRow[0] : dsAdminArea.Tables[0].Select("cityName ='" + comQX.Text.Replace("'", "''") + "'");
             if (dr.Length > 0)
             {
                 txtAdminAreaNum.Text = dr[0]["AdminAreaNum"].ToString();
