@@ -90,7 +90,7 @@ namespace KCSJ
                 // Name and code are sent as Base64 of their UTF-8 bytes, so non-ASCII characters
                 // reach the query string as ASCII.
                 strUrl = string.Format(EcaClientCSFramework.ECAPublicModule.GlobalConfigMan["DevelopCheckUrl"] + "?CorpName={0}&CorpCode={1}",
-                    Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(strCorpName)), Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(strCorpCode)));
+                    HttpUtility.UrlEncode(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(strCorpName))), HttpUtility.UrlEncode(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(strCorpCode))));
 
                 webBrowser1.IsWebBrowserContextMenuEnabled = false; 
                 // If the URL cannot be parsed, the exception is swallowed and the browser stays
