@@ -258,7 +258,7 @@ namespace KCSJ
                 string advice = "";
 
                 object imgObj = EcaPublic.Database.ExecuteScalar("Select AptitudeContent from tbAptitudeExperCensor where AptitudeExperCensor='" + ExpertCensorID.ToString().Replace("'", "''") + "'");
-                if (imgObj == null)
+                if (imgObj == null || Convert.IsDBNull(imgObj))
                 {
                     advice = " ";
                 }
