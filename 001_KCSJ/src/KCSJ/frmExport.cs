@@ -142,7 +142,7 @@ namespace KCSJ
         private void Export()
         {
             String errMsg = "";
-            LoadDeployInfo();
+            if (!LoadDeployInfo()) return;
             string tempNum;
             if (rbtExportPro.Checked)
             {
@@ -167,27 +167,40 @@ namespace KCSJ
             {
                 DBDeployInfo[] dss;
 
-                if (rbtSelectDPK.Checked)
-                {
-                    Common.dbTool.ReGetData(
-                         GlobalConfigMan.EcaSysDBConnStr,
-                        m_DBDeployInfo, ref errMsg);
-
-                    // A custom file yields exactly one result; the built-in configurations may
-                    // yield several, but only the first one is saved below.
-                    dss = new DBDeployInfo[] { m_DBDeployInfo };
-                }
-                else
-                {
-                    dss = Common.dbTool.ReGetMultiData(
-                        GlobalConfigMan.EcaSysDBConnStr,
-                        m_DBDeployInfo, ref errMsg);
-                }
-
                 // The progress window was created on the worker thread, so Close must be
                 // marshalled through Invoke onto that thread rather than called here directly.
                 CloseDelegate cd = CloseProgress;
-                frmEPI.Invoke(cd);
+                try
+                {
+                    if (rbtSelectDPK.Checked)
+                    {
+                        Common.dbTool.ReGetData(
+                             GlobalConfigMan.EcaSysDBConnStr,
+                            m_DBDeployInfo, ref errMsg);
+
+                        // A custom file yields exactly one result; the built-in configurations may
+                        // yield several, but only the first one is saved below.
+                        dss = new DBDeployInfo[] { m_DBDeployInfo };
+                    }
+                    else
+                    {
+                        dss = Common.dbTool.ReGetMultiData(
+                            GlobalConfigMan.EcaSysDBConnStr,
+                            m_DBDeployInfo, ref errMsg);
+                    }
+                }
+                finally
+                {
+                    // Invoke needs the window handle, which the worker thread creates.
+                    while (!frmEPI.IsHandleCreated && th.IsAlive) Thread.Sleep(10);
+                    if (frmEPI.IsHandleCreated) frmEPI.Invoke(cd);
+                }
+
+                if (!string.IsNullOrEmpty(errMsg) || dss == null || dss.Length == 0)
+                {
+                    MessageBox.Show("导出数据出现异常！" + errMsg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 string FileName = CreateDPKName(m_DBDeployInfo);
 
                 SaveFileDialog sfdSaveDPK = new SaveFileDialog();
