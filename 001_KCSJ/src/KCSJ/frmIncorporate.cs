@@ -20,8 +20,7 @@ namespace KCSJ
             this.Close();
         }
         /// <summary>
-        /// If both picks are the same company, every update sets a value to itself, and only the
-        /// two deletes change data.
+        /// If both picks are the same company, the merge is refused and no data is changed.
         /// </summary>
         private void btnIncorporate_Click(object sender, EventArgs e)
         {
@@ -70,6 +69,10 @@ namespace KCSJ
             //被合并企业
             string strSubCorpID = _SubCorpInfo.Row["CorpID"] != null ? _SubCorpInfo.Row["CorpID"].ToString().Replace("'", "''") : "";
             string strFullSubCorpCode = _SubCorpInfo.Row["FullCorpCode"]!=null?_SubCorpInfo.Row["FullCorpCode"].ToString().Replace("'", "''"):"";
+            if (strMainCorpID == strSubCorpID && strFullMainCorpCode == strFullSubCorpCode)
+            {
+                throw new InvalidOperationException("主企业和被合并企业不能是同一企业！");
+            }
 
             //删除临时表数据
             string sql_delbCaseCorpBasicInfo = "delete from tbCaseCorpBasicInfo where FullCorpCode ='{0}' and CorpID ='{1}'";
