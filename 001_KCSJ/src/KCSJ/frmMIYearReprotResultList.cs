@@ -432,6 +432,8 @@ namespace KCSJ
 
         protected override void RefreshData()
         {
+            if (_dsBind != null)
+                _dsBind.Tables.Clear();
             base.RefreshData();
         }
 
