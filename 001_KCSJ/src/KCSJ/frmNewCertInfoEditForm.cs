@@ -121,6 +121,7 @@ namespace KCSJ
             else
             {
                 btnSave.Visible = false;
+                btnUpCertInfo.Visible = false;
             }
             #endregion
 
@@ -878,7 +879,7 @@ namespace KCSJ
                             // Each group ends with "；", and the final one is removed below. An
                             // empty result is stored as an empty string.
                             strCertTradeRange += "；";
-                            strTemp1 = dsem.Tables[0].Rows[i]["TRADETYPENAME"].ToString();
+                            strTemp1 = dsem.Tables[0].Rows[i]["TRADEBOUNDNAME"].ToString() != "" ? dsem.Tables[0].Rows[i]["TRADETYPENAME"].ToString() : null;
                             strTemp2 = dsem.Tables[0].Rows[i]["TitleLevelName"].ToString();
                         }
                     }
@@ -983,7 +984,11 @@ namespace KCSJ
             // certificate itself is saved.
             if (this["tpCorpBasic"] != null)
             {
-                SaveModifyedCorpInfo();
+                if (!SaveModifyedCorpInfo())
+                {
+                    MessageBox.Show("企业信息保存失败！", "提示", MessageBoxButtons.OK);
+                    return false;
+                }
             }
 
             return true;
