@@ -159,6 +159,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
 
+        /// <summary>The grid does not sort by itself, so a row's handle is its index in the bound list.</summary>
+        public int GetRowHandle(int dataSourceIndex) => dataSourceIndex >= 0 && dataSourceIndex < RowCount ? dataSourceIndex : GridControl.InvalidRowHandle;
+
         /// <summary>Writes the rows as an Excel sheet: a header row of captions, then one row per data row.</summary>
         public void ExportToXls(string filePath)
         {

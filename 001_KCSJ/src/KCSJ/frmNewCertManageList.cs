@@ -95,10 +95,10 @@ namespace KCSJ
             {
                 commaCertTypes += "801,";
             }
-            // Cuts the trailing comma. At least one of the three codes must have matched, or
-            // Substring gets a length of -1 and throws.
-            commaCertTypes = commaCertTypes.Substring(0, commaCertTypes.Length - 1);
-            dv.RowFilter = "CertTypeNum in (" + commaCertTypes + ")";
+            // Cuts the trailing comma. When none of the three codes matched, no certificate type
+            // is listed.
+            if (commaCertTypes != "") commaCertTypes = commaCertTypes.Substring(0, commaCertTypes.Length - 1);
+            dv.RowFilter = commaCertTypes == "" ? "1=0" : "CertTypeNum in (" + commaCertTypes + ")";
             cbo_certTypeNum.DataSource = dv;
             // Clears the selection so that no certificate type is preset in the query.
             cbo_certTypeNum.SelectedIndex = -1;
@@ -151,9 +151,9 @@ namespace KCSJ
                     {
                         commaCertTypes += "801,";
                     }
-                    // Same mapping and the same precondition as in InitFormBySelf. Here no check
-                    // for an empty certTypes comes first.
-                    commaCertTypes = commaCertTypes.Substring(0, commaCertTypes.Length - 1);
+                    // Same mapping as in InitFormBySelf. When no code matched, no certificate type
+                    // is listed.
+                    commaCertTypes = commaCertTypes == "" ? "NULL" : commaCertTypes.Substring(0, commaCertTypes.Length - 1);
                     string certtypefilter = " and CertTypeNum in (" + commaCertTypes + ")";
 
                     System.Collections.Generic.Dictionary<string, string> dict = this.EcaPublic.GetObject("UserAttr") as System.Collections.Generic.Dictionary<string, string>;
@@ -463,6 +463,12 @@ namespace KCSJ
             }
             else
             {
+                if (!IsOperate(drLst[0], strUserRole))
+                {
+                    MessageBox.Show("非本行政主管部门颁发的证书,不允许操作！", "提示", MessageBoxButtons.OK);
+                    return;
+                }
+
                 // Checked against the local CertStatusNum before the print server is queried.
                 if (drLst[0]["CertStatusNum"].ToString() == "4")
                 {
@@ -534,9 +540,9 @@ namespace KCSJ
                 if (_value)
                 {
                     drLst.Add(dr);
-                    // curRow is taken from the grid by the same counter that walks the data table
-                    // rows. It is used as the edit form's data.
-                    curRow = grdView.GetRow(idx) as DataRowView;
+                    // curRow is taken from the grid row that shows this data table row. It is
+                    // used as the edit form's data.
+                    curRow = grdView.GetRow(grdView.GetRowHandle(idx)) as DataRowView;
                 }
                 idx++;
             }
@@ -744,7 +750,7 @@ namespace KCSJ
                 }
                 string corpcode = curRow.Row["CorpCode"].ToString();
                 MainLogic main = MainLogic.CreateInstance();
-                var certsetinfo = main.GetCertInfo(certType, certCode, certCode, out msg);  
+                var certsetinfo = main.GetCertInfo(certType, corpcode, certCode, out msg);  
                 if (certsetinfo != null)
                 {
                     if (certsetinfo.Tables[0].Rows.Count != 0)
