@@ -132,12 +132,12 @@ namespace KCSJ
             {
                 sFilter1 += "801,";
             }
-            // This removes the trailing comma. It requires at least one of 1, 2 or 6 to be
-            // present; otherwise the length passed to Substring is -1 and it throws.
-            sFilter1 = sFilter1.Substring(0, sFilter1.Length - 1);
+            // This removes the trailing comma. When none of 1, 2 or 6 is present, the filter
+            // stays empty and no certificate type is listed.
+            if (sFilter1 != "") sFilter1 = sFilter1.Substring(0, sFilter1.Length - 1);
 
 
-            myView.RowFilter = "CertTypeNum in (" + sFilter1 + ")";
+            myView.RowFilter = sFilter1 == "" ? "1=0" : "CertTypeNum in (" + sFilter1 + ")";
             comCertType.DataSource = myView;
             // Clearing the selection after filtering means no certificate type is preselected in
             // the query.
@@ -199,7 +199,7 @@ namespace KCSJ
                         sFilter2 += "801,";
                     }
 
-                    sFilter2 = sFilter2.Substring(0, sFilter2.Length - 1);
+                    sFilter2 = sFilter2 == "" ? "NULL" : sFilter2.Substring(0, sFilter2.Length - 1);
                     // Example: a cert type of "12" yields " and tbcorpcertinfonew.CertTypeNum in
                     // (200,300)". This is appended after the role's region condition.
                     sFilter2 = " and tbcorpcertinfonew.CertTypeNum in (" + sFilter2 + ")";
@@ -751,9 +751,15 @@ namespace KCSJ
                 if (bChecked)
                 {
                     seldrs.Add(dr);
-                    // Row handle i is assumed to be the grid row for table row i. This holds only
-                    // while the grid order matches the table order.
-                    drv = grdView.GetRow(i) as DataRowView;
+                    // The view row is found by matching the checked table row itself, so the grid
+                    // order does not matter.
+                    foreach (DataRowView rowView in new DataView(dr.Table))
+                    {
+                        if (rowView.Row == dr)
+                        {
+                            drv = rowView;
+                        }
+                    }
                 }
                 i++;
             }
@@ -970,7 +976,7 @@ namespace KCSJ
                 }
                 string strCorpCode = drowView.Row["CorpCode"].ToString();
                 MainLogic mainLogic = MainLogic.CreateInstance();
-                DataSet ds = mainLogic.GetCertInfo(strCertypeNum, strCertCode, strCertCode, out strError);
+                DataSet ds = mainLogic.GetCertInfo(strCertypeNum, strCorpCode, strCertCode, out strError);
 
                 if (ds != null && ds.Tables[0].Rows.Count != 0)
                 {
@@ -1030,9 +1036,9 @@ namespace KCSJ
 
                 // "1=1" keeps the WHERE clause valid when the filter is empty.
                 string strFilter1 = "1=1";
-                if (BizTypeFilter != "")
+                if (BizTypeFilter.Trim() != "")
                 {
-                   strFilter1 = BizTypeFilter;
+                   strFilter1 = BizTypeFilter.TrimStart().StartsWith("and ") ? "1=1 " + BizTypeFilter.TrimStart() : BizTypeFilter;
                 }
                 strSql = string.Format(strSql, strFilter1);
                 ds = new DataSet();
