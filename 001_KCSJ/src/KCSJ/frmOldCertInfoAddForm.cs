@@ -189,7 +189,10 @@ namespace KCSJ
         /// <param name="e"></param>
         private void cmbCertType__SelectedIndexChanged(object sender, EventArgs e)
         {
-            string m_sCertTypeLevel = (this["cmbCertType"] as ComboBox).SelectedValue.ToString();
+            object oCertTypeValue = (this["cmbCertType"] as ComboBox).SelectedValue;
+            if (oCertTypeValue == null)
+                return;
+            string m_sCertTypeLevel = oCertTypeValue.ToString();
             if (m_sCertTypeLevel == "100")
             {
                 clsUtility.setListControl(ECAPublic, "Select TitleLevel,TitleLevelName from tbCertTitleLevelDic where TitleLevel in (1,2,3)", this["cmbTitleLevel"] as ComboBox, "TitleLevelName", "TitleLevel", false);
