@@ -39,6 +39,11 @@ namespace KCSJ
         {
             base.OnLoad(e);
             InitFormEvents();
+            if (this["tpCorpBasic"] != null)
+            {
+                strOldCorpName = this["txtCorpName"].Text.Trim();
+                strOldAwardDate = this["dtpAwardDate"].Text;
+            }
 
             (this["tabControl"] as XtraTabControl).SelectedTabPage = this["tab_tpCertInfo"] as XtraTabPage;
 
