@@ -342,9 +342,10 @@ namespace KCSJ
 
         private void _form_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // This handler requires the closed form to be a frmOldCertInfoAddForm; any other form
-            // type makes the cast throw.
-            if (((frmOldCertInfoAddForm)sender).DialogResult == DialogResult.OK)
+            // This handler acts only when the closed form is a frmOldCertInfoAddForm; any other form
+            // type is ignored.
+            frmOldCertInfoAddForm addForm = sender as frmOldCertInfoAddForm;
+            if (addForm != null && addForm.DialogResult == DialogResult.OK)
             {
                 // The first row of the first table's default view is passed on, so the add form
                 // must leave at least one row. The edit form then opens on that record.
