@@ -115,14 +115,19 @@ namespace KCSJ
                 //根据角色来查地方表
                 switch (_UserRole)
                 {
-                    // Roles 6 and 10 read RegionAcceptDetail, role 3 reads CenterAcceptDetail, and
-                    // every other role keeps ProAcceptDetail. BeforPrint picks its table with its
-                    // own switch.
+                    // Roles 9, 2, 5 and 4 keep ProAcceptDetail, roles 6 and 10 read
+                    // RegionAcceptDetail, and every other role reads CenterAcceptDetail, matching
+                    // the switch in BeforPrint.
+                    case "9":
+                    case "2":
+                    case "5":
+                    case "4":
+                        break;
                     case "6":
                     case "10":
                         strProcDetailTableName = "RegionAcceptDetail";
                         break;
-                    case "3":
+                    default:
                         strProcDetailTableName = "CenterAcceptDetail";
                         break;
                    
