@@ -31,8 +31,8 @@ namespace KCSJ
         }
 
         /// <summary>
-        /// Returns an empty string if anything throws, such as UserAttr being null or a key being
-        /// missing. An empty filter means no restriction.
+        /// Returns a filter that matches no rows if anything throws, such as UserAttr being null or
+        /// a key being missing. An empty filter means no restriction.
         /// </summary>
         private string GetFilter()
         {
@@ -113,7 +113,7 @@ namespace KCSJ
             }
             catch
             {
-
+                filter = " 1<>1 ";
             }
             return filter;
         }
@@ -127,7 +127,7 @@ namespace KCSJ
         }
 
         /// <summary>
-        /// Mirrors GetFilter for the same roles, with the same "-9999" and empty-on-exception
+        /// Mirrors GetFilter for the same roles, with the same "-9999" and match-nothing-on-exception
         /// rules. Any change to one needs to be made to the other.
         /// </summary>
         protected override string BizTypeFilter
@@ -201,7 +201,7 @@ namespace KCSJ
                 }
                 catch
                 {
-
+                    filter = " 1<>1 ";
                 }
                 return filter;
             }
@@ -411,6 +411,7 @@ namespace KCSJ
                 DataSet myDataSet = package.MetaData.Copy();
  
             Tools.getDataSet_YTH(base.EcaPublic, strSQID, package.Data.Tables["YTH_Aptitude"], dr, ref myDataSet, strGUID, strEISendDest);
+                package.MetaData.Merge(myDataSet);
 
 
                 //生成数据包
