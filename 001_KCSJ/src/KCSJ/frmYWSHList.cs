@@ -87,8 +87,8 @@ namespace KCSJ
         /// <returns></returns>
         string GetFilter()
         {
-            // Stays empty if the role matches no case or if anything in the try throws, such as a
-            // missing user attribute key. Callers then get an empty filter.
+            // Stays empty if the role matches no case, and callers then get an empty filter. If
+            // anything in the try throws, such as a missing user attribute key, it matches no rows.
             string sqlWhere = "";
             try
             {
@@ -163,7 +163,7 @@ namespace KCSJ
             }
             catch
             {
-
+                sqlWhere = " 1=0 ";
             }
             return sqlWhere;
         }
