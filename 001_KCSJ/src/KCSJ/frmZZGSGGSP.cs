@@ -51,6 +51,10 @@ namespace KCSJ
         private string _ManageDepName = "";
         private string _AptitudeBasicInfoNum = "";
         #endregion
+        /// <summary>
+        /// Panels already hidden by DisplayPnl, so the form height is reduced only once per panel.
+        /// </summary>
+        private List<Panel> _HiddenPanels = new List<Panel>();
         #endregion
 
         #region 构造函数
@@ -563,17 +567,24 @@ namespace KCSJ
         /// <param name="IsDisplay">是否显示</param>
         private void DisplayPnl(Panel p, bool IsDisplay)
         {
-            // The height change is applied on every call, whether or not the panel was already in
-            // that state. For example, hiding the 30-pixel pnlGGTime takes 30 pixels off the form
-            // each time it is called.
+            // The height change is applied only when the panel's hidden state changes. For example,
+            // hiding the 30-pixel pnlGGTime takes 30 pixels off the form once, however often it is
+            // called.
             if (IsDisplay)
             {
-                this.Height += p.Height;
+                if (_HiddenPanels.Remove(p))
+                {
+                    this.Height += p.Height;
+                }
                 p.Visible = true;
             }
             else
             {
-                this.Height -= p.Height;
+                if (!_HiddenPanels.Contains(p))
+                {
+                    _HiddenPanels.Add(p);
+                    this.Height -= p.Height;
+                }
                 p.Visible = false;
             }
         }
