@@ -263,9 +263,10 @@ namespace KCSJ
                 }
 
                 // The service is told only after all local updates have succeeded; if its lookup
-                // fails it shows its own error, and "设置成功" still follows.
+                // fails it shows its own error and empties the list, so "设置成功" is skipped.
                 UpdateGSInfoByWebService(GSList, 2, sqlx, bbb);
-                MessageBox.Show("设置成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (GSList.Count > 0)
+                    MessageBox.Show("设置成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 RefreshData();
             }
             catch
@@ -289,13 +290,13 @@ namespace KCSJ
                 }
                 else
                 {
-                    GSInfo = null;
+                    GSInfo.Clear();
                     MessageBox.Show("网络异常，更新状态出错！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             else
             {
-                GSInfo = null;
+                GSInfo.Clear();
                 MessageBox.Show("网络异常，更新状态出错！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
