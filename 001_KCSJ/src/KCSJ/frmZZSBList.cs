@@ -9,6 +9,7 @@ using BELRALIN.WBDT.CCServer;
 using System.Web.Services.Protocols;
 using BELRALIN.WBDT.KCSJCCServer;
 using System.Data;
+using System.Data.SqlClient;
 using BELRALIN.MI.OperationLogic;
 using RALVAZA.Tools;
 
@@ -112,6 +113,8 @@ namespace KCSJ
                 row = null;
                 string roleid = this.EcaPublic.Login.CurUser.RoleID;
                 DataTable dtUploadPackages = dtSelected.Clone() as DataTable;
+                // The former statuses of each advanced application.
+                List<object[]> undo = new List<object[]>();
                 try
                 {
                     // Each checked application is checked and reported on its own; one that fails
@@ -176,6 +179,10 @@ namespace KCSJ
                                 // two run as separate statements with no transaction. If the
                                 // second fails, the first stays applied and the outer catch only
                                 // shows a failure.
+                                DataTable dtOld = EcaPublic.Database.ExecuteSql("select AptitudeStatusNum,AcceptStatus from tbAptitudeBasicInfo where FullCorpCode=@fcc and AptitudeNum=@num",
+                                    new SqlParameter("@fcc", row["FullCorpCode"].ToString()), new SqlParameter("@num", row["AptitudeNum"].ToString())).Tables[0];
+                                undo.Add(new object[] { row["FullCorpCode"].ToString(), row["AptitudeNum"].ToString(), roleid == "6" || roleid == "10" ? 4 : 9, roleid == "6" || roleid == "10" ? 6 : 11,
+                                    dtOld.Rows.Count > 0 ? dtOld.Rows[0][0] : DBNull.Value, dtOld.Rows.Count > 0 ? dtOld.Rows[0][1] : DBNull.Value });
                                 EcaPublic.Database.ExecuteNonQuery(updataAptitudeBasicInfoSql);
                                 EcaPublic.Database.ExecuteNonQuery(updataAptitudeSql);
 
@@ -191,7 +198,7 @@ namespace KCSJ
                     }
                     // Only roles 5, 9 and 10 build send packages; the other roles only change
                     // statuses. A packaging failure is reported after the status updates have
-                    // already been committed.
+                    // already been committed; the applications get them back.
                     if (roleid == "5" || roleid == "9" || roleid == "10")
                     {
                         try
@@ -199,9 +206,18 @@ namespace KCSJ
                             CreatePackage(dtUploadPackages);
                             MessageBox.Show("上报成功，上报文件已放入收发文管理模块，请在待发送文件模块上报！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
-                        catch
+                        catch (Exception ex)
                         {
-                            MessageBox.Show("上报失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            // The applications get their former statuses back, so they stay in
+                            // the list and can be reported again.
+                            foreach (object[] u in undo)
+                            {
+                                EcaPublic.Database.ExecuteNonQuery("update tbAptitude set AptitudeStatusNum=@old where FullCorpCode=@fcc and AptitudeNum=@num and AptitudeStatusNum=@new",
+                                    new SqlParameter[] { new SqlParameter("@old", u[2]), new SqlParameter("@fcc", u[0]), new SqlParameter("@num", u[1]), new SqlParameter("@new", u[3]) });
+                                EcaPublic.Database.ExecuteNonQuery("update tbAptitudeBasicInfo set AptitudeStatusNum=@st, AcceptStatus=@acc where FullCorpCode=@fcc and AptitudeNum=@num",
+                                    new SqlParameter[] { new SqlParameter("@st", u[4]), new SqlParameter("@acc", u[5]), new SqlParameter("@fcc", u[0]), new SqlParameter("@num", u[1]) });
+                            }
+                            MessageBox.Show("上报失败！" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                     }
                     else
