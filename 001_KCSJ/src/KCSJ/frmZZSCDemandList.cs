@@ -562,7 +562,7 @@ namespace KCSJ
                     break;
 
                 case "7":
-                    // Role 7 gets an empty list, so the row filter becomes "in()".
+                    // Role 7 sees every row, so its empty list leaves the status combo unfiltered.
                     str = "";
                     break;
 
@@ -572,7 +572,7 @@ namespace KCSJ
                     break;
             }
             dataSource = (DataView)box.DataSource;
-            dataSource.RowFilter = string.Format("AptitudeStatusNum in({0}) ", str);
+            dataSource.RowFilter = string.IsNullOrEmpty(str) ? "" : string.Format("AptitudeStatusNum in({0}) ", str);
             box.DataSource = dataSource;
         }
 
