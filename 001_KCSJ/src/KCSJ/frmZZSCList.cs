@@ -160,7 +160,7 @@ namespace KCSJ
             // form; the same holds for the trade and batch combos below.
             ComboBox cmbStatus = (ComboBox)this.Controls.Find("qryControl_APTITUDESTATUSNUM".ToUpper(), true)[0];
             // The default status list applies to unlisted roles; role 7 sets it to empty, which
-            // makes the RowFilter below "in()".
+            // leaves the status combo unfiltered.
             string strFilter = "1,7,8,9,10,11";
             ComboBox cboTrade = null;
             cboTrade = (ComboBox)this.Controls.Find("qryControl_Trade".ToUpper(), true)[0];
@@ -213,7 +213,7 @@ namespace KCSJ
             // The RowFilter is set on the combo's existing DataView, which changes what the combo
             // shows.
             DataView dv = (DataView)cmbStatus.DataSource;
-            dv.RowFilter = string.Format("AptitudeStatusNum in({0}) ", strFilter);
+            dv.RowFilter = string.IsNullOrEmpty(strFilter) ? "" : string.Format("AptitudeStatusNum in({0}) ", strFilter);
             cmbStatus.DataSource = dv;
 
             ComboBox cmbShareBath = (ComboBox)this.Controls.Find("qryControl_ProBatchNum".ToUpper(), true)[0];
@@ -502,6 +502,11 @@ namespace KCSJ
                 {
                     arryAptitudeNum.Add(strAptitudeNum);
                     DealUserRepeat(ref ds, strCorpName, strFullCorpCode, strAptitudeNum, out strErrmsg);
+                    if (!string.IsNullOrEmpty(strErrmsg))
+                    {
+                        MessageBox.Show(strErrmsg, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                 }
             }
             // The export runs even if no duplicated staff were found, which produces a file with
