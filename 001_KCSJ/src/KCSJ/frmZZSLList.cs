@@ -510,9 +510,9 @@ namespace KCSJ
                     SaveFileDialog dialog = new SaveFileDialog();
                     dialog.Filter = "word文档(*.doc)|*.doc";
                     dialog.DefaultExt = ".doc";
-                    // Default file name: the firm name, the code, and the short date in the
-                    // current culture's format.
-                    dialog.FileName = "基本信息(勘察设计)_" + lstRows[0]["CorpName"].ToString() + "_" + lstRows[0]["FullCorpCode"].ToString() + "_" + DateTime.Now.ToShortDateString();
+                    // Default file name: the firm name, the code, and today's date as yyyy-MM-dd,
+                    // which holds no path separator in any culture.
+                    dialog.FileName = "基本信息(勘察设计)_" + lstRows[0]["CorpName"].ToString() + "_" + lstRows[0]["FullCorpCode"].ToString() + "_" + DateTime.Now.ToString("yyyy-MM-dd");
                     if (dialog.ShowDialog() == DialogResult.OK)
                     {
                         string modelName = "apinfotemplate";//模板文件名
@@ -602,7 +602,7 @@ namespace KCSJ
 
                         DataSet dstTechPeople = null; ;
                         // The kind number picks the query and the tech type. An empty kind uses
-                        // the old query, which has no TechNum column.
+                        // the old query.
                         if (strAptitudeKindNum != "")
                         {
                             if (strAptitudeKindNum == "1")
@@ -904,10 +904,10 @@ namespace KCSJ
         {
             try
             {
-                string strSQL1 = "SELECT UserName, Age, LearnSpec, SpecialityNum as Spec, WorkYear as EDAge,tbSexDic.SexName as Sex "
+                string strSQL1 = "SELECT tbAptitudeTech.TechNum,UserName, Age, LearnSpec, SpecialityNum as Spec, WorkYear as EDAge,tbSexDic.SexName as Sex "
                 + " FROM tbAptitudeTech left JOIN tbSexDic ON tbAptitudeTech.Sex = tbSexDic.SexNum "
                 + " where tbAptitudeTech.FullCorpCode='{0}' and tbAptitudeTech.AptitudeNum = '{1}' and tbAptitudeTech.TEchType in (2,4) "
-                + " union all SELECT UserName, Age, LearnSpec, SpecialityNum as Spec, WorkYear as EDAge,tbSexDic.SexName as Sex "
+                + " union all SELECT tbAptitudeTech.TechNum,UserName, Age, LearnSpec, SpecialityNum as Spec, WorkYear as EDAge,tbSexDic.SexName as Sex "
                 + " FROM tbAptitudeTech left JOIN tbSexDic ON tbAptitudeTech.Sex = tbSexDic.SexNum "
                 + " INNER JOIN tbUserOwner ON tbAptitudeTech.TechNum = tbUserOwner.TechNum "
                 + " AND tbAptitudeTech.AptitudeNum = tbUserOwner.AptitudeNum AND tbAptitudeTech.FullCorpCode = tbUserOwner.FullCorpCode "
