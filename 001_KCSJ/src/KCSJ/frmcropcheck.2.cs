@@ -230,6 +230,7 @@ namespace KCSJ
                     if (tempfilename.Equals("false"))
                     {
                         MessageBox.Show("暂时不能打印,可能是计算机没有安装Office!", "提示:", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        SetControlEnable(true);
                         return;
                     }
                     File.Copy(tempfilename, fileName, true);
@@ -238,9 +239,10 @@ namespace KCSJ
                     this.Focus();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
+                SetControlEnable(true);
             }
         }
         /// <summary>
@@ -522,9 +524,13 @@ namespace KCSJ
                 foreach (Control trol in this.Controls)
                 {
                     Control tol = GetChildControl(trol, conname);
-                    finddic.Add(conname, tol);
-                    return tol;
+                    if (tol != null)
+                    {
+                        finddic.Add(conname, tol);
+                        return tol;
+                    }
                 }
+                finddic.Add(conname, null);
                 return null;
             }
         }
@@ -533,7 +539,11 @@ namespace KCSJ
             foreach (Control c in trol.Controls)
             {
                 if (c.Controls.Count > 0)
-                    GetChildControl(c, conname);
+                {
+                    Control found = GetChildControl(c, conname);
+                    if (found != null)
+                        return found;
+                }
                 if (c.Name.Equals(conname))
                 {
                     return c;
