@@ -296,6 +296,11 @@ namespace BELRALIN.MI.DynamicCheck
                 {
                     //考核人员查重
                     bool blnSuccess = kcsjAccCtrl.CheckCaseUser(0, _CurData["CorpName"].ToString(), ref lDTKHApUserWaitCheck, ref lDTKHRegPeopleWaitCheck, ref CaseUserReturn, ref RegUserReturn, ref strErrorMsg);
+                    if (!blnSuccess)
+                    {
+                        MessageBoxEx.Show(strErrorMsg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
                     if (blnSuccess)
                     {
                         //备案人员查重
@@ -329,10 +334,10 @@ namespace BELRALIN.MI.DynamicCheck
                             foreach (ConfirmDataPackage package in returnValue)
                             {
                                 // For registered staff, any non-empty message clears
-                                // RegUserReturn.
+                                // OtherRegUserReturn.
                                 if (package.ErrMsg != "")
                                 {
-                                    RegUserReturn = 0;
+                                    OtherRegUserReturn = 0;
                                 }
 
                                 String guid = package.GUID;
@@ -394,7 +399,7 @@ namespace BELRALIN.MI.DynamicCheck
                                 //注册查重没有重复的才看是否非注册人员
                                 if (package.ErrMsg != "" && package.ErrMsg != "非注册人员")
                                 {
-                                    RegUserReturn = 0;
+                                    AptechUser = 0;
                                 }
 
                                 String guid = package.GUID;
