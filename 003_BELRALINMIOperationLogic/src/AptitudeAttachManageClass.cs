@@ -43,7 +43,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_AptitudeAttachService.Dispose();
+                if (m_AptitudeAttachService != null) m_AptitudeAttachService.Dispose();
                 m_AptitudeAttachService = null;
                 tmpByte = null;
             }
@@ -72,7 +72,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_AptitudeAttachService.Dispose();
+                if (m_AptitudeAttachService != null) m_AptitudeAttachService.Dispose();
                 m_AptitudeAttachService = null;
                 tmpByte = null;
             }
@@ -101,7 +101,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_AptitudeAttachService.Dispose();
+                if (m_AptitudeAttachService != null) m_AptitudeAttachService.Dispose();
                 m_AptitudeAttachService = null;
                 tmpByte = null;
             }
@@ -123,7 +123,7 @@ namespace BELRALIN.MI.OperationLogic
            }
             finally
            {
-              m_AptitudeAttachService.Dispose();
+              if (m_AptitudeAttachService != null) m_AptitudeAttachService.Dispose();
               m_AptitudeAttachService = null;
            }
         }
@@ -144,7 +144,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_AptitudeAttachService.Dispose();
+                if (m_AptitudeAttachService != null) m_AptitudeAttachService.Dispose();
                 m_AptitudeAttachService = null;
             }
         }
@@ -165,7 +165,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_AptitudeAttachService.Dispose();
+                if (m_AptitudeAttachService != null) m_AptitudeAttachService.Dispose();
                 m_AptitudeAttachService = null;
             }
         }
@@ -186,7 +186,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_AptitudeAttachService.Dispose();
+                if (m_AptitudeAttachService != null) m_AptitudeAttachService.Dispose();
                 m_AptitudeAttachService = null;
             }
         }
