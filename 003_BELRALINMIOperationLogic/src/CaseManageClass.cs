@@ -55,7 +55,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				CaseServices.Dispose();
+				if (CaseServices != null) CaseServices.Dispose();
 				CaseServices = null;
 				ret = null;
 			}
