@@ -350,7 +350,7 @@ namespace BELRALIN.MI.OperationLogic
             if (string.IsNullOrEmpty(mobile))
                 return false;
             else
-                return System.Text.RegularExpressions.Regex.IsMatch(mobile, @"^(13|14|15|16|18|19)\d{9}$");
+                return System.Text.RegularExpressions.Regex.IsMatch(mobile, @"^(13|14|15|16|17|18|19)\d{9}$");
         }
         #endregion
 
