@@ -82,7 +82,8 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null)
+                    objPropagate.Dispose();
                 objPropagate = null;
                 byData = null;
             }
@@ -119,7 +120,8 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null)
+                    objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -167,7 +169,8 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null)
+                    objPropagate.Dispose();
                 objPropagate = null;
                 byData = null;
             }
@@ -203,7 +206,8 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null)
+                    objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -353,7 +357,8 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null)
+                    objPropagate.Dispose();
                 objPropagate = null;
                 byData = null;
             }
