@@ -45,7 +45,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 				ret=null;
 			}
