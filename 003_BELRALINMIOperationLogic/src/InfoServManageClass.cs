@@ -47,7 +47,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                OITS.Dispose();
+                if (OITS != null) OITS.Dispose();
                 OITS = null;
                 byInfo = null;
             }
@@ -76,7 +76,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                OITS.Dispose();
+                if (OITS != null) OITS.Dispose();
                 OITS = null;
                 byInfo = null;
             }
