@@ -14,7 +14,7 @@ namespace WelnoRio.Controls
     {
         #region Internal variables
 
-        private int dropDownHeight;
+        private int dropDownHeight = 106;
         private EventHandler dropDownHandler;
         private EventHandler dropDownClosedHandler;
         private ToolStripDropDown tsdd = new ToolStripDropDown();
@@ -76,6 +76,9 @@ namespace WelnoRio.Controls
                 tsch.Control.Location = new Point(0, 0);
                 tsch.Focus();
             }
+            base.OnDropDown(e);
+            if (dropDownHandler != null)
+                dropDownHandler(this, e);
         }
 
         public event EventHandler DropDown
