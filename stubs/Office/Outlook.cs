@@ -58,5 +58,6 @@ namespace Outlook
         string BusinessAddress { get; }
         string HomeAddress { get; }
         string CompanyName { get; }
+        string Email1Address { get; }
     }
 }

@@ -89,9 +89,18 @@ namespace WelnoRio.MyWorkTask
                 // has appended the text, so log lines appear in call order.
                 SetUpdateTextCallback tmpSetText = new SetUpdateTextCallback(SetDownLoadLog);
 
-                this.Invoke(tmpSetText, new object[] { strText });
+                try
+                {
+                    this.Invoke(tmpSetText, new object[] { strText });
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                catch (InvalidOperationException)
+                {
+                }
             }
-            else//如果是在同一线程中操作
+            else if (!this.IsDisposed)//如果是在同一线程中操作
             {
                 richTextBox1.AppendText(strText);
             }
@@ -262,6 +271,7 @@ namespace WelnoRio.MyWorkTask
                                 dr["Address"] = oContact.HomeAddress;                        
 
                         dr["CompanyName"] = oContact.CompanyName;
+                        dr["mail"] = oContact.Email1Address;
 
                         linkmandt.Rows.Add(dr);
 
