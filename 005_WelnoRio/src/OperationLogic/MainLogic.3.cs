@@ -416,6 +416,14 @@ namespace WelnoRio.OperationLogic
                 tempQEIDownLoadDataState.SetDUpdateText("已经成功将远程服务器上的消息接收到本地！\r\n");
                 string strErrMsg = "";
                 DataSet tempDS = DecompressDataSet(e.Result, out strErrMsg);
+                if (tempDS == null)
+                {
+                    tempQEIDownLoadDataState.ErrMsg = strErrMsg;
+                    tempQEIDownLoadDataState.SetDUpdateText(strErrMsg + "\r\n");
+                    tempQEIDownLoadDataState.IsEnd = true;
+                    tempQEIDownLoadDataState.Result = false;
+                    return;
+                }
                 string strLists = "";
                 /***************保存接收到的消息详细信息*****************/
                 bool result = SaveReceiveMessageInfo(tempDS, tempQEIDownLoadDataState,out strLists);
