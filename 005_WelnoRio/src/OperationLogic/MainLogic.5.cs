@@ -29,8 +29,7 @@ namespace WelnoRio.OperationLogic
             string[] strGroup = strGroupID.Split(',');
             BelralinCommand cmd = null;
             BelralinTransaction dbTran = null;
-            // Starts as "" and, after each insert, holds the ID of the last inserted row. The
-            // duplicate check compares against this value.
+            // Starts as "" and, after each insert, holds the ID of the last inserted row.
             string strID = "";
             string strName = "";
             string strInsert = "INSERT INTO tbP2pLinkManManage(ID,NAME,CORPNAME,APPELLATION,PHONE,MOBILETELEPHONE,HOMEPHONE,EMAIL,AVOCATION,KEHUDEPTNAME,KEHUDUTY,MARK,BIRTHDAY,SEXID,QQ,MSN,FAX,ADDRESS,CREATEDATETIME,USERID,GroupID,IsPublic,RegCode) VALUES(@ID,@NAME,@CORPNAME,@APPELLATION,@PHONE,@MOBILETELEPHONE,@HOMEPHONE,@EMAIL,@AVOCATION,@KEHUDEPTNAME,@KEHUDUTY,@MARK,@BIRTHDAY,@SEXID,@QQ,@MSN,@FAX,@ADDRESS,@CREATEDATETIME,@USERID,@GROUPID,@ISPUBLIC,@RegCode)";
@@ -121,9 +120,9 @@ namespace WelnoRio.OperationLogic
                         cmd.CommandText = string.Format(strSelect5, strName, m_UserInfo.UserID, m_UserInfo.RowID);
 
                     objValue = cmd.ExecuteScalar();
-                    // A null result means no match, and the row goes on to be inserted. A match
-                    // whose ID equals strID is let through.
-                    if (objValue != null && objValue.ToString() != strID)
+                    // A null result means no match, and the row goes on to be inserted. Any
+                    // match counts as a duplicate.
+                    if (objValue != null && objValue != DBNull.Value)
                     {
                         dr["ErrMsg"] = "联系人：" + strName + " 已经存在！";
                         continue;
