@@ -313,7 +313,8 @@ namespace WelnoRio.OperationLogic
                 objCmd.Parameters.Add(m_UserInfo.CreateParamter("@MARK", dr["MARK"]));
                 objCmd.Parameters.Add(m_UserInfo.CreateParamter("@USERID", m_UserInfo.UserID));
                 objCmd.Parameters.Add(m_UserInfo.CreateParamter("@GroupID", dr["GroupID"]));
-                objCmd.Parameters.Add(m_UserInfo.CreateParamter("@RegCode", m_UserInfo.RowID));
+                if (dr.RowState == DataRowState.Added)
+                    objCmd.Parameters.Add(m_UserInfo.CreateParamter("@RegCode", m_UserInfo.RowID));
                 if (dr.RowState == DataRowState.Modified)
                     objCmd.Parameters.Add(m_UserInfo.CreateParamter("@ID", dr["ID"]));
                 objCmd.ExecuteNonQuery();
@@ -966,8 +967,8 @@ namespace WelnoRio.OperationLogic
                 bool bOk = objService.BatchSaveKeHuLinkManInfo(m_UserInfo.RowID, ref ds, strGroupID, m_UserInfo.UserID, out strErrMsg);
                 if (bOk)
                 {
-                    dt.Dispose();
-                    dt = ds.Tables[0].Copy();
+                    dt.Clear();
+                    dt.Merge(ds.Tables[0]);
                 }
                 return bOk;
             }
