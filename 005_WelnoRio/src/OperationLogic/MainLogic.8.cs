@@ -418,9 +418,8 @@ namespace WelnoRio.OperationLogic
                     if (strCertClassNum != "")
                     {
                         // The value goes unquoted into the filter, so CertTypeNum is assumed
-                        // numeric. This searches table 0, the basic-info table, not the
-                        // certificate tables loaded above.
-                        DataRow[] dr = ds.Tables[0].Select(string.Format("CertTypeNum={0}", strCertClassNum));
+                        // numeric. This searches the firm certificate table loaded above.
+                        DataRow[] dr = ds.Tables["tbCorpCertInfo"].Select(string.Format("CertTypeNum={0}", strCertClassNum));
                         if (dr != null && dr.Length > 0)
                             strCertClassNum2 = dr[0]["TitleLevel"].ToString();
                     }
