@@ -11,7 +11,7 @@ namespace CertificateManage.Controls
 {
     public abstract class ComboBoxEx : ComboBox
     {
-        private int dropDownHeight;
+        private int dropDownHeight = 106;
 
         private EventHandler eventDropDown;
         private EventHandler eventDropDownClosed;
@@ -61,6 +61,8 @@ namespace CertificateManage.Controls
                 tsch.Control.Location = new Point(0, 0);
                 tsch.Focus();
             }
+            if (eventDropDown != null) eventDropDown(this, e);
+            base.OnDropDown(e);
         }
 
         protected Size GetDropSize()
