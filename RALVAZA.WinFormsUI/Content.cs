@@ -9,7 +9,8 @@ namespace RALVAZA.Windows.UI
 	{
 		Floating = 1,
 		DockTop = 2,
-		DockBottom = 4
+		DockBottom = 4,
+		DockRight = 8
 	}
 
 	/// <summary>Where a tool window is docked when first shown.</summary>

@@ -67,7 +67,7 @@ namespace RALVAZA.FormDesigner
 			this._toolBox.TabHeight = 18;
 			this._toolBox.TabIndex = 1;
 
-			this.AllowedStates = RALVAZA.Windows.UI.ContentStates.Floating|RALVAZA.Windows.UI.ContentStates.DockBottom|RALVAZA.Windows.UI.ContentStates.DockTop;
+			this.AllowedStates = RALVAZA.Windows.UI.ContentStates.Floating|RALVAZA.Windows.UI.ContentStates.DockBottom|RALVAZA.Windows.UI.ContentStates.DockTop|RALVAZA.Windows.UI.ContentStates.DockRight;
 
 			this.Controls.Add(this._toolBox);
 			this.AllowRedocking = false;
