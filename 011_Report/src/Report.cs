@@ -122,6 +122,7 @@ namespace Report{
 				pageInfo.Close();
 			}
 			m_PageList.Clear();
+			PrintCellList.Clear();
 
 			//删除缩进的明细列，恢复到IsEvaluateFormulaValue前状态，以便再次缩进
 			styleNodeList = m_ReportDesignerDoc.SelectNodes("//Band/PrintDetails");
@@ -1668,6 +1669,8 @@ namespace Report{
 			}else if(strFormatString[0] == '＄'){
 				strCurrency	= "＄";
 				strFormat	= strFormatString.Substring(1);
+			}else{
+				strFormat	= strFormatString;
 			}
 			switch(strFormat){
 				case "1111":		nDecimals = 0;								break;
@@ -1680,6 +1683,9 @@ namespace Report{
 				case "11,111.0000":	nDecimals = 4;	IsThousands = true;			break;
 			}
 			if(nDecimals < 0) return strCurrency + strValue;
+			if(nDecimals > 0) dValue = Math.Round(dValue, nDecimals, MidpointRounding.AwayFromZero);
+			string strSign = dValue < 0 ? "-" : "";	//负号不计入数字
+			dValue		= Math.Abs(dValue);
 			nInteger	= (int)dValue;
 			dDecimal	= dValue - nInteger;
 			strText		= nInteger.ToString();
@@ -1704,11 +1710,11 @@ namespace Report{
 					}else{
 						nLastDigit = int.Parse(strText.Substring(nDecimals, 1));
 						if(int.Parse(strText.Substring(nDecimals + 1, 1)) >= 5) nLastDigit++;
-						strResult = strResult + strText.Substring(0, nDecimals) + nLastDigit.ToString();
+						strResult = strResult + Math.Round(dDecimal, nDecimals, MidpointRounding.AwayFromZero).ToString("F" + nDecimals).Substring(1);
 					}
 				}
 			}
-			return strCurrency + strResult;
+			return strCurrency + strSign + strResult;
 		}
 		//○功能： 由Base64字符串取出字体
 		private Font GetFont(string strFont){
@@ -2587,6 +2593,7 @@ namespace Report{
 				((PrintPageInfo)m_PageList[i]).Close();
 			}
 			m_PageList.Clear();
+			PrintCellList.Clear();
 
 			foreach(XmlNode node in m_ReportDesignerDoc.DocumentElement["Pages"].ChildNodes){
 				(node as XmlElement).SetAttribute("IsFirstPrint", "0");
@@ -2679,6 +2686,7 @@ namespace Report{
 					((PrintPageInfo)m_PageList[i]).Close();
 				}
 				m_PageList.Clear();
+				PrintCellList.Clear();
 				foreach(XmlNode node in m_ReportDesignerDoc.DocumentElement["Pages"].ChildNodes){
 					node.Attributes.GetNamedItem("CurrentIndex").InnerText = "-1";
 					(node as XmlElement).SetAttribute("IsFirstPrint", "0");
