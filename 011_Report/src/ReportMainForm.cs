@@ -318,6 +318,7 @@ namespace Report
 							else
 								strSourceSQL = strSourceSQL.Replace("{?"+paramter.Name+"}","'"+paramter.Value.ToString().Replace("'","''")+"'");
 						}
+						strSQL = strSourceSQL;
 					}
 
 					if(strSQL == "")
