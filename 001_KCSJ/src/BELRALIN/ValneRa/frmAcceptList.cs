@@ -76,8 +76,8 @@ namespace BELRALIN.ValneRa
         protected virtual string GetFilter()
         {
             string strFilter = "SQType=20 ";
-            // Any failure is swallowed, for example a missing UserAttr key or a null dictionary.
-            // The method then returns whatever was built so far, at least "SQType=20 ".
+            // Any failure, for example a missing UserAttr key or a null dictionary, gives a
+            // filter that matches no rows.
             try
             {
                 System.Collections.Generic.Dictionary<string, string> userAttr = base.EcaPublic.GetObject("UserAttr") as System.Collections.Generic.Dictionary<string, string>;
@@ -115,6 +115,7 @@ namespace BELRALIN.ValneRa
             }
             catch
             {
+                strFilter = "SQType=20 and 1=0 ";
             }
             return strFilter;
         }
@@ -159,6 +160,7 @@ namespace BELRALIN.ValneRa
             }
             catch
             {
+                strFilter = "SQType=20 and 1=0 ";
             }
             return strFilter;
         }
