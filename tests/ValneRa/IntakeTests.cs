@@ -27,6 +27,28 @@ namespace Tests.ValneRa
             Assert.Equal(2, read.Tables["SLB_tbCorpAptitudeInfo"].Rows.Count);
             Assert.True(read.Tables.Contains("SLB_tbCorpAptitudeContent"));
         }
+
+        /// <summary>A save of an existing application whose insert of a row fails reports the failure and leaves the
+        /// stored application as it was.</summary>
+        [Fact]
+        public void FailedSaveOfAnExistingApplicationKeepsItsRows()
+        {
+            DynamicCheckTests.Session();
+            DataSet ds = JSSLComm.GetNewData(false);
+            string guid = ds.Tables["SLB_tb_CorpSQInfo"].Rows[0]["Row_GUID"].ToString();
+            ds.Tables["SLB_tb_CorpSQInfo"].Rows[0]["CorpName"] = "保留设计院";
+            ds.Tables["SLB_tb_SBCorpBaseInfo"].Rows[0]["LegalMan"] = "赵存";
+            Assert.Equal(0, JSSLComm.SaveData(ds));
+
+            DataSet read = JSSLComm.GetDataByID(guid, false);
+            read.Tables["SLB_tb_SBCorpBaseInfo"].Rows[0]["LegalMan"] = "赵改";
+            // A qualification row that is already stored, added again: its insert fails.
+            DataTable apt = read.Tables["SLB_tbCorpAptitudeInfo"];
+            apt.Rows.Add(apt.Rows[0].ItemArray);
+            Assert.NotEqual(0, JSSLComm.SaveData(read));
+            Assert.Equal(2, global::ServiceHost.Db.Query("SELECT Row_GUID FROM SLB_tbCorpAptitudeInfo WHERE SQGUID=@p0", guid).Tables[0].Rows.Count);
+            Assert.Single(global::ServiceHost.Db.Query("SELECT Row_GUID FROM SLB_tb_SBCorpBaseInfo WHERE SQGUID=@p0", guid).Tables[0].Rows);
+        }
     
 
         /// <summary>The intake list of the navigation node, opened from the main window, and its grid.</summary>
