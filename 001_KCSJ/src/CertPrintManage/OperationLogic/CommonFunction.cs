@@ -174,7 +174,7 @@ namespace CertPrintManage.OperationLogic
 
                             // The grouping is the same as in category 1, but the suffix depends on
                             // zhuanye and on the arSP check.
-                            drs = copyTemp.Select(string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]));
+                            drs = copyTemp.Select(copyTemp.Rows[0]["TitleLevelID"] != DBNull.Value ? string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]) : string.Format("TRADETYPEID={0} and TitleLevelID is null", copyTemp.Rows[0]["TRADETYPEID"].ToString()));
 
                             if (drs != null && drs.Length > 1)
                             {
@@ -524,7 +524,7 @@ namespace CertPrintManage.OperationLogic
                             }
                         }
 
-                            drs = copyTemp.Select(string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]));
+                            drs = copyTemp.Select(copyTemp.Rows[0]["TitleLevelID"] != DBNull.Value ? string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]) : string.Format("TRADETYPEID={0} and TitleLevelID is null", copyTemp.Rows[0]["TRADETYPEID"].ToString()));
 
                             if (drs != null && drs.Length > 1)
                             {
@@ -795,7 +795,7 @@ namespace CertPrintManage.OperationLogic
                             }
                         }
 
-                            drs = copyTemp.Select(string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]));
+                            drs = copyTemp.Select(copyTemp.Rows[0]["TitleLevelID"] != DBNull.Value ? string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]) : string.Format("TRADETYPEID={0} and TitleLevelID is null", copyTemp.Rows[0]["TRADETYPEID"].ToString()));
 
                             if (drs != null && drs.Length > 1)
                             {
@@ -1042,7 +1042,7 @@ namespace CertPrintManage.OperationLogic
                             }
                         }
 
-                            drs = copyTemp.Select(string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]));
+                            drs = copyTemp.Select(copyTemp.Rows[0]["TitleLevelID"] != DBNull.Value ? string.Format("TRADETYPEID={0} and TitleLevelID={1}", copyTemp.Rows[0]["TRADETYPEID"].ToString(), copyTemp.Rows[0]["TitleLevelID"]) : string.Format("TRADETYPEID={0} and TitleLevelID is null", copyTemp.Rows[0]["TRADETYPEID"].ToString()));
 
                             if (drs != null && drs.Length > 1)
                             {
