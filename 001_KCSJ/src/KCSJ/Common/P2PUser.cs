@@ -239,6 +239,7 @@ namespace KCSJ.Common
             if (AffixFileName.Trim() != "")
             {
                 DataSet dsFile = LoadAffix(AffixFileName, out strErrMsg);
+                if (dsFile == null) { mgs.Dispose(); return false; }
                 if (dsFile != null)
                 {
                     DataRow dr = ds.Tables[0].NewRow();
@@ -299,6 +300,7 @@ namespace KCSJ.Common
             if (AffixFileName.Trim() != "")
             {
                 DataSet dsFile = LoadAffix(AffixFileName, out strErrMsg);
+                if (dsFile == null) { mgs.Dispose(); return false; }
                 if (dsFile != null)
                 {
                     DataRow dr = ds.Tables[0].NewRow();
@@ -368,6 +370,7 @@ namespace KCSJ.Common
             if (AffixFileName.Trim() != "")
             {
                 dsFile = LoadAffix(AffixFileName, out strErrMsg);
+                if (dsFile == null) { mgs.Dispose(); return false; }
                 if (dsFile != null)
                 {
                     dr2 = ds.Tables[0].NewRow();
