@@ -196,6 +196,12 @@ namespace Tests.KCSJCommon
                 Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])a["FileContent"]);
                 // A missing attachment is reported and nothing is sent.
                 Assert.False(new P2PUser { ServerIP = "127.0.0.1:1" }.ManageDepSendMessage("t", "c", "", "C", file + ".none", out err));
+                var corps = new DataSet();
+                corps.Tables.Add().Columns.Add("FullCorpCode");
+                corps.Tables[0].Rows.Add("C" + Tag);
+                Assert.False(new P2PUser { ServerIP = "http://127.0.0.1:" + port + "/" }
+                    .SysSendMessage("通知" + Tag, "内容", "", corps, file + ".none", out err));
+                Assert.NotEqual("", err);
             }
             File.Delete(file);
         }
@@ -248,6 +254,21 @@ namespace Tests.KCSJCommon
             DataSet back = new RALVAZA.Tools.XML.SerializableClassTools<DataSet>().CreateFromXMLString(xml);
             Assert.Equal("合格", back.Tables["CheckTable"].Rows[0]["Result"]);
             Assert.Equal("guid", check.GetAdd_GUID("x", "y"));
+        }
+
+        [Fact]
+        public void StaffStandardIsReadForTheGivenApplicationAndSummedPastARowWithoutSpeciality()
+        {
+            Session();
+            string g = "G" + Tag;
+            foreach (string trade in new[] { "", "结构" })
+                Db.Execute("insert into tbCheckAptitudePeople (Row_GUID, Add_GUID, PersonType, AptitudeType, TradeBoundName, PersonCount) values (@p0, @p1, 1, '甲', @p2, 2)", Guid.NewGuid().ToString(), g, trade);
+            DataTable dt = null;
+            DataSet users = null;
+            new CheckCorpAptitude_AC().GetZdFzdUser(ref dt, ref users, "F" + Tag, g, 1);
+            Assert.Equal(2, dt.Rows.Count);   // the caller's application, with no GUID given to the constructor
+            new CheckCorpAptitude_AC(g, "N" + Tag).GetZdFzdUser(ref dt, ref users, "F" + Tag, null, 1);
+            Assert.Equal(new[] { "/0", "结构/0" }, dt.Rows.Cast<DataRow>().Select(r => r["TradeBoundNameRD"] + "/" + r["PersonnelCount_RD"]));
         }
 
         static DataRow Row(string sql, params object[] values)

@@ -34,5 +34,18 @@ namespace Tests.ValneRa
                 Assert.Equal("kcsj", ml.CurrentUserInfo.UserName);
             }
         }
+
+        [Fact]
+        public void CopyDescriptionGroupsAnUngradedTradeOfACategoryOneCertificate()
+        {
+            var ds = new DataSet();
+            DataTable t = ds.Tables.Add("tbCertTradeTypeBoundDetails");
+            t.Columns.Add("TRADETYPEID", typeof(int)); t.Columns.Add("TRADETYPEName"); t.Columns.Add("TradeTypeBoundName");
+            t.Columns.Add("TitleLevelID", typeof(int)); t.Columns.Add("TitleLevelName");
+            t.Rows.Add(5, "建筑行业", "建筑工程", DBNull.Value, "");
+            t.Rows.Add(5, "建筑行业", "人防工程", DBNull.Value, "");
+            t.Rows.Add(6, "市政行业", "", 1, "甲级");
+            Assert.StartsWith("建筑行业（建筑工程、人防工程）专业；市政行业甲级。", (string)typeof(MainLogic).Assembly.GetType("CertPrintManage.OperationLogic.CommonFunction").GetMethod("ReadCertCopyPrintDescriptionForShow").Invoke(null, new object[] { "1", ds }));
+        }
     }
 }
