@@ -785,10 +785,10 @@ namespace KCSJ
         }
         private void _form_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // The sender must be a frmCertInfoAddForm. The Tag "CloseRefreshList" only refreshes
-            // the list. Any other OK result opens the edit form on the first row of the added
-            // data.
-            if ((sender as frmCertInfoAddForm).DialogResult == DialogResult.OK)
+            // Only a closed frmCertInfoAddForm is handled; any other form type is ignored. The Tag
+            // "CloseRefreshList" only refreshes the list. Any other OK result opens the edit form
+            // on the first row of the added data.
+            if (sender is frmCertInfoAddForm && (sender as frmCertInfoAddForm).DialogResult == DialogResult.OK)
             {
                 if ((sender as frmCertInfoAddForm).Tag.ToString() == "CloseRefreshList")
                 {
