@@ -1011,7 +1011,8 @@ namespace KCSJ
         private void _form_FormClosed(object sender, FormClosedEventArgs e)
         {
 
-            if ((sender as frmNewCertInfoAddForm).DialogResult == DialogResult.OK)
+            // Only a closed frmNewCertInfoAddForm is handled; any other form type is ignored.
+            if (sender is frmNewCertInfoAddForm && (sender as frmNewCertInfoAddForm).DialogResult == DialogResult.OK)
             {
                 // The "CloseRefreshList" tag means the list is refreshed. Otherwise the first row
                 // of the saved data is opened in the edit form.
