@@ -374,11 +374,15 @@ namespace KCSJ
                     return false;
                 }
                 // Corporate details are written here, inside validation, only after every check
-                // above has passed. The result of SaveModifyedCorpInfo is not checked, so
-                // validation still returns true if that update throws.
+                // above has passed. If that update fails, validation fails and the certificate is
+                // not saved.
                 if (this["tpCorpBasic"] != null)
                 {
-                    SaveModifyedCorpInfo();
+                    if (!SaveModifyedCorpInfo())
+                    {
+                        MessageBox.Show("企业信息保存失败！", "提示", MessageBoxButtons.OK);
+                        return false;
+                    }
                 }
                 return true;
             }
