@@ -430,7 +430,11 @@ namespace KCSJ
             }
 
             //将修改后的企业信息保存回企业基本信息表
-            SaveModifyedCorpInfo();
+            if (!SaveModifyedCorpInfo())
+            {
+                MessageBox.Show("企业信息保存失败！", "提示", MessageBoxButtons.OK);
+                return false;
+            }
 
             if (Check(this["txtCertCode"].Text))
             {
