@@ -538,7 +538,7 @@ namespace KCSJ
                         // Each trade group ends with "；". The last one is removed after the loop.
                         strTradeTypeName = strTradeTypeName + "；";
 
-                        bingTradeTypeName = _DS.Tables[0].Rows[i]["TRADETYPENAME"].ToString();
+                        bingTradeTypeName = _DS.Tables[0].Rows[i]["TRADEBOUNDNAME"].ToString() != "" ? _DS.Tables[0].Rows[i]["TRADETYPENAME"].ToString() : null;
                         bingTradeBoundNum = _DS.Tables[0].Rows[i]["TitleLevelName"].ToString();
                     }
                 }
