@@ -118,12 +118,14 @@ namespace KCSJ
                 string aptitudeStatusNum = m_CurrRow["AptitudeStatusNum"].ToString();
                 string roleID = this._UserRole;
                 // Each role reads its own detail column and preselects refusal on its own status
-                // code. These must match the codes BeforPrint writes: Pro/JT 8, DS 3, BJ 13. Other
-                // roles match no case here, so strContent stays empty and the defaults are used.
+                // code. These match the columns and codes BeforPrint writes: Pro/JT/JD/PTS 8, DS 3,
+                // every other role 13.
                 switch (this.m_UserRole)
                 { 
                     case RoleEnum.Pro:
                     case RoleEnum.JT:                       
+                    case RoleEnum.JD:
+                    case RoleEnum.PTS:
                         strContent= m_CurrRow["ProAcceptDetail"].ToString(); 
                         if (aptitudeStatusNum=="8")
                         {
@@ -147,6 +149,7 @@ namespace KCSJ
                         }
                         break;
                     case RoleEnum.BJ:
+                    default:
                         strContent = m_CurrRow["CenterAcceptDetail"].ToString(); 
                         if (aptitudeStatusNum=="13")
                         {
@@ -522,8 +525,7 @@ namespace KCSJ
                 }
 
                 // Status pairs per role (refuse/accept): Pro, JT, JD and PTS use 8/7; DS uses 3/2;
-                // everyone else uses 13/12. JD and PTS write the same column as Pro, but InitForm
-                // has no case for them.
+                // everyone else uses 13/12. InitForm reads the same columns.
                 switch (m_UserRole)
                 {
                     case RoleEnum.Pro:
