@@ -658,8 +658,12 @@ namespace KCSJ
                 MessageBox.Show("请选择一条要操作的证书记录！", "提示", MessageBoxButtons.OK);
                 return;
             }
-            // Unlike the other operations, a change does not go through IsOperate; only the local
-            // cancelled status is checked.
+            //判断当前用户是否对应的管理证书管理权限
+            if (!IsOperate(seldrs[0], strRoleID))
+            {
+                MessageBox.Show("非本行政主管部门颁发的证书,不允许操作！", "提示", MessageBoxButtons.OK);
+                return;
+            }
             if (seldrs[0]["CertStatusNum"].ToString() == "4")
             {
                 MessageBox.Show(this, "该证书状态为注销状态，不能做变更操作！", "提示", MessageBoxButtons.OK);
