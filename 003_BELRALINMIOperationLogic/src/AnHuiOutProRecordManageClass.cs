@@ -67,7 +67,7 @@ namespace BELRALIN.MI.OperationLogic
             {
                 // The proxy is disposed on every path, including early returns and exceptions. A
                 // new proxy is obtained on each call.
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -107,7 +107,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -135,7 +135,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -161,7 +161,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -199,7 +199,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -228,7 +228,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -253,7 +253,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -289,7 +289,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -318,7 +318,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -340,7 +340,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -375,7 +375,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -398,7 +398,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -429,7 +429,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -457,7 +457,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -485,7 +485,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -513,7 +513,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -543,7 +543,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -575,7 +575,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -603,7 +603,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -628,7 +628,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -654,7 +654,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -687,7 +687,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -715,7 +715,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -737,7 +737,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -761,7 +761,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -793,7 +793,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -821,7 +821,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -843,7 +843,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -870,7 +870,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -902,7 +902,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -930,7 +930,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -952,7 +952,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -979,7 +979,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -1008,7 +1008,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -1030,7 +1030,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -1057,7 +1057,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -1089,7 +1089,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -1111,7 +1111,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
@@ -1138,7 +1138,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -1172,7 +1172,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -1206,7 +1206,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -1445,7 +1445,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
                 btResult = null;
             }
@@ -1605,7 +1605,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                ws.Dispose();
+                if (ws != null) ws.Dispose();
                 ws = null;
             }
         }
