@@ -69,7 +69,7 @@ namespace BELRALIN.MI.OperationLogic
             {
                 // The proxy is disposed on every path, including early returns, so no connection
                 // stays open between calls.
-                objPropagate.Dispose();
+                if (objPropagate != null) objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -119,7 +119,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null) objPropagate.Dispose();
                 objPropagate = null;
                 byData = null;
             }
@@ -153,7 +153,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null) objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -186,7 +186,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null) objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -227,7 +227,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null) objPropagate.Dispose();
                 objPropagate = null;
                 byData = null;
             }
@@ -264,7 +264,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null) objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -311,7 +311,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null) objPropagate.Dispose();
                 objPropagate = null;
                 byData = null;
             }
@@ -431,7 +431,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null) objPropagate.Dispose();
                 objPropagate = null;
                 byData = null;
             }
@@ -469,7 +469,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null) objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -508,7 +508,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null) objPropagate.Dispose();
                 objPropagate = null;
             }
         }
