@@ -65,7 +65,7 @@ namespace BELRALIN.MI.OperationLogic {
             } finally {
                 // Runs on every exit path, including the early returns, so the proxy is released
                 // after each single call.
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 // btResult is a local, so clearing it here and in the other finally blocks has no
                 // effect outside this method.
@@ -95,7 +95,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -119,7 +119,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return false;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -155,7 +155,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -179,7 +179,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -204,7 +204,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return false;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -229,7 +229,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return false;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -257,7 +257,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -287,7 +287,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -310,7 +310,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -333,7 +333,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -356,7 +356,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -383,7 +383,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -405,7 +405,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return false;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -432,7 +432,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -468,7 +468,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -500,7 +500,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -533,7 +533,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -561,7 +561,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return null;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -588,7 +588,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return null;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -620,7 +620,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }       
@@ -648,7 +648,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -676,7 +676,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -706,7 +706,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return null;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -733,7 +733,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return null;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -763,7 +763,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -793,7 +793,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -816,7 +816,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -843,7 +843,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -875,7 +875,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -908,7 +908,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -939,7 +939,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -965,7 +965,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return null;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
                 btResult = null;
             }
@@ -994,7 +994,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -1015,7 +1015,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return false;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -1044,7 +1044,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return null;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -1067,7 +1067,7 @@ namespace BELRALIN.MI.OperationLogic {
                 strErrMsg = "无法连接到远程服务器！";
                 return false;
             } finally {
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -1093,7 +1093,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return null;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -1120,7 +1120,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -1147,7 +1147,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -1176,7 +1176,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return null;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -1201,7 +1201,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return null;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -1230,7 +1230,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
@@ -1253,7 +1253,7 @@ namespace BELRALIN.MI.OperationLogic {
                 return false;
             } finally {
                 //关闭服务
-                srv.Dispose();
+                if (srv != null) srv.Dispose();
                 srv = null;
             }
         }
