@@ -55,7 +55,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
                 tmpByte = null;
             }
@@ -90,7 +90,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
                 tmpByte = null;
             }
@@ -112,7 +112,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -140,7 +140,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -168,7 +168,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -194,7 +194,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -222,7 +222,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -249,7 +249,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -277,7 +277,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -304,7 +304,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -332,7 +332,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -361,7 +361,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -389,7 +389,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -416,7 +416,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -443,7 +443,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -471,7 +471,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -501,7 +501,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -533,7 +533,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -563,7 +563,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -587,7 +587,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
@@ -614,7 +614,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                m_caseCorpCertService.Dispose();
+                if (m_caseCorpCertService != null) m_caseCorpCertService.Dispose();
                 m_caseCorpCertService = null;
             }
         }
