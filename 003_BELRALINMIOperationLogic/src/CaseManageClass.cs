@@ -86,7 +86,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				CaseServices.Dispose();
+				if (CaseServices != null) CaseServices.Dispose();
 				CaseServices = null;
 				ret = null;
 			}
@@ -115,7 +115,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				CaseServices.Dispose();
+				if (CaseServices != null) CaseServices.Dispose();
 				CaseServices = null;
 				ret = null;
 			}
@@ -139,7 +139,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				CaseServices.Dispose();
+				if (CaseServices != null) CaseServices.Dispose();
 				CaseServices = null;
 			}
 		}
@@ -162,7 +162,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				CaseServices.Dispose();
+				if (CaseServices != null) CaseServices.Dispose();
 				CaseServices = null;
 			}
 		}
@@ -192,7 +192,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				CaseServices.Dispose();
+				if (CaseServices != null) CaseServices.Dispose();
 				CaseServices = null;
 				ret = null;
 			}
