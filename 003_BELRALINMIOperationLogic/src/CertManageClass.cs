@@ -59,7 +59,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 compDs = null;
             }
@@ -99,7 +99,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 compDs = null;
             }
@@ -134,7 +134,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 compDs = null;
             }
@@ -169,7 +169,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 compDs = null;
             }
@@ -204,7 +204,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 compDs = null;
             }
@@ -236,7 +236,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 compDs = null;
             }
@@ -262,7 +262,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -381,7 +381,7 @@ namespace BELRALIN.MI.OperationLogic
             finally
             {
                 compDs = null;
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -408,7 +408,7 @@ namespace BELRALIN.MI.OperationLogic
             finally
             {
                 compDs = null;
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -433,7 +433,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -469,7 +469,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 compDs = null;
             }
