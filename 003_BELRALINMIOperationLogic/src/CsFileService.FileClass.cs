@@ -242,7 +242,8 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null)
+                    objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -278,7 +279,8 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null)
+                    objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -391,7 +393,8 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null)
+                    objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -428,7 +431,8 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null)
+                    objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -461,7 +465,8 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null)
+                    objPropagate.Dispose();
                 objPropagate = null;
             }
         }
@@ -498,7 +503,8 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                objPropagate.Dispose();
+                if (objPropagate != null)
+                    objPropagate.Dispose();
                 objPropagate = null;
             }
         }
