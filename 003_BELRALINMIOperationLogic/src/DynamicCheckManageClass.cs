@@ -88,7 +88,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 				ret=null;
 			}
@@ -119,7 +119,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 				ret=null;
 			}
@@ -149,7 +149,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 				ret=null;
 			}
@@ -180,7 +180,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 				ret=null;
 			}
@@ -212,7 +212,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 			}
 		}
@@ -243,7 +243,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 			}
 		}
@@ -270,7 +270,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 			}
 		}
@@ -306,7 +306,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 				ret=null;
 			}
@@ -342,7 +342,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 				ret=null;
 			}
@@ -377,7 +377,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 				ret=null;
 			}
@@ -418,7 +418,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 			}
 		}
@@ -455,7 +455,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 			}
 		}
@@ -482,7 +482,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 			}
 		}
@@ -515,7 +515,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 				ret=null;
 			}
@@ -546,7 +546,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 			}
 		}
@@ -576,7 +576,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 				ret=null;
 			}
@@ -614,7 +614,7 @@ namespace BELRALIN.MI.OperationLogic
 			}
 			finally
 			{
-				sv.Dispose();
+				if(sv!=null) sv.Dispose();
 				sv=null;
 				ret=null;
 			}
