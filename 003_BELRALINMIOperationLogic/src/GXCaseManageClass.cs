@@ -120,7 +120,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -151,7 +151,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -187,7 +187,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -221,7 +221,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -261,7 +261,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -301,7 +301,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -341,7 +341,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -381,7 +381,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -421,7 +421,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -454,7 +454,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -483,7 +483,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -510,7 +510,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -539,7 +539,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -567,7 +567,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -595,7 +595,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -622,7 +622,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -651,7 +651,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -679,7 +679,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -709,7 +709,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -736,7 +736,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -763,7 +763,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -790,7 +790,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -817,7 +817,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -845,7 +845,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -878,7 +878,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -910,7 +910,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -943,7 +943,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -975,7 +975,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1018,7 +1018,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1058,7 +1058,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1098,7 +1098,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1138,7 +1138,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1183,7 +1183,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1223,7 +1223,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1264,7 +1264,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1304,7 +1304,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1338,7 +1338,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1373,7 +1373,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1405,7 +1405,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1449,7 +1449,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1489,7 +1489,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1521,7 +1521,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1568,7 +1568,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1600,7 +1600,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1631,7 +1631,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1664,7 +1664,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1696,7 +1696,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -1727,7 +1727,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -1766,7 +1766,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1794,7 +1794,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -1825,7 +1825,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1857,7 +1857,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -1885,7 +1885,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -1916,7 +1916,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -1947,7 +1947,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -1982,7 +1982,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -2016,7 +2016,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2050,7 +2050,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2093,7 +2093,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -2123,7 +2123,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2150,7 +2150,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2177,7 +2177,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2205,7 +2205,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2232,7 +2232,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2259,7 +2259,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2286,7 +2286,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2319,7 +2319,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -2351,7 +2351,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -2388,7 +2388,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 resBytes = null;
             }
@@ -2425,7 +2425,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service2.Dispose();
+                if (service2 != null) service2.Dispose();
                 service2 = null;
                 resBytes = null;
             }
@@ -2460,7 +2460,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -2492,7 +2492,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2533,7 +2533,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -2578,7 +2578,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -2606,7 +2606,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2634,7 +2634,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2661,7 +2661,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2701,7 +2701,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -2729,7 +2729,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2769,7 +2769,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -2798,7 +2798,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2825,7 +2825,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2857,7 +2857,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -2900,7 +2900,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -2933,7 +2933,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -2964,7 +2964,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3001,7 +3001,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 resBytes = null;
             }
@@ -3038,7 +3038,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service2.Dispose();
+                if (service2 != null) service2.Dispose();
                 service2 = null;
                 resBytes = null;
             }
@@ -3071,7 +3071,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3114,7 +3114,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3148,7 +3148,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -3189,7 +3189,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3224,7 +3224,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3252,7 +3252,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3284,7 +3284,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3329,7 +3329,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3362,7 +3362,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3396,7 +3396,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -3427,7 +3427,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3457,7 +3457,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -3484,7 +3484,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -3516,7 +3516,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -3547,7 +3547,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3582,7 +3582,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3613,7 +3613,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3641,7 +3641,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -3683,7 +3683,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3712,7 +3712,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -3740,7 +3740,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -3767,7 +3767,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -3797,7 +3797,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -3828,7 +3828,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
                 btReturn = null;
             }
@@ -3857,7 +3857,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
@@ -3885,7 +3885,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                service.Dispose();
+                if (service != null) service.Dispose();
                 service = null;
             }
         }
