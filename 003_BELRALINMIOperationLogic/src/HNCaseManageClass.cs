@@ -81,7 +81,7 @@ namespace BELRALIN.MI.OperationLogic
             {
                 // Each call creates its own proxy, and the proxy is disposed here whether the call
                 // succeeded, returned early or failed. No proxy is kept between calls.
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -126,7 +126,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -182,7 +182,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -236,7 +236,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -290,7 +290,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -344,7 +344,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -398,7 +398,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -446,7 +446,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -486,7 +486,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -519,7 +519,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -558,7 +558,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -593,7 +593,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -623,7 +623,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -656,7 +656,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -693,7 +693,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -727,7 +727,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -767,7 +767,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -800,7 +800,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -836,7 +836,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -870,7 +870,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -904,7 +904,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -939,7 +939,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -984,7 +984,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1034,7 +1034,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1083,7 +1083,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1128,7 +1128,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1172,7 +1172,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1239,7 +1239,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1299,7 +1299,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1360,7 +1360,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1407,7 +1407,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1467,7 +1467,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1526,7 +1526,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1579,7 +1579,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1633,7 +1633,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1686,7 +1686,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1733,7 +1733,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1777,7 +1777,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1830,7 +1830,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1874,7 +1874,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1927,7 +1927,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -1971,7 +1971,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -2016,7 +2016,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -2060,7 +2060,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -2105,7 +2105,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -2149,7 +2149,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -2189,7 +2189,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -2224,7 +2224,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -2260,7 +2260,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -2301,7 +2301,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -2331,7 +2331,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -2367,7 +2367,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -2398,7 +2398,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -2422,7 +2422,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -2453,7 +2453,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
@@ -2514,7 +2514,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -2562,7 +2562,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
 
                 bytes = null;
@@ -2600,7 +2600,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                _hNCaseWebService.Dispose();
+                if (_hNCaseWebService != null) _hNCaseWebService.Dispose();
                 _hNCaseWebService = null;
             }
         }
