@@ -85,7 +85,7 @@ namespace BELRALIN.MI.OperationLogic
             {
                 // The proxy is disposed after every call, successful or not, so each method opens
                 // a fresh proxy and never holds one between calls.
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 // Clearing the local array only drops this reference. The DataSet already returned
@@ -129,7 +129,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
             }
         }
@@ -189,7 +189,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -236,7 +236,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -285,7 +285,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -335,7 +335,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -393,7 +393,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -450,7 +450,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -496,7 +496,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -537,7 +537,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
             }
         }
@@ -586,7 +586,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
             }
         }
@@ -627,7 +627,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -674,7 +674,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -721,7 +721,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                regPersonService.Dispose();
+                if (regPersonService != null) regPersonService.Dispose();
                 regPersonService = null;
 
                 results = null;
@@ -769,7 +769,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -810,7 +810,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
             }
         }
@@ -870,7 +870,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -931,7 +931,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -979,7 +979,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
 
                 results = null;
@@ -1020,7 +1020,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
             }
         }
@@ -1062,7 +1062,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                belralinService.Dispose();
+                if (belralinService != null) belralinService.Dispose();
                 belralinService = null;
             }
         }
