@@ -71,7 +71,7 @@ namespace BELRALIN.MI.OperationLogic
             {
                 // The finally block runs even when GetProjectBuluService throws before assigning
                 // prjTB, so every caller here depends on that call always producing a proxy.
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
                 arrByte = null;
             }
@@ -137,7 +137,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
                 arrByte = null;
             }
@@ -170,7 +170,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
                 arrByte = null;
             }
@@ -204,7 +204,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
             }
         }
@@ -234,7 +234,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
             }
 
@@ -266,7 +266,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
             }
         }
@@ -300,7 +300,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
             }
         }
@@ -338,7 +338,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
             }
         }
@@ -369,7 +369,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
                 arrByte = null;
             }
@@ -401,7 +401,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
                 arrByte = null;
             }
@@ -444,7 +444,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
                 arrByte = null;
             }
@@ -493,7 +493,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
                 arrByte = null;
             }
@@ -525,7 +525,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
                 arrByte = null;
             }
@@ -556,7 +556,7 @@ namespace BELRALIN.MI.OperationLogic
             }
             finally
             {
-                prjTB.Dispose();
+                if (prjTB != null) prjTB.Dispose();
                 prjTB = null;
             }
         }
