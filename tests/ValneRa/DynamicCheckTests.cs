@@ -110,5 +110,40 @@ namespace Tests.ValneRa
                 }
             }
         }
+
+        [Fact]
+        public void RepeatCheckFailsStaffRegisteredWithAnotherFirm()
+        {
+            int port = Loopback.FreePort();
+            IECAPublic eca = Session(port);
+            using (global::ServiceHost.Host.Start(port, typeof(global::ServiceHost.Services.CCServer).Assembly))
+            {
+                foreach (string name in new[] { "CCServer", "KCSJCCService" })
+                    Db.Execute("UPDATE NS_ServiceUrl SET Url=@p0 WHERE ServiceName=@p1", "http://127.0.0.1:" + port + "/" + name + ".asmx", name);
+                Db.Execute("UPDATE tbP2pConfigUrl SET Url=@p0 WHERE ID=202", "http://127.0.0.1:" + port + "/KCSJCCService.asmx");
+                string tag = Guid.NewGuid().ToString("N").Substring(0, 10), corp = "甲" + tag, other = "乙" + tag, a = "A" + tag, b = "B" + tag;
+                Db.Execute("INSERT INTO DTKH_AptitudeTech (AptitudeTechNum, FullCorpCode, AptitudeNum, CorpName, StateNum, UserName, IDCard) VALUES (@p0, @p1, @p2, @p3, '11', N'张三', @p4)", "T" + tag, "F" + tag, "N" + tag, corp, a);
+                Db.Execute("INSERT INTO DTKH_AptitudeRegPeople (AptitudeRegPeopleNum, FullCorpCode, AptitudeNum, UserName, IDCard, RegSealNum) VALUES (@p0, @p1, @p2, N'李四', @p3, 'S1')", "R" + tag, "F" + tag, "N" + tag, b);
+                Db.Execute("INSERT INTO CC_RegPerson (CorpName, UserName, IDCard) VALUES (@p0, N'李四', @p1)", corp, b);
+                DataRow row = ((DataSet)eca.GetBizData("{4b0f3a52-6c0e-4d8e-9a51-2f3f0c7a1e02}", "CorpName='" + corp + "'").Data).Tables[0].Rows[0];
+                Func<string[]> check = () =>
+                {
+                    using (var form = new DynamicCheckCheckUser(eca, row))
+                    {
+                        form.Show();
+                        using (CloseBoxes("提示"))
+                            form.GetType().GetMethod("tsbtnRepeatCheck_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    }
+                    return Db.Query("SELECT PCFirstCensorItemNum, StatusNum FROM DTKH_AptitudeCheckUserRepeat WHERE AptitudeNum=@p0 ORDER BY PCFirstCensorItemNum", "N" + tag).Tables[0]
+                        .Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]).ToArray();
+                };
+                // No one filed elsewhere, the registered person registered with this firm alone: both pass.
+                Assert.Equal(new[] { "12:1", "13:1" }, check());
+                // Both registered with another firm too: the platform's register check fails both.
+                Db.Execute("INSERT INTO CC_RegPerson (CorpName, UserName, IDCard) VALUES (@p0, N'李四', @p1)", other, b);
+                Db.Execute("INSERT INTO CC_RegPerson (CorpName, UserName, IDCard) VALUES (@p0, N'张三', @p1)", other, a);
+                Assert.Equal(new[] { "12:0", "13:0" }, check());
+            }
+        }
     }
 }
