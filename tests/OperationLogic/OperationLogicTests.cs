@@ -142,6 +142,10 @@ namespace Tests.OperationLogic
             Assert.Single(sent.Rows);
             DataSet log = logic.GetSMS("SendContent LIKE '%" + id + "%'", "", 10, ref index, ref count, ref pages, out strErrMsg);
             Assert.Equal(1, log.Tables[0].Rows[0]["IsOK"]);
+            // A contact number of the 17 range is sent too.
+            list.Rows[0]["LinkManMobile"] = "17000000000";
+            Assert.True(logic.SendMSG_BeiJing(list.Rows.Cast<DataRow>().ToList(), list, out strErrMsg));
+            Assert.Equal("发送成功", list.Rows[0]["Result"]);
         }
 
         [Fact]
