@@ -373,8 +373,8 @@ namespace WelnoRio.OperationLogic
                         strGroupID, m_UserInfo.UserID, out strErrMsg);
                 if (tempflag)
                 {
-                    dt.Dispose();
-                    dt = ds.Tables[0].Copy();
+                    dt.Clear();
+                    dt.Merge(ds.Tables[0]);
                 }
                 return tempflag;
             }
