@@ -523,7 +523,8 @@ namespace WelnoRio.OperationLogic
                 com.Parameters.Add(m_UserInfo.CreateParamter("@USERID", m_UserInfo.UserID, -1));
                 com.Parameters.Add(m_UserInfo.CreateParamter("@GroupID", dr["GroupID"], -1));
                 com.Parameters.Add(m_UserInfo.CreateParamter("@IsPublic", dr["IsPublic"], -1));
-                com.Parameters.Add(m_UserInfo.CreateParamter("@RegCode", m_UserInfo.RowID, -1));
+                if (dr.RowState == DataRowState.Added)
+                    com.Parameters.Add(m_UserInfo.CreateParamter("@RegCode", m_UserInfo.RowID, -1));
                 if (dr.RowState == DataRowState.Modified)
                     com.Parameters.Add(m_UserInfo.CreateParamter("@ID", dr["ID"], -1));
 
