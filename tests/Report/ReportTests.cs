@@ -18,14 +18,14 @@ namespace Tests.Report
             return Convert.ToBase64String(ms.ToArray());
         }
 
-        static string Box(string tag, string name, int left, int top, string text, string isPrint = "1") =>
+        static string Box(string tag, string name, int left, int top, string text, string isPrint = "1", string format = "") =>
             $"<{tag} Name='{name}' Left='{left}' Top='{top}' Width='200' Height='30' IsPrint='{isPrint}' TextExtend='0'>" +
-            $"<Text TextAlign='3' ForeColor='{Color.Black.ToArgb()}'>{text}</Text><Font>{Font()}</Font><FormatString></FormatString>" +
+            $"<Text TextAlign='3' ForeColor='{Color.Black.ToArgb()}'>{text}</Text><Font>{Font()}</Font><FormatString>{format}</FormatString>" +
             "<BorderStyle><Left Name='0' IsPrint='1'/><Top Name='0' IsPrint='1'/><Right Name='0' IsPrint='1'/><Bottom Name='0' IsPrint='1'/></BorderStyle>" +
             $"</{tag}>";
 
         // Page 800x120 with margins 10: rows 30 high from the band's top 20 hold two rows a page.
-        static string Design(string overlay) =>
+        static string Design(string overlay, string format = "") =>
             "<Report Name='测试报表'><ParamterFileds><Item Name='标题' Default='' DataType='1'/></ParamterFileds>" +
             "<DataSource><ConnectionString IsSQLServer='1' UserID='' Password='' DataBase='' Server=''/><Data/>" +
             "<DataTable Name='T'><Columns>" +
@@ -37,12 +37,12 @@ namespace Tests.Report
             "<Landscape>0</Landscape><Margins Left='10' Top='10' Right='10' Bottom='10'/></PageSetting>" +
             "<Pages><Page ID='Page1' Index='0' CurrentIndex='-1'><Bands>" +
             "<Band ID='b2' BandType='2' Top='20' Height='30' IsAutoSize='0' IsRestrainBand='0'><PrintElements>" +
-            Box("ParamterField", "?标题", 0, 0, "") + Box("DataFieldText", "T.CorpName", 250, 0, "", "0") + Box("DataFieldText", "T.Twice", 500, 0, "") +
+            Box("ParamterField", "?标题", 0, 0, "", format: format) + Box("DataFieldText", "T.CorpName", 250, 0, "", "0") + Box("DataFieldText", "T.Twice", 500, 0, "") +
             "</PrintElements></Band>" +
             "<Band ID='b3' BandType='3' Top='110' Height='10' IsAutoSize='0' IsRestrainBand='0'><PrintElements/></Band>" +
             "</Bands></Page></Pages></Report>";
 
-        static global::Report.Report Prepare(string overlay, int rows, bool preview)
+        static global::Report.Report Prepare(string overlay, int rows, bool preview, string value = "证书", string format = "")
         {
             var ds = new DataSet();
             var t = ds.Tables.Add("T");
@@ -50,10 +50,11 @@ namespace Tests.Report
             t.Columns.Add("Num", typeof(double));
             for (int i = 1; i <= rows; i++) t.Rows.Add("企业" + i, i);
             var report = new global::Report.Report();
-            report.ReportDesignerXml = Design(overlay);
+            report.ReportDesignerXml = Design(overlay, format);
             report.DataSource = ds;
             var par = new global::Report.ParamterFieldRunTime("标题");
-            par.Value = "证书";
+            par.Value = value;
+            if (format != "") par.FieldDataType = global::Report.DataType.Numerical;
             report.ParamterFieldList.Add(par);
             Assert.True(report.InitParamterField());
             string err;
@@ -96,6 +97,14 @@ namespace Tests.Report
             Assert.True(report.PrepareReport(false, out err), err);
             Assert.False(Inked(report, 0, 260, 20));
             Assert.True(Inked(report, 0, 510, 20));
+        }
+
+        [Fact]
+        public void NumericParameterIsFormattedWithThousandsAndDecimals()
+        {
+            // A format without currency sign; the negative value rounds up into its integer part.
+            var report = Prepare("0", 1, true, "-1234.996", "11,111.00");
+            Assert.Equal("-1,235.00", report.ReportDesignerDoc.SelectSingleNode("//PrintDetails/ParamterField/Text").InnerText);
         }
 
         [Fact]

@@ -239,6 +239,7 @@ namespace Tests.WelnoRio
                 batch.Rows.Add("王五", "", "", "13800000000");
                 batch.Rows.Add("钱七", "", "010-5555");
                 Assert.True(ml.BatchSaveKeHuLinkManInfo(batch, strGroupID + ",1", out strErrMsg), strErrMsg);
+                Assert.Equal(new[] { "联系人：王五 已经存在！", "保存到数据库成功！" }, batch.Rows.Cast<DataRow>().Select(r => r["ErrMsg"].ToString()));
                 Assert.Equal(new[] { "王五", "钱七" }, ml.GetLinkManManageManageDataSet(strGroupID, "", 1, out strErrMsg).Rows.Cast<DataRow>().Select(r => r["Name"].ToString()));
                 Assert.True(ml.DeleteKeHuLinkManInfo(ml.GetLinkManManageManageDataSet(strGroupID, "", 1, out strErrMsg).Rows[1]["ID"].ToString(), out strErrMsg), strErrMsg);
                 string strOtherGroupID = "";

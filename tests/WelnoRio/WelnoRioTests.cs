@@ -214,6 +214,14 @@ namespace Tests.WelnoRio
             DataSet receivers = ml.GetAllSendLinkManManageDataSet(out strErrMsg);
             Assert.Equal(2, receivers.Tables["tbP2pLinkManManage"].Rows.Count);
             Assert.Single(receivers.Tables["tbP2pHandMessageGroupDic"].Rows);
+
+            // The same contact twice in one batch: the second row is the one inserted just before it.
+            DataTable twice = dt.Clone();
+            twice.Rows.Add("王五", "男", "设计院", "", "", "13500000000");
+            twice.Rows.Add("王五", "男", "设计院", "", "", "13500000000");
+            Assert.True(ml.BatchSaveKeHuLinkManInfo(twice, strGroupID + ",0", out strErrMsg), strErrMsg);
+            Assert.Equal("联系人：王五 已经存在！", twice.Rows[1]["ErrMsg"]);
+            Assert.Equal(3, ml.GetLinkManManageManageDataSet(strGroupID, "", 0, out strErrMsg).Rows.Count);
         }
 
         [Fact]
