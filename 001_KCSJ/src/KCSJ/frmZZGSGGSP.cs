@@ -1138,14 +1138,14 @@ namespace KCSJ
                 }
                 else
                 {
-                    // Clears only the local parameter. The caller's list is not affected.
-                    GSInfo = null;
+                    // Empties the caller's list, so the caller knows nothing was sent.
+                    GSInfo.Clear();
                     MessageBox.Show("网络异常，更新状态出错！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             else
             {
-                GSInfo = null;
+                GSInfo.Clear();
                 MessageBox.Show("网络异常，更新状态出错！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -1170,13 +1170,13 @@ namespace KCSJ
                 }
                 else
                 {
-                    GGInfo = null;
+                    GGInfo.Clear();
                     MessageBox.Show("网络异常，更新状态出错！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             else
             {
-                GGInfo = null;
+                GGInfo.Clear();
                 MessageBox.Show("网络异常，更新状态出错！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -1225,6 +1225,7 @@ namespace KCSJ
                 // The remote update runs before the local UPDATE. If the service throws, the
                 // database is left unchanged and "设置失败" is shown.
                 UpdateGSInfoByWebService(GSInfo, 1, strSQLX);
+                if (GSInfo.Count == 0) return;
 
                 _EcaPublic.Database.ExecuteNonQuery(sql);
 
@@ -1280,6 +1281,7 @@ namespace KCSJ
                 GS.TradeBound = "-9999";
                 GSInfo.Add(GS);
                 UpdateGSInfoByWebService(GSInfo,1, strSQLX);
+                if (GSInfo.Count == 0) return;
  
                 _EcaPublic.Database.ExecuteNonQuery(sql);
                  
@@ -1335,6 +1337,7 @@ namespace KCSJ
 
                 GGInfo.Add(GG);
                 UpdateGGByWebService(GGInfo, 1, strSQLX);
+                if (GGInfo.Count == 0) return;
 
                 _EcaPublic.Database.ExecuteNonQuery(sql);
 
@@ -1389,6 +1392,7 @@ namespace KCSJ
                 GGInfo.Add(GG);
                 // Announcement cancel uses operation 2, unlike publicity cancel, which sends 1.
                 UpdateGGByWebService(GGInfo, 2, strSQLX);
+                if (GGInfo.Count == 0) return;
 
                 _EcaPublic.Database.ExecuteNonQuery(sql);
 
