@@ -216,7 +216,7 @@ namespace KCSJ
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "word文档(*.doc)|*.doc";
             sfd.DefaultExt = ".xls";
-            sfd.FileName = System.DateTime.Now.ToShortDateString() + ".doc";
+            sfd.FileName = System.DateTime.Now.ToString("yyyy-MM-dd") + ".doc";
             string fileName = null;
             try
             {
