@@ -38,8 +38,7 @@ namespace KCSJ
 
         /// <summary>
         /// Fixed filter appended by the base list for the current role. If the attributes are
-        /// missing or a cast fails, the empty catch returns the empty string, which applies no
-        /// restriction at all.
+        /// missing or a cast fails, the catch returns a filter that matches no rows.
         /// </summary>
         protected override string BizTypeFilter
         {
@@ -99,7 +98,7 @@ namespace KCSJ
 
                 }
                 catch
-                { }
+                { strFilter = " 1=0 "; }
                 return strFilter;
             }
         }
@@ -266,7 +265,7 @@ namespace KCSJ
 
         /// <summary>
         /// Builds the constructor-time filter with the same role branches as BizTypeFilter. Returns
-        /// empty on any exception.
+        /// a filter that matches no rows on any exception.
         /// </summary>
         private string GetFilter()
         {
@@ -311,7 +310,7 @@ namespace KCSJ
 
             }
             catch
-            { }
+            { strFilter = " 1=0 "; }
             return strFilter;
         }
 
