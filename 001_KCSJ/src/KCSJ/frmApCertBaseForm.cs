@@ -224,7 +224,7 @@ namespace KCSJ
             }
             catch (Exception  ex)
             {
-               loc_filter = "";
+               loc_filter = " 1=0 ";
                MessageBox.Show(ex.Message); 
             }
             return loc_filter;
