@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using EcaClientCSFramework.CSForm;
 using EcaClientCSFramework;
@@ -353,9 +354,21 @@ namespace KCSJ
             {
                 if (loc_roleEnum == RoleEnum.PTS || loc_roleEnum == RoleEnum.JD)
                 {
+                    // The former status is kept, so that a failed packaging puts it back.
+                    SqlParameter loc_Num = new SqlParameter("@num", selectedRows[0]["APTITUDECERTMEMONUM"].ToString());
+                    object loc_OldStatus = base.EcaPublic.Database.ExecuteSql("select AptitudeStatusNum from TBAPTITUDECERTMEMO where APTITUDECERTMEMONUM=@num", loc_Num).Tables[0].Rows[0][0];
                     base.EcaPublic.Database.ExecuteScalar(loc_sql);
                     //创建数据包                   
-                    CreatePackage(selectedRows[0]);
+                    try
+                    {
+                        CreatePackage(selectedRows[0]);
+                    }
+                    catch
+                    {
+                        base.EcaPublic.Database.ExecuteNonQuery("update TBAPTITUDECERTMEMO set AptitudeStatusNum=@st where APTITUDECERTMEMONUM=@num",
+                            new SqlParameter[] { new SqlParameter("@st", loc_OldStatus), new SqlParameter("@num", loc_Num.Value) });
+                        throw;
+                    }
                     MessageBox.Show("上报成功，上报文件已放入收发文管理模块，请在待发送文件模块上报！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information );
                     return;
                 }
