@@ -466,8 +466,8 @@ namespace KCSJ
 
                     if (_DS.Tables[0].Rows[i]["TRADETYPENAME"].ToString() == "工程勘察综合类" || _DS.Tables[0].Rows[i]["TRADETYPENAME"].ToString() == "工程勘察专业类" || _DS.Tables[0].Rows[i]["TRADETYPENAME"].ToString() == "劳务类" || _DS.Tables[0].Rows[i]["TRADETYPENAME"].ToString() == "海洋工程勘察")
                         join = "";
-                    // When trade and grade repeat, the new specialty goes inside the last ASCII
-                    // ")". For example, "A(X)专业甲级；" followed by specialty Y becomes "A(X、Y)专业甲级；".
+                    // When trade and grade repeat after an entry with a specialty, the new
+                    // specialty goes inside the last ASCII ")". For example, "A(X)专业甲级；" followed by specialty Y becomes "A(X、Y)专业甲级；".
                     // Grade names such as 甲（Ⅰ）级 use full-width brackets, so they are not the ones
                     // found.
                     if (bingTradeTypeName == _DS.Tables[0].Rows[i]["TRADETYPENAME"].ToString() && bingTradeBoundNum == _DS.Tables[0].Rows[i]["TitleLevelName"].ToString())
