@@ -797,10 +797,14 @@ namespace KCSJ
                 return false;
             }
             // This validation also saves company details to tbCorpBasicInfo before the certificate
-            // save runs, and a false return from that save is ignored.
+            // save runs; a false return from that save fails validation.
             if (this["tpCorpBasic"] != null)
             {
-                SaveModifyedCorpInfo();
+                if (!SaveModifyedCorpInfo())
+                {
+                    MessageBox.Show("企业信息保存失败！", "提示", MessageBoxButtons.OK);
+                    return false;
+                }
             }
             return true;
             
