@@ -600,7 +600,11 @@ namespace KCSJ
             }
             // Company details edited on the form are written back to the company table at this
             // point in validation, before the duplicate number check.
-            SaveModifyedCorpInfo();
+            if (!SaveModifyedCorpInfo())
+            {
+                MessageBox.Show("企业信息保存失败！", "提示", MessageBoxButtons.OK);
+                return false;
+            }
 
             // A certificate number that already exists in the table rejects the save.
             if (Check(this["txtCertCode"].Text))
