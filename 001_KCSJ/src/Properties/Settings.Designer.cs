@@ -1,4 +1,4 @@
-// The part's generated settings class, holding only the web-service URLs its proxies read (issue 3).
+// The part's generated settings class, holding only the web-service URLs its proxies read.
 namespace KCSJ.Properties {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {

@@ -1,4 +1,4 @@
-// Generated parts of this proxy that no piece of the first commit holds, in wsdl.exe's form (issue 3).
+// Generated parts of this proxy that no piece of the first commit holds, in wsdl.exe's form.
 namespace BELRALIN.MI.OperationLogic.KCSJCCService {
     public delegate void CheckCaseUserCompletedEventHandler(object sender, CheckCaseUserCompletedEventArgs e);
     public partial class CheckCaseUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {

@@ -1,4 +1,4 @@
-// Generated parts of this proxy that no piece of the first commit holds, in wsdl.exe's form (issue 3).
+// Generated parts of this proxy that no piece of the first commit holds, in wsdl.exe's form.
 namespace BELRALIN.MI.OperationLogic.NewManageService {
     public partial class NewManageService {
         public void GetUserPrintlevelAsync(string strUserID, string strLoginInfo, object userState) {

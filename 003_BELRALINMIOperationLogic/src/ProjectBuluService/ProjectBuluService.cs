@@ -1,5 +1,5 @@
 // Proxy of the ProjectBuluService web service, which no file of the first commit holds: wsdl.exe's form, with only the web
-// methods that this part calls (issue 15). The URL comes from the part's settings.
+// methods that this part calls. The URL comes from the part's settings.
 namespace BELRALIN.MI.OperationLogic.ProjectBuluService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,4 @@
-// The URL settings of the proxies that issue 15 adds (the generated settings class is partial; the other URLs
+// The URL settings of the proxies added beside the first commit's (the generated settings class is partial; the other URLs
 // are in Settings.Designer.cs). All point at the stand-in host on this machine.
 namespace BELRALIN.MI.OperationLogic.Properties {
     internal sealed partial class Settings {

@@ -1,4 +1,4 @@
-// Generated parts of this proxy that no piece of the first commit holds, in wsdl.exe's form (issue 3).
+// Generated parts of this proxy that no piece of the first commit holds, in wsdl.exe's form.
 namespace CertificateManage.CertificateService {
     public partial class NewManageService {
         public void DeleteManageDepartAsync(string strUserID, string strLoginInfo, string strID, object userState) {

@@ -1,4 +1,4 @@
-// Generated parts of this proxy that no piece of the first commit holds, in wsdl.exe's form (issue 3).
+// Generated parts of this proxy that no piece of the first commit holds, in wsdl.exe's form.
 namespace KCSJ.AnswerQuestionService {
     public delegate void CreateDotCardInfoCompletedEventHandler(object sender, CreateDotCardInfoCompletedEventArgs e);
     public partial class CreateDotCardInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
