@@ -21,7 +21,7 @@ namespace Tests.Proxies
             using (global::ServiceHost.Host.Start(port, typeof(NmsProbe).Assembly))
             {
                 string err;
-                // The three OpenSQL pieces were written under three SOAP namespaces (001 NMS2, 003 .8, 006 .12).
+                // The three OpenSQL pieces were written under three SOAP namespaces (001 NMS2, 003 and 006 NewManageService.TotalsZongHouCorpsAndSql).
                 Assert.Equal("sql", Encoding.UTF8.GetString(new KCSJ.NewManageService.NewManageService { Url = url }.OpenSQL("u1", "l", "sql", out err)));
                 Assert.Equal("u1", err);
                 new BELRALIN.MI.OperationLogic.NewManageService.NewManageService { Url = url }.OpenSQL("u3", "l", "sql", out err);
