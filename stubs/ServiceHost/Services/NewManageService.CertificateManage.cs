@@ -1,5 +1,5 @@
 // Stand-in for the certificate-print server's web service NewManageService (http://www.belralin.com.cn/), the methods
-// that 006 CertificateManage calls (OpenSQL is 003's, in NewManageService.003.cs), working on the central database
+// that 006 CertificateManage calls (OpenSQL is 003's, in NewManageService.OperationLogic.cs), working on the central database
 // (Database/006_CertificateManage.sql).
 using System;
 using System.Data;
