@@ -25,9 +25,9 @@ namespace Tests
             return url.Replace(":8090/", ":" + port + "/");
         }
 
-        static readonly string ShippedFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "010_BELRALIN", "App.config");
+        static readonly string ShippedFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "BELRALIN.RUNClient", "App.config");
 
-        /// <summary>A setting of the main client as shipped (010_BELRALIN/App.config), on the test's port.</summary>
+        /// <summary>A setting of the main client as shipped (BELRALIN.RUNClient/App.config), on the test's port.</summary>
         internal static string Shipped(string key, int port)
         {
             var doc = new XmlDocument();
