@@ -1654,7 +1654,6 @@ namespace Report{
 			double dValue				= double.Parse(strValue);
 			double dDecimal				= 0;		//小数部分
 			int nInteger				= 0;		//整数部分
-			int nLastDigit				= 0;		//末位数字
 			int nCount					= 0;		//千分位个数
 			int nLength					= 0;		//整数长度
 			int nDecimals				= -1;		//小数位数
@@ -1708,8 +1707,6 @@ namespace Report{
 					}else if(strText.Length == nDecimals + 1){
 						strResult += strText;
 					}else{
-						nLastDigit = int.Parse(strText.Substring(nDecimals, 1));
-						if(int.Parse(strText.Substring(nDecimals + 1, 1)) >= 5) nLastDigit++;
 						strResult = strResult + Math.Round(dDecimal, nDecimals, MidpointRounding.AwayFromZero).ToString("F" + nDecimals).Substring(1);
 					}
 				}
