@@ -755,15 +755,8 @@ namespace KCSJ
                 if (bChecked)
                 {
                     seldrs.Add(dr);
-                    // The view row is found by matching the checked table row itself, so the grid
-                    // order does not matter.
-                    foreach (DataRowView rowView in new DataView(dr.Table))
-                    {
-                        if (rowView.Row == dr)
-                        {
-                            drv = rowView;
-                        }
-                    }
+                    // drv is taken from the grid row that shows this data table row.
+                    drv = grdView.GetRow(grdView.GetRowHandle(i)) as DataRowView;
                 }
                 i++;
             }
