@@ -194,6 +194,7 @@ namespace KCSJ
                         this.pnlUnAcceptReport.txtNOLinkTEL.Text = strs[7];
                         this.pnlUnAcceptReport.txtNOOverSeeTEL.Text = strs[8];
 
+                        this.pnlAccpetReport.txtOKNum.Text = strs[0];
                         this.pnlAccpetReport.txtOKCorpName.Text=strs[1];
                         this.pnlAccpetReport.txtOKGetYear.Text=strs[2];
                         this.pnlAccpetReport.txtOKGetMonth.Text=strs[3]; 
@@ -202,13 +203,14 @@ namespace KCSJ
                         this.pnlAccpetReport.txtOKLinkMan.Text=strs[6];
                         this.pnlAccpetReport.txtOKLinkTEL.Text=strs[7]; 
                         this.pnlAccpetReport.txtOKOverSeeTEL.Text=strs[8];
+                        this.pnlAccpetReport.txtOkIdea.Text = strs[13];
 
 
-                        // The picker date comes from fields 10-12. Non-numeric parts or an invalid
-                        // day throw and end the pre-fill here.
+                        // The accept picker's date comes from fields 10-12. Non-numeric parts or
+                        // an invalid day throw and end the pre-fill here.
                         DateTime dt = new   DateTime(int.Parse(strs[10]),int.Parse(strs[11]),int.Parse(strs[12]));
-                        pnlUnAcceptReport.dateTimePicker1.Value = dt;
-                        this.pnlUnAcceptReport.txtNOAdministrationStamper.Text = strs[9];
+                        pnlAccpetReport.dateTimePicker1.Value = dt;
+                        this.pnlAccpetReport.txtOKAdministrationStamper.Text = strs[9];
 
                     }
                     else
@@ -258,16 +260,13 @@ namespace KCSJ
                         this.pnlAccpetReport.txtOKLinkMan.Text=strs[9];
                         this.pnlAccpetReport.txtOKLinkTEL.Text=strs[10]; 
                         this.pnlAccpetReport.txtOKOverSeeTEL.Text=strs[11];
-                        this.pnlAccpetReport.txtOKAdministrationStamper.Text = strs[9];
+                        this.pnlAccpetReport.txtOKAdministrationStamper.Text = strs[12];
 
 
-                // The refusal date is read from fields 13-15 but placed on the accept panel's
-                // picker.
+                // The refusal picker's date is read from fields 13-15.
                 DateTime dt = new DateTime(int.Parse(strs[13]),int.Parse(strs[14]),int.Parse(strs[15]));
-                pnlAccpetReport.dateTimePicker1.Value = dt;
-                // This assignment runs last, so field 12 is the value the accept stamper box
-                // keeps.
-                this.pnlAccpetReport.txtOKAdministrationStamper.Text = strs[12];
+                pnlUnAcceptReport.dateTimePicker1.Value = dt;
+                this.pnlUnAcceptReport.txtNOAdministrationStamper.Text = strs[12];
 
                     }
                 }
