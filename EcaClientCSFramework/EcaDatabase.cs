@@ -53,6 +53,35 @@ namespace EcaClientCSFramework
             return (int)Run(sql, CommandType.Text, parameters, c => c.ExecuteNonQuery());
         }
 
+        /// <summary>Runs the statements one after another in one transaction: if one fails, none of them stays.</summary>
+        public void ExecuteNonQuery(System.Collections.Generic.IEnumerable<string> sqls)
+        {
+            string text = null;
+            try
+            {
+                using (DbConnection conn = _factory.CreateConnection())
+                {
+                    conn.ConnectionString = _connStr;
+                    conn.Open();
+                    using (DbTransaction tran = conn.BeginTransaction())
+                    {
+                        foreach (string sql in sqls)
+                            using (DbCommand cmd = conn.CreateCommand())
+                            {
+                                cmd.Transaction = tran;
+                                cmd.CommandText = text = sql;
+                                cmd.ExecuteNonQuery();
+                            }
+                        tran.Commit();
+                    }
+                }
+            }
+            catch (DbException ex)
+            {
+                throw new WebServiceException(ex.Message + "\n" + text, ex);
+            }
+        }
+
         public int ExecuteDelQuery(string sql)
         {
             return ExecuteNonQuery(sql);

@@ -166,14 +166,10 @@ namespace KCSJ
             nonqueryLstSql.Add("strUpdatePCFirstCensor", string.Format(sql_updatePCFirstCensor, strFullMainCorpCode, strFullSubCorpCode));
             nonqueryLstSql.Add("strUpdatetradeComp", string.Format(sql_updatetradeComp, strFullMainCorpCode, strFullSubCorpCode));
             nonqueryLstSql.Add("strUpdateUserOwner", string.Format(sql_updateUserOwner, strFullMainCorpCode, strFullSubCorpCode));
-            // Each statement is a separate ExecuteNonQuery call. If one throws, the loop stops and
-            // the statements already run stay applied.
-            foreach (string strkey in nonqueryLstSql.Keys)
-            {
-                // Update counts are not checked, so a table with no rows for the absorbed company
-                // passes silently.
-                EcaClientCSFramework.ECAPublicModule.ECAPublic.Database.ExecuteNonQuery(nonqueryLstSql[strkey]);
-            }
+            // The statements run in one transaction: if one throws, none of them stays applied.
+            // Update counts are not checked, so a table with no rows for the absorbed company
+            // passes silently.
+            EcaClientCSFramework.ECAPublicModule.ECAPublic.Database.ExecuteNonQuery(nonqueryLstSql.Values);
 
         }
         private void btnSelectMainCorp_Click(object sender, EventArgs e)

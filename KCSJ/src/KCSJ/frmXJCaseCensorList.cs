@@ -128,23 +128,26 @@ namespace KCSJ
                 }
                 CaseNum = CaseNum.Replace("'", "''");
                 FullCorpCode = FullCorpCode.Replace("'", "''");
+                // The six deletes run in one transaction, so a failed one leaves the case whole.
+                List<string> DeleSqls = new List<string>();
                 DeleSql = "delete from tbXJCaseAptitude where CaseNum = '{0}' and FullCorpCode = '{1}'";
-                this.EcaPublic.Database.ExecuteNonQuery(string.Format(DeleSql, CaseNum, FullCorpCode));
+                DeleSqls.Add(string.Format(DeleSql, CaseNum, FullCorpCode));
 
                 DeleSql = "delete from tbXJCaseBasicInfo where CaseNum = '{0}' and FullCorpCode = '{1}'";
-                this.EcaPublic.Database.ExecuteNonQuery(string.Format(DeleSql, CaseNum, FullCorpCode));
+                DeleSqls.Add(string.Format(DeleSql, CaseNum, FullCorpCode));
 
                 DeleSql = "delete from tbXJCaseCheckUserRepeat where CaseNum = '{0}' and FullCorpCode = '{1}'";
-                this.EcaPublic.Database.ExecuteNonQuery(string.Format(DeleSql, CaseNum, FullCorpCode));
+                DeleSqls.Add(string.Format(DeleSql, CaseNum, FullCorpCode));
 
                 DeleSql = "delete from tbXJCaseProject where CaseNum = '{0}' and FullCorpCode = '{1}'";
-                this.EcaPublic.Database.ExecuteNonQuery(string.Format(DeleSql, CaseNum, FullCorpCode));
+                DeleSqls.Add(string.Format(DeleSql, CaseNum, FullCorpCode));
 
                 DeleSql = "delete from tbXJCaseRegPeople where CaseNum = '{0}' and FullCorpCode = '{1}'";
-                this.EcaPublic.Database.ExecuteNonQuery(string.Format(DeleSql, CaseNum, FullCorpCode));
+                DeleSqls.Add(string.Format(DeleSql, CaseNum, FullCorpCode));
 
                 DeleSql = "delete from tbXJCaseUser where CaseNum = '{0}' and FullCorpCode = '{1}'";
-                this.EcaPublic.Database.ExecuteNonQuery(string.Format(DeleSql, CaseNum, FullCorpCode));
+                DeleSqls.Add(string.Format(DeleSql, CaseNum, FullCorpCode));
+                this.EcaPublic.Database.ExecuteNonQuery(DeleSqls);
 
                 System.Windows.Forms.MessageBox.Show("删除成功!", "提示", System.Windows.Forms.MessageBoxButtons.OK);
                 this.RefreshData();
