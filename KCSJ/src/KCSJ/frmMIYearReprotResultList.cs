@@ -212,7 +212,7 @@ namespace KCSJ
         {
             string strSqlFilter = "";
             Dictionary<string, string> dictUserInfo = EcaPublic.GetObject("UserAttr") as Dictionary<string, string>;
-            // An empty value becomes "-9999". The shown code gives no meaning for it.
+            // An empty value becomes "-9999"; a state number of "-9999" sets no region below.
             strManageDepNum = dictUserInfo["MANAGEDEPNUM"] != "" ? dictUserInfo["MANAGEDEPNUM"].ToString() : "-9999";
             strStateNum = dictUserInfo["STATENUM"] != "" ? dictUserInfo["STATENUM"].ToString() : "-9999";
             strManageDepName = dictUserInfo["MANAGEDEPNAME"] != "" ? dictUserInfo["MANAGEDEPNAME"].ToString() : "";
@@ -237,8 +237,8 @@ namespace KCSJ
             //地方用户添加地区属性
             if (bizType.ID != "{0ACC8220-C3D1-427D-92DD-D8F19800A7EC}")//进疆备案申报 无地区属性
             {
-                // strStateNum is never empty here, because an empty value was replaced above.
-                if (strStateNum != "")
+                // A user without a state number ("-9999" above) sees every region.
+                if (strStateNum != "-9999")
                 {
                     if (strStateNum.Length == 1)
                     {
