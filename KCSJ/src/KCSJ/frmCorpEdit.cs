@@ -157,9 +157,9 @@ namespace KCSJ
         }
         protected override bool DataValidating()
         {
-            // The base result is ignored; only the registration-type and registration-province
-            // checks below decide validity, and both can show a message in one pass.
-            base.DataValidating();
+            // The base checks come first; after them the registration-type and
+            // registration-province checks can both show a message in one pass.
+            if (!base.DataValidating()) return false;
 
             bool isvali = true;
             ComboBox comjjlx = this["comjjlx"] as ComboBox;
