@@ -438,7 +438,7 @@ namespace BELRALIN.MI.DynamicCheck
 
                     if (lsdt.Rows.Count > 0)
                     {
-                        userCheckRegion = lsdt.Rows[0]["SysConfigCode"].ToString().Trim();
+                        userCheckRegion = lsdt.Rows[0]["SysConfigValue"].ToString().Trim();
                     }
 
 
