@@ -56,30 +56,20 @@ namespace EcaClientCSFramework
         /// <summary>Runs the statements one after another in one transaction: if one fails, none of them stays.</summary>
         public void ExecuteNonQuery(System.Collections.Generic.IEnumerable<string> sqls)
         {
-            string text = null;
-            try
+            Run(string.Join("\n", sqls), CommandType.Text, null, c =>
             {
-                using (DbConnection conn = _factory.CreateConnection())
+                using (DbTransaction tran = c.Connection.BeginTransaction())
                 {
-                    conn.ConnectionString = _connStr;
-                    conn.Open();
-                    using (DbTransaction tran = conn.BeginTransaction())
+                    c.Transaction = tran;
+                    foreach (string sql in sqls)
                     {
-                        foreach (string sql in sqls)
-                            using (DbCommand cmd = conn.CreateCommand())
-                            {
-                                cmd.Transaction = tran;
-                                cmd.CommandText = text = sql;
-                                cmd.ExecuteNonQuery();
-                            }
-                        tran.Commit();
+                        c.CommandText = sql;
+                        c.ExecuteNonQuery();
                     }
+                    tran.Commit();
                 }
-            }
-            catch (DbException ex)
-            {
-                throw new WebServiceException(ex.Message + "\n" + text, ex);
-            }
+                return null;
+            });
         }
 
         public int ExecuteDelQuery(string sql)
